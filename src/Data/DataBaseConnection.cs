@@ -88,6 +88,11 @@ namespace Pump.Otomasyon.Data
             return Tablo(sql, CommandType.Text, null);
         }
 
+        public DataTable GetDataTable(string sql, params SqlParameter[] parametreler)
+        {
+            return Tablo(sql, CommandType.Text, parametreler);
+        }
+
         public DataTable SelectSQLCalistir(string sql)
         {
             return Tablo(sql, CommandType.Text, null);
@@ -110,6 +115,11 @@ namespace Pump.Otomasyon.Data
             return Calistir(sql, CommandType.Text, null, komut => komut.ExecuteScalar());
         }
 
+        public object MyScalar(string sql, params SqlParameter[] parametreler)
+        {
+            return Calistir(sql, CommandType.Text, parametreler, komut => komut.ExecuteScalar());
+        }
+
         public int InsertUpdateSqlCalistir(string sql)
         {
             return Calistir(sql, CommandType.Text, null, komut => komut.ExecuteNonQuery());
@@ -120,7 +130,7 @@ namespace Pump.Otomasyon.Data
             return InsertUpdateSqlCalistir(sql);
         }
 
-        public int SQLCalistir(string sql, SqlParameter[] parametreler)
+        public int SQLCalistir(string sql, params SqlParameter[] parametreler)
         {
             return Calistir(sql, CommandType.Text, parametreler, komut => komut.ExecuteNonQuery());
         }
