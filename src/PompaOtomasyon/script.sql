@@ -58,3 +58,81 @@ BEGIN
 	VALUES (newid(), @ServisBildirimTarihi, @ArizaBaslangicTarihi, @ArizaBitisTarihi, @CariID, @ServisBildiren, @ServisTurID, @TuketiciSikayeti, @ServisDurumID, @SubeID, 0)
 END
 GO
+CREATE TABLE [dbo].[Pompa](
+	[PompaID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[PompaNo] [tinyint] NOT NULL,
+	[PompaKodu] [nvarchar](50) NULL,
+	[PompaNo1] [tinyint] NOT NULL
+)
+GO
+CREATE TABLE [dbo].[Port](
+	[PortID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[PortAdi] [nvarchar](50) NOT NULL,
+	[Parity] [nvarchar](10) NULL,
+	[StopBiti] [nvarchar](10) NULL,
+	[BaudRate] [int] NULL,
+	[DataBit] [tinyint] NULL,
+	[SorguBekleme] [int] NULL,
+	[TcpPort] [int] NULL,
+	[PortTipi] [tinyint] NOT NULL,
+	[Parametre] [nvarchar](2) NULL,
+	[Kontrol] [int] NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE [dbo].[Arabirim](
+	[AbuID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[PompaID] [uniqueidentifier] NOT NULL,
+	[AbuAdres] [int] NOT NULL,
+	[AbuTipi] [tinyint] NOT NULL,
+	[PortID] [uniqueidentifier] NULL
+)
+GO
+CREATE TABLE [dbo].[Beyin](
+	[BeyinID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[ArabirimID] [uniqueidentifier] NOT NULL,
+	[BeyinNo] [tinyint] NOT NULL,
+	[TabancaSayisi] [tinyint] NOT NULL,
+	[PompaNo] [nvarchar](8) NULL,
+	[KartOkuyucuAktif] [bit] NOT NULL DEFAULT 0,
+	[KartOkuyucuID] [uniqueidentifier] NULL,
+	[HaneKaydir] [bit] NOT NULL DEFAULT 0,
+	[HaneleriKaydir] [int] NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE [dbo].[Yakit](
+	[YakitKodu] [tinyint] NOT NULL PRIMARY KEY,
+	[YakitAdi] [nvarchar](50) NOT NULL
+)
+GO
+INSERT INTO [dbo].[Yakit] ([YakitKodu], [YakitAdi]) VALUES (2, N'Kurşunsuz Benzin 95'), (5, N'Gazyağı'), (6, N'Motorin'), (100, N'Euro Motorin'), (101, N'LPG')
+GO
+CREATE TABLE [dbo].[Tank](
+	[TankID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[TankAdi] [nvarchar](50) NOT NULL,
+	[TankKodu] [nvarchar](20) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[Tabanca](
+	[TabancaID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[BeyinID] [uniqueidentifier] NOT NULL,
+	[TabancaNo] [tinyint] NOT NULL,
+	[YakitKodu] [tinyint] NOT NULL,
+	[TankID] [uniqueidentifier] NULL,
+	[IlkEndeks] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[SonEndeks] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[TasitID] [nvarchar](50) NULL,
+	[TTS] [int] NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE [dbo].[KartOkuyucu](
+	[KartOkuyucuID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[Adres] [int] NOT NULL,
+	[Tip] [tinyint] NOT NULL,
+	[PortID] [uniqueidentifier] NULL
+)
+GO
+CREATE TABLE [dbo].[BayiBilgisi](
+	[BayiID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[DagiticiID] [uniqueidentifier] NULL
+)
+GO
