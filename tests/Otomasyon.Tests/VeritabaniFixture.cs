@@ -1,0 +1,41 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using Microsoft.SqlServer.Management.Common;
+using Xunit;
+
+namespace Otomasyon.Tests
+{
+    /// <summary>
+    /// (Re)creates the database DRAVIDOR_TEST from src/PompaOtomasyon/script.sql through the SQL
+    /// Server stand-in on 127.0.0.1 and writes C:\PompaOtomasyon\local.cnf (one plain file name
+    /// under Mono on Linux) in the test output folder, made the working folder, pointing at it.
+    /// Tests that use the database join the collection "Veritabani".
+    /// </summary>
+    public class VeritabaniFixture
+    {
+        public const string Veritabani = "DRAVIDOR_TEST";
+
+        public VeritabaniFixture()
+        {
+            string klasor = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.SetCurrentDirectory(klasor);
+            string script = File.ReadAllText(Path.Combine(klasor, "../../../../../src/PompaOtomasyon/script.sql"));
+            SqlConnection.ClearAllPools();
+            using (SqlConnection baglanti = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=dbuser;Password=<db-password>"))
+            {
+                baglanti.Open();
+                using (SqlCommand komut = new SqlCommand("SELECT name FROM sysdatabases WHERE name = '" + Veritabani + "'", baglanti))
+                    if (komut.ExecuteScalar() != null)
+                        new SqlCommand("DROP DATABASE [" + Veritabani + "]", baglanti).ExecuteNonQuery();
+                new ServerConnection(baglanti).ExecuteNonQuery(script.Replace("DRAVIDOR_SCRIPT", Veritabani));
+            }
+            File.WriteAllLines(@"C:\PompaOtomasyon\local.cnf", new[] { "127.0.0.1", Veritabani, "dbuser", "<db-password>" });
+        }
+    }
+
+    [CollectionDefinition("Veritabani")]
+    public class VeritabaniKoleksiyonu : ICollectionFixture<VeritabaniFixture>
+    {
+    }
+}
