@@ -7,14 +7,14 @@ using Xunit;
 namespace Otomasyon.Tests
 {
     /// <summary>
-    /// (Re)creates the database DRAVIDOR_TEST from src/PompaOtomasyon/script.sql through the SQL
+    /// (Re)creates the database DRAVIDOR_TEST (or $OTOMASYON_TEST_DB) from src/PompaOtomasyon/script.sql through the SQL
     /// Server stand-in on 127.0.0.1 and writes C:\PompaOtomasyon\local.cnf (one plain file name
     /// under Mono on Linux) in the test output folder, made the working folder, pointing at it.
     /// Tests that use the database join the collection "Veritabani".
     /// </summary>
     public class VeritabaniFixture
     {
-        public const string Veritabani = "DRAVIDOR_TEST";
+        public static readonly string Veritabani = Environment.GetEnvironmentVariable("OTOMASYON_TEST_DB") ?? "DRAVIDOR_TEST";
 
         public VeritabaniFixture()
         {
