@@ -4,19 +4,7 @@
 # SQL Server stand-in for the tests, and stops what it started.
 set -euo pipefail
 cd "$(dirname "$0")"
-export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
-
-need=()
-command -v mono >/dev/null || need+=(mono-complete)
-command -v xvfb-run >/dev/null || need+=(xvfb xauth)
-locale -a 2>/dev/null | grep -qi '^tr_TR.utf8$' || need+=(locales)
-if [ ${#need[@]} -gt 0 ]; then
-  apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
-fi
-if ! locale -a 2>/dev/null | grep -qi '^tr_TR.utf8$'; then
-  sed -i 's/^# *tr_TR.UTF-8/tr_TR.UTF-8/' /etc/locale.gen && locale-gen >/dev/null
-fi
+source tools/kur.sh
 
 dotnet build tests/Otomasyon.Tests/Otomasyon.Tests.csproj -nologo -v q
 
