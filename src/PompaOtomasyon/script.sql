@@ -136,3 +136,102 @@ CREATE TABLE [dbo].[BayiBilgisi](
 	[DagiticiID] [uniqueidentifier] NULL
 )
 GO
+CREATE TABLE [dbo].[Cariler](
+	[CariID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[CariKodu] [nvarchar](32) NOT NULL,
+	[CariAdi] [nvarchar](128) NULL,
+	[CariParentID] [uniqueidentifier] NULL,
+	[CariYetkili] [nvarchar](64) NULL,
+	[CariIl] [nvarchar](16) NULL,
+	[CariTelefon] [nvarchar](16) NULL,
+	[CariVergiDairesi] [nvarchar](64) NULL,
+	[CariVergiNo] [nvarchar](20) NULL,
+	[CariTipID] [int] NULL,
+	[SubeID] [uniqueidentifier] NULL,
+	[OlusturanKullaniciKodu] [nvarchar](20) NULL,
+	[OlusturulmaTarihi] [datetime] NULL DEFAULT getdate(),
+	[DegistirilmeTarihi] [datetime] NULL,
+	[DegistirenKullaniciKodu] [nvarchar](20) NULL,
+	[Aktarim] [smallint] NULL,
+	[CariAktif] [bit] NULL DEFAULT 1,
+	[OncelikSiraNo] [tinyint] NULL
+)
+GO
+-- CariTipID: 1 personnel (pump attendants, cash-desk keepers), 2 customer, 3 the pump-sales account
+INSERT INTO [dbo].[Cariler] ([CariKodu], [CariAdi], [CariTipID]) VALUES (N'PS', N'POMPA SATIŞLARI', 3), (N'P001', N'Pompacı', 1)
+GO
+CREATE TABLE [dbo].[Kasalar](
+	[KasaID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[KasaKodu] [nvarchar](32) NOT NULL,
+	[KasaAdi] [nvarchar](64) NULL,
+	[KasaSorumlusu] [nvarchar](128) NULL,
+	[KasaParentID] [uniqueidentifier] NULL
+)
+GO
+CREATE TABLE [dbo].[Pos](
+	[PosID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[BankaAdi] [nvarchar](64) NULL,
+	[PosKodu] [nvarchar](32) NOT NULL,
+	[PosAdi] [nvarchar](64) NULL
+)
+GO
+CREATE TABLE [dbo].[Dovizler](
+	[DovizKod] [nvarchar](8) NOT NULL PRIMARY KEY,
+	[DovizAdi] [nvarchar](32) NULL,
+	[DovizAlis] [decimal](18, 4) NOT NULL,
+	[DovizSatis] [decimal](18, 4) NOT NULL
+)
+GO
+INSERT INTO [dbo].[Dovizler] ([DovizKod], [DovizAdi], [DovizAlis], [DovizSatis]) VALUES (N'USD', N'Amerikan Doları', 25, 25.5), (N'EUR', N'Euro', 27, 27.5)
+GO
+-- Movement types of a module and their kinds, listed by ID. FrmCariHareket works by list
+-- position: type 4 = debit, 5 = credit; kind 0 cash, 1 POS, 2 cash desk.
+CREATE TABLE [dbo].[ModulHareketTur](
+	[HareketTurID] [tinyint] NOT NULL PRIMARY KEY,
+	[Modul] [nvarchar](32) NOT NULL,
+	[HareketTurAdi] [nvarchar](64) NOT NULL
+)
+GO
+INSERT INTO [dbo].[ModulHareketTur] ([HareketTurID], [Modul], [HareketTurAdi]) VALUES (1, N'Cari', N'Tahsilat'), (2, N'Cari', N'Cari Ödeme'), (3, N'Cari', N'Devir'), (4, N'Cari', N'Kasa Hareketleri'), (5, N'Cari', N'Borç Belgesi'), (6, N'Cari', N'Alacak Belgesi'), (7, N'Cari', N'Cari Ekstre')
+GO
+CREATE TABLE [dbo].[ModulHareketTip](
+	[HareketTipID] [tinyint] NOT NULL PRIMARY KEY,
+	[HareketTipAdi] [nvarchar](64) NOT NULL
+)
+GO
+INSERT INTO [dbo].[ModulHareketTip] ([HareketTipID], [HareketTipAdi]) VALUES (1, N'Nakit'), (2, N'POS'), (3, N'Kasa')
+GO
+CREATE TABLE [dbo].[ModulHareketTurTip](
+	[HareketTurID] [tinyint] NOT NULL,
+	[HareketTipID] [tinyint] NOT NULL
+)
+GO
+INSERT INTO [dbo].[ModulHareketTurTip] ([HareketTurID], [HareketTipID]) VALUES (1, 1), (1, 2), (1, 3), (2, 1), (2, 2), (2, 3), (5, 1), (5, 2), (5, 3), (6, 1), (6, 2), (6, 3)
+GO
+CREATE TABLE [dbo].[CariHareketleri](
+	[CariHareketID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[CariID] [uniqueidentifier] NOT NULL,
+	[Tarih] [datetime] NOT NULL,
+	[Borc] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[Alacak] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[Aciklama] [nvarchar](256) NULL,
+	[KullaniciID] [uniqueidentifier] NULL,
+	[OncelikSiraNo] [tinyint] NULL,
+	[BelgeID] [uniqueidentifier] NULL,
+	[ValorTarihi] [datetime] NULL,
+	[PersonelID] [uniqueidentifier] NULL,
+	[KarsiHesapID] [uniqueidentifier] NULL,
+	[DovizTutar] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[DovizTur] [nvarchar](8) NULL,
+	[DegistirilmeTarihi] [datetime] NULL,
+	[HareketTurID] [tinyint] NOT NULL,
+	[HareketTipID] [tinyint] NOT NULL
+)
+GO
+-- General parameters by module and number: module 8 (accounts), parameter 21 = the outside-sales account (Deger = CariID)
+CREATE TABLE [dbo].[GenelParametreler](
+	[ModulID] [int] NOT NULL,
+	[ParametreID] [int] NOT NULL,
+	[Deger] [uniqueidentifier] NULL
+)
+GO
