@@ -1,4 +1,3 @@
-using Pump.Otomasyon.Data.Database;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -13,7 +12,7 @@ namespace Pump.Otomasyon.Otomasyon
         /// query at once against the database, so later changes to the table are not reflected in
         /// the returned list.
         /// </summary>
-        public static List<Data.Database.Cariler> Roots(this System.Data.Linq.Table<Cariler> c)
+        public static List<Cariler> Roots(this System.Data.Linq.Table<Cariler> c)
         {
             // LINQ to SQL turns the null comparison into an IS NULL test in SQL, so rows with a
             // missing parent are matched rather than dropped.
