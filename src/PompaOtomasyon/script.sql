@@ -109,7 +109,16 @@ GO
 CREATE TABLE [dbo].[Tank](
 	[TankID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
 	[TankAdi] [nvarchar](50) NOT NULL,
-	[TankKodu] [nvarchar](20) NOT NULL
+	[TankKodu] [nvarchar](20) NOT NULL,
+	[TankKapasitesi] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[YakitKodu] [tinyint] NOT NULL,
+	[Protokol] [nvarchar](20) NULL,
+	[Adres] [nvarchar](20) NULL,
+	[PortID] [uniqueidentifier] NULL,
+	[Ofset] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[Yukseklik] [decimal](18, 2) NULL,
+	[SpeedOfWire] [decimal](18, 4) NULL,
+	[ProbeBoyu] [decimal](18, 2) NULL
 )
 GO
 CREATE TABLE [dbo].[Tabanca](
@@ -133,6 +142,81 @@ CREATE TABLE [dbo].[KartOkuyucu](
 GO
 CREATE TABLE [dbo].[BayiBilgisi](
 	[BayiID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
-	[DagiticiID] [uniqueidentifier] NULL
+	[DagiticiID] [uniqueidentifier] NULL,
+	[BayiAdi] [nvarchar](100) NULL,
+	[BayiTipi] [nvarchar](20) NULL
+)
+GO
+INSERT INTO [dbo].[BayiBilgisi] ([BayiAdi], [BayiTipi]) VALUES (N'Bayi', N'istasyonlu')
+GO
+CREATE TABLE [dbo].[TankHareketleri](
+	[HareketID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[TankID] [uniqueidentifier] NOT NULL,
+	[YakitKodu] [int] NOT NULL,
+	[YakitMiktari] [decimal](18, 2) NOT NULL,
+	[HareketTipi] [int] NOT NULL,
+	[BelgeID] [uniqueidentifier] NULL,
+	[YakitSeviyesi] [decimal](18, 2) NULL,
+	[SuMiktar] [decimal](18, 2) NULL,
+	[SuSeviyesi] [decimal](18, 2) NULL,
+	[Sicaklik] [decimal](18, 2) NULL,
+	[Tarih] [datetime] NOT NULL,
+	[BayiID] [uniqueidentifier] NULL,
+	[EPDKTabloID] [uniqueidentifier] NULL,
+	[EPDKTabloTipi] [int] NOT NULL DEFAULT 0,
+	[Kontrol] [int] NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE [dbo].[TankHareketiKaydet]
+	@HareketID uniqueidentifier,
+	@TankID uniqueidentifier,
+	@YakitKodu int,
+	@YakitMiktari decimal(18, 2),
+	@HareketTipID int,
+	@BelgeID uniqueidentifier,
+	@YakitSeviyesi decimal(18, 2),
+	@SuMiktar decimal(18, 2),
+	@SuSeviyesi decimal(18, 2),
+	@Sicaklik decimal(18, 2),
+	@Tarih datetime
+AS
+BEGIN
+	INSERT INTO TankHareketleri (HareketID, TankID, YakitKodu, YakitMiktari, HareketTipi, BelgeID, YakitSeviyesi, SuMiktar, SuSeviyesi, Sicaklik, Tarih, BayiID)
+	VALUES (@HareketID, @TankID, @YakitKodu, @YakitMiktari, @HareketTipID, @BelgeID, @YakitSeviyesi, @SuMiktar, @SuSeviyesi, @Sicaklik, @Tarih, (SELECT TOP 1 BayiID FROM BayiBilgisi))
+END
+GO
+CREATE TABLE [dbo].[KoyPompasi](
+	[BayiID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[BayiTipi] [nvarchar](50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[TankerTanim](
+	[TankerID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[TankerPlaka] [nvarchar](20) NOT NULL,
+	[YakitKodu] [int] NULL
+)
+GO
+CREATE TABLE [dbo].[OtoKalibrasyon](
+	[KalibrasyonID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[PropAdres] [nvarchar](20) NOT NULL,
+	[Yukseklik] [decimal](18, 2) NOT NULL,
+	[Litre] [decimal](18, 2) NOT NULL,
+	[Aktif] [bit] NOT NULL DEFAULT 1
+)
+GO
+CREATE TABLE [dbo].[IrsaliyeFatura](
+	[BelgeID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[BelgeNo] [nvarchar](20) NOT NULL,
+	[Kapali] [bit] NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE [dbo].[YakitHareketleri](
+	[HareketID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[TabancaID] [uniqueidentifier] NULL,
+	[YakitKodu] [int] NOT NULL,
+	[YakitMiktari] [decimal](18, 2) NOT NULL,
+	[Tarih] [datetime] NOT NULL,
+	[HareketTipi] [int] NOT NULL,
+	[OdemeTuru] [int] NOT NULL DEFAULT 0
 )
 GO

@@ -39,7 +39,7 @@ namespace Otomasyon.Tests
             DataRow r = pa.PompaList().Rows.Cast<DataRow>().Single(x => (Guid)x[0] == id);
             Assert.Equal(new object[] { id, (byte)3, "ADA-1", (byte)4 }, r.ItemArray);
             Assert.Equal(new[] { (byte)3, (byte)4 }, pb.PompaList(id).Rows.Cast<DataRow>().Select(x => (byte)x[0]));
-            Assert.Empty(new Servisler().DagiticiBilgi().Rows); // no dealer in the demo: the tile keeps its default logo
+            Assert.Equal(DBNull.Value, new Servisler().DagiticiBilgi().Rows[0]["DagiticiID"]); // the demo dealer has no distributor: the tile keeps its default logo
 
             Assert.True(pa.AbuEkle(new PetrolArabirim { AbuAdres = 90, AbuTipi = 1, PortID = Guid.Empty }, id));
             Assert.False(pa.PompaSil(id));
@@ -85,7 +85,7 @@ namespace Otomasyon.Tests
 
             DataBaseConnection db = new DataBaseConnection();
             Guid tank = Guid.NewGuid(), okuyucu;
-            db.SQLCalistir("INSERT INTO Tank (TankID, TankAdi, TankKodu) VALUES (@ID, N'Motorin Tankı', N'T3')", db.CreateParameter("@ID", SqlDbType.UniqueIdentifier, tank));
+            db.SQLCalistir("INSERT INTO Tank (TankID, TankAdi, TankKodu, YakitKodu) VALUES (@ID, N'Motorin Tankı', N'T3', 6)", db.CreateParameter("@ID", SqlDbType.UniqueIdentifier, tank));
             Assert.Equal(1, new PetrolKartOkuyucu().KartOkuyucuKaydet(new PetrolKartOkuyucu { Adres = 77, Tip = 1, PortID = Guid.Empty }));
             okuyucu = (Guid)new PetrolKartOkuyucu().KartOkuyucuGetir().Rows.Cast<DataRow>().Single(r => (int)r["Adres"] == 77)["KartOkuyucuID"];
 
