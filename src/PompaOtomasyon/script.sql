@@ -133,6 +133,92 @@ CREATE TABLE [dbo].[KartOkuyucu](
 GO
 CREATE TABLE [dbo].[BayiBilgisi](
 	[BayiID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
-	[DagiticiID] [uniqueidentifier] NULL
+	[DagiticiID] [uniqueidentifier] NULL,
+	[BayiAdi] [nvarchar](128) NULL
 )
+GO
+CREATE TABLE [dbo].[Vardiyalar](
+	[VardiyaKodu] [nvarchar](2) NOT NULL PRIMARY KEY,
+	[VardiyaAdi] [nvarchar](50) NOT NULL
+)
+GO
+INSERT INTO [dbo].[Vardiyalar] ([VardiyaKodu], [VardiyaAdi]) VALUES (N'01', N'Sabah'), (N'02', N'Akşam'), (N'03', N'Gece')
+GO
+CREATE TABLE [dbo].[VardiyaHareketi](
+	[VardiyaHID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[VardiyaHKodu] [nvarchar](2) NOT NULL,
+	[VardiyaHTarih] [datetime] NOT NULL DEFAULT getdate(),
+	[VardiyaDurumu] [tinyint] NOT NULL DEFAULT 1
+)
+GO
+INSERT INTO [dbo].[VardiyaHareketi] ([VardiyaHKodu], [VardiyaDurumu]) VALUES (N'01', 1)
+GO
+CREATE TABLE [dbo].[vardiyatabancaendeks](
+	[VardiyaHID] [uniqueidentifier] NOT NULL,
+	[TabancaID] [uniqueidentifier] NOT NULL,
+	[IlkEndeks] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[SonEndeks] [decimal](18, 2) NOT NULL DEFAULT 0,
+	PRIMARY KEY ([VardiyaHID], [TabancaID])
+)
+GO
+CREATE TABLE [dbo].[MailBilgileri](
+	[MailID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[MailAdresi] [nvarchar](128) NOT NULL,
+	[MailGonderilsinmi] [bit] NOT NULL DEFAULT 1
+)
+GO
+CREATE TABLE [dbo].[YakitHareketleri](
+	[HareketID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[VardiyaHID] [uniqueidentifier] NULL,
+	[TabancaID] [uniqueidentifier] NULL,
+	[Tarih] [datetime] NOT NULL DEFAULT getdate(),
+	[HareketTipi] [int] NOT NULL DEFAULT 1,
+	[YakitKodu] [int] NOT NULL,
+	[YakitMiktari] [decimal](18, 2) NOT NULL,
+	[YakitBirimFiyati] [decimal](18, 2) NOT NULL,
+	[YakitTutar] [decimal](18, 2) NOT NULL,
+	[MusteriKartNo] [nvarchar](32) NULL,
+	[PompaciKartNo] [nvarchar](32) NULL,
+	[Plaka] [nvarchar](16) NULL,
+	[OdemeTuru] [int] NOT NULL DEFAULT 0,
+	[IslemNo] [int] NOT NULL DEFAULT 0,
+	[Km] [int] NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE [dbo].[YakitHareketiKaydet]
+	@YakitKodu int,
+	@YakitTutari decimal(18, 2),
+	@YakitMiktari decimal(18, 2),
+	@YakitBirimFiyati decimal(18, 2),
+	@MusteriKartNo nvarchar(32),
+	@PompaciKartNo nvarchar(32),
+	@Plaka nvarchar(16),
+	@TabancaID uniqueidentifier,
+	@OdemeTuru int,
+	@IslemNo int,
+	@Km int
+AS
+BEGIN
+	INSERT INTO YakitHareketleri (HareketID, VardiyaHID, TabancaID, Tarih, HareketTipi, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar, MusteriKartNo, PompaciKartNo, Plaka, OdemeTuru, IslemNo, Km)
+	VALUES (newid(), (SELECT VardiyaHID FROM VardiyaHareketi WHERE VardiyaDurumu = 1), @TabancaID, GETDATE(), 1, @YakitKodu, @YakitMiktari, @YakitBirimFiyati, @YakitTutari, @MusteriKartNo, @PompaciKartNo, @Plaka, @OdemeTuru, @IslemNo, @Km)
+END
+GO
+CREATE TABLE [dbo].[Kartlar](
+	[KartSeriNo] [nvarchar](32) NOT NULL PRIMARY KEY,
+	[CariID] [uniqueidentifier] NULL,
+	[Filo] [nvarchar](64) NULL
+)
+GO
+CREATE TABLE [dbo].[TankHareketleri](
+	[HareketID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[TankID] [uniqueidentifier] NOT NULL,
+	[YakitMiktari] [decimal](18, 2) NOT NULL,
+	[Tarih] [datetime] NOT NULL DEFAULT getdate(),
+	[HareketTipi] [int] NOT NULL
+)
+GO
+CREATE VIEW [dbo].[vwFiloYonetimi] AS
+SELECT H.VardiyaHID, H.Tarih, H.Plaka, K.Filo, C.CariAdi AS AracSahibi, Y.YakitAdi, H.YakitMiktari, H.YakitBirimFiyati, H.YakitTutar
+FROM YakitHareketleri H INNER JOIN Kartlar K ON K.KartSeriNo = H.MusteriKartNo LEFT JOIN Cariler C ON C.CariID = K.CariID LEFT JOIN Yakit Y ON Y.YakitKodu = H.YakitKodu
+WHERE H.HareketTipi = 1 AND K.Filo IS NOT NULL
 GO
