@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Pump.Otomasyon.Servis;
 using Pump.Otomasyon.Data;
-using EntegreSatis;
 using System.Net.Mail;
 using System.Net;
 using DevExpress.XtraEditors;
