@@ -39,8 +39,8 @@ namespace Pump.Otomasyon.Servis
         }
 
         /// <summary>
-        /// The code that follows kod in code order; after the last one (or for an unknown lower
-        /// code, "" included) it comes round to the first. "" when no shift is defined.
+        /// The code that follows kod in code order: the first code for "" and after the last one;
+        /// "" when no shift is defined.
         /// </summary>
         public string SiradakiVKod(string kod)
         {
