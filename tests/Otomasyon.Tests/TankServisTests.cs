@@ -36,7 +36,7 @@ namespace Otomasyon.Tests
 
         void Satis(Guid tabanca, int yakit, decimal miktar, int tip, DateTime tarih)
         {
-            db.SQLCalistir("INSERT INTO YakitHareketleri (TabancaID, YakitKodu, YakitMiktari, Tarih, HareketTipi) VALUES (@T, @Y, @M, @Tarih, @Tip)",
+            db.SQLCalistir("INSERT INTO YakitHareketleri (TabancaID, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar, Tarih, HareketTipi) VALUES (@T, @Y, @M, 0, 0, @Tarih, @Tip)",
                 db.CreateParameter("@T", SqlDbType.UniqueIdentifier, tabanca), db.CreateParameter("@Y", SqlDbType.Int, yakit),
                 db.CreateParameter("@M", SqlDbType.Decimal, miktar), db.CreateParameter("@Tarih", SqlDbType.DateTime, tarih),
                 db.CreateParameter("@Tip", SqlDbType.Int, tip));
