@@ -136,3 +136,75 @@ CREATE TABLE [dbo].[BayiBilgisi](
 	[DagiticiID] [uniqueidentifier] NULL
 )
 GO
+CREATE TABLE [dbo].[Cariler](
+	[CariID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[CariKodu] [nvarchar](32) NOT NULL,
+	[CariAdi] [nvarchar](128) NULL
+)
+GO
+CREATE TABLE [dbo].[KartTurleri](
+	[KartTurID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[KartAdi] [nvarchar](50) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[Kartlar](
+	[KartSeriNo] [nvarchar](50) NOT NULL PRIMARY KEY,
+	[KartNo] [nvarchar](50) NULL,
+	[KartTurID] [int] NULL,
+	[Aktif] [int] NOT NULL DEFAULT 0,
+	[KartTipi] [nvarchar](1) NULL,
+	[Filo] [nvarchar](50) NULL,
+	[KmHesaplama] [nvarchar](10) NULL,
+	[CariID] [uniqueidentifier] NULL,
+	[Plaka] [nvarchar](20) NULL,
+	[AracSahibi] [nvarchar](100) NULL
+)
+GO
+CREATE TABLE [dbo].[YakitHareketleri](
+	[HareketID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[Tarih] [datetime] NOT NULL DEFAULT getdate(),
+	[HareketTipi] [int] NOT NULL DEFAULT 1,
+	[YakitKodu] [int] NOT NULL,
+	[YakitMiktari] [decimal](18, 3) NOT NULL DEFAULT 0,
+	[YakitBirimFiyati] [decimal](18, 3) NOT NULL DEFAULT 0,
+	[YakitTutar] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[MusteriKartNo] [nvarchar](50) NULL,
+	[PompaciKartNo] [nvarchar](50) NULL,
+	[Plaka] [nvarchar](20) NULL,
+	[TabancaID] [uniqueidentifier] NULL,
+	[OdemeTuru] [int] NOT NULL DEFAULT 1,
+	[VardiyaHID] [uniqueidentifier] NULL,
+	[Km] [int] NULL
+)
+GO
+CREATE VIEW [dbo].[vwPompaSatislari] AS
+SELECT YH.Tarih, B.PompaNo, T.TabancaNo, YH.YakitKodu, Y.YakitAdi, PK.CariID AS PersonelID, C.CariAdi AS PersonelAdi,
+	YH.YakitMiktari, YH.YakitBirimFiyati, YH.YakitTutar, YH.Plaka, YH.OdemeTuru,
+	CASE YH.OdemeTuru WHEN 1 THEN N'Nakit' WHEN 3 THEN N'Veresiye' END AS OdemeTipiAdi, YH.HareketTipi,
+	CASE YH.HareketTipi WHEN 1 THEN N'Pompa Satış' WHEN 3 THEN N'Dış Satış' WHEN 14 THEN N'Köy Pompa Satış' WHEN 17 THEN N'Pompa Endeks' END AS HareketAdi,
+	T.TankID, YH.Km, MK.KartTurID
+FROM YakitHareketleri YH
+	LEFT JOIN Tabanca T ON T.TabancaID = YH.TabancaID
+	LEFT JOIN Beyin B ON B.BeyinID = T.BeyinID
+	LEFT JOIN Yakit Y ON Y.YakitKodu = YH.YakitKodu
+	LEFT JOIN Kartlar PK ON PK.KartSeriNo = YH.PompaciKartNo
+	LEFT JOIN Cariler C ON C.CariID = PK.CariID
+	LEFT JOIN Kartlar MK ON MK.KartSeriNo = YH.MusteriKartNo
+GO
+CREATE VIEW [dbo].[vwFiloYonetimi] AS
+SELECT YH.VardiyaHID, YH.Tarih, K.Plaka, K.Filo, K.AracSahibi, Y.YakitAdi, YH.YakitMiktari, YH.YakitTutar
+FROM YakitHareketleri YH
+	INNER JOIN Kartlar K ON K.KartSeriNo = YH.MusteriKartNo
+	LEFT JOIN Yakit Y ON Y.YakitKodu = YH.YakitKodu
+GO
+CREATE TABLE [dbo].[PanoEkranAyarlari](
+	[EkranGenislik] [int] NULL,
+	[EkranYukseklik] [int] NULL,
+	[PortIP] [nvarchar](50) NULL,
+	[PortNo] [int] NULL,
+	[WifiIP] [nvarchar](50) NULL,
+	[WifiPortNo] [int] NULL,
+	[FontSize] [int] NULL,
+	[FontName] [nvarchar](64) NULL
+)
+GO
