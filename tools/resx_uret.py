@@ -267,7 +267,8 @@ def yaz(yol):
             satirlar.append('  <data name="%s" xml:space="preserve">\n    <value>%s</value>\n  </data>' % (escape(k), escape(v)))
             continue
         rt = {"Point": SD + ".Point, " + SD, "Size": SD + ".Size, " + SD, "int": "System.Int32, mscorlib",
-              "bool": "System.Boolean, mscorlib", "DockStyle": WF + ".DockStyle, " + WF}.get(t, t)
+              "bool": "System.Boolean, mscorlib", "char": "System.Char, mscorlib",
+              "DockStyle": WF + ".DockStyle, " + WF}.get(t, t)
         satirlar.append('  <data name="%s" type="%s">\n    <value>%s</value>\n  </data>' % (escape(k), rt, escape(v)))
     hedef = os.path.join(os.path.dirname(yol), sinif + ".resx")
     with open(hedef, "w", encoding="utf-8") as f:
