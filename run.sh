@@ -8,7 +8,7 @@ source tools/kur.sh
 dotnet build src/Otomasyon.csproj -nologo -v q
 if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   bash stubs/SqlServer/start.sh
-  trap 'bash stubs/SqlServer/stop.sh' EXIT
+  trap "bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
 fi
 mkdir -p work
 cp -r src/bin/Debug/net48/. work/

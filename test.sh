@@ -11,7 +11,7 @@ dotnet build tests/Otomasyon.Tests/Otomasyon.Tests.csproj -nologo -v q
 # The SQL Server stand-in (and PostgreSQL under it), unless one already answers; stopped at the end.
 if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   bash stubs/SqlServer/start.sh
-  trap 'bash stubs/SqlServer/stop.sh' EXIT
+  trap "bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
 fi
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 set +e

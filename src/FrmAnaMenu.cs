@@ -26,6 +26,8 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Tank");
             Menu("Raporlar");
             Menu("Çıkış").Click += (s, e) => Close();
+            Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
+            Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
         }
 
         private ToolStripMenuItem Menu(string baslik)

@@ -422,3 +422,10 @@ CREATE TABLE [dbo].[PanoEkranAyarlari](
 	[FontName] [nvarchar](64) NULL
 )
 GO
+CREATE TABLE [dbo].[TasitTanima](
+	[AracID] [nvarchar](32) NOT NULL PRIMARY KEY,
+	[Plaka] [nvarchar](20) NOT NULL,
+	[Aktif] [bit] NOT NULL DEFAULT 1,
+	[PortAdi] [nvarchar](50) NULL
+)
+GO
