@@ -1,6 +1,6 @@
 using Microsoft.CSharp.RuntimeBinder;
-using SignalR.Client;
-using SignalR.Client.Hubs;
+using Microsoft.AspNet.SignalR.Client;
+using Microsoft.AspNet.SignalR.Client.Hubs;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -42,11 +42,11 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 try
                 {
-                    if (hubConnection.State == SignalR.Client.ConnectionState.Disconnected)
+                    if (hubConnection.State == Microsoft.AspNet.SignalR.Client.ConnectionState.Disconnected)
                     {
                         // A fresh proxy is created and the "flush" handler attached before Start,
                         // so the handler is in place when the connection opens.
-                        serverHub = hubConnection.CreateProxy("DravidorHub");
+                        serverHub = hubConnection.CreateHubProxy("DravidorHub");
                         serverHub.On<dynamic>("flush", message => DegerYaz(message));
                         hubConnection.Start().Wait();
                         // Joining the dealer's tracking group is awaited before the
@@ -246,6 +246,9 @@ namespace Pump.Otomasyon.Otomasyon
         private void FrmTankOtomasyon_Load(object sender, EventArgs e)
         {
             LoadTank();
+            signalRThread = new Thread(SignalRStart);
+            signalRThread.IsBackground = true;
+            signalRThread.Start();
         }
         
         

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Servis;
-using Pump.Otomasyon.Data.Utils;
 using System.Threading;
 using System.Data.SqlClient;
 using System.Data;

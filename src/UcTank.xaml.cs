@@ -1,5 +1,4 @@
 using Pump.Otomasyon.Servis;
-using Optumus.Servis;
 using Pump.Otomasyon.Data;
 using System;
 using System.Data;
