@@ -221,7 +221,7 @@ namespace Pump.Otomasyon.Otomasyon
                 Pump.Otomasyon.Data.DB DB = new Pump.Otomasyon.Data.DB();
                 // Litres sold (HareketTipi 1) through nozzles of this tank strictly between the
                 // start time and now. isnull makes it 0 when nothing was sold.
-                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tank Where TankID ='" + __gTankID + "')");
+                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tabanca Where TankID ='" + __gTankID + "')");
                 decimal dtVal = Convert.ToDecimal(dt2.Rows[0][0].ToString());
                 #endregion
 
@@ -640,7 +640,7 @@ namespace Pump.Otomasyon.Otomasyon
 
                 #region Tank Gerçek Dolum Miktarı
                 Pump.Otomasyon.Data.DB DB = new Pump.Otomasyon.Data.DB();
-                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tank Where TankID ='" + __gTankID + "')");
+                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tabanca Where TankID ='" + __gTankID + "')");
                 decimal dtVal = Convert.ToDecimal(dt2.Rows[0][0].ToString());
                 #endregion
 
@@ -706,7 +706,7 @@ namespace Pump.Otomasyon.Otomasyon
 
                 #region Tank Gerçek Dolum Miktarı
                 Pump.Otomasyon.Data.DB DB = new Pump.Otomasyon.Data.DB();
-                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tank Where TankID ='" + __gTankID + "')");
+                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tabanca Where TankID ='" + __gTankID + "')");
                 decimal dtVal = Convert.ToDecimal(dt2.Rows[0][0].ToString());
                 #endregion
 
@@ -771,7 +771,7 @@ namespace Pump.Otomasyon.Otomasyon
 
                 #region Tank Gerçek Dolum Miktarı
                 Pump.Otomasyon.Data.DB DB = new Pump.Otomasyon.Data.DB();
-                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tank Where TankID ='" + __gTankID + "')");
+                DataTable dt2 = DB.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tabanca Where TankID ='" + __gTankID + "')");
                 decimal dtVal = Convert.ToDecimal(dt2.Rows[0][0].ToString());
                 #endregion
 
@@ -865,7 +865,7 @@ namespace Pump.Otomasyon.Otomasyon
                 IstasyondanDolum = Convert.ToDecimal(lblYakitMiktar.Text.Split(' ')[0]) - IstasyondanDolum;
 
                 Pump.Otomasyon.Data.DB DB2 = new Pump.Otomasyon.Data.DB();
-                DataTable dt2 = DB2.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tank Where TankID ='" + __gTankID + "')");
+                DataTable dt2 = DB2.GetDataTable("select isnull(Sum(YakitMiktari),0) from YakitHareketleri Where Tarih > '" + __Baslangic + "' and Tarih <'" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "' And HareketTipi = 1 and TabancaId in (Select tabancaID From Tabanca Where TankID ='" + __gTankID + "')");
                 decimal dtVal = Convert.ToDecimal(dt2.Rows[0][0].ToString());
 
                 // Recorded as type 23: the rise plus fuel sold meanwhile. For example, a start of
