@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Pump.Otomasyon.Otomasyon
@@ -28,6 +29,12 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            BayiBilgileri.sttBayiId = new Pump.Otomasyon.Servis.YakitHareket().BayiBilgisi().Rows[0]["BayiID"].ToString();
+            Pencere("Tank", "Tank Otomasyonu", () => new FrmTankOtomasyon(Tanklar()));
+            Ekran("Tank", "Tank Mutabakat", () => new FrmTankMutabakat(), 600, 1100);
+            // The probes that would read the tanks are not in the program yet: their lists are empty.
+            Pencere("Tank", "Tank Kontrol Sistemi", () => new FrmTankKontrolSistemi(Tanklar(), new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(),
+                new List<VedeerRootProbe>(), new List<MepsanProbe>(), new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>()));
         }
 
         private ToolStripMenuItem Menu(string baslik)
@@ -48,6 +55,30 @@ namespace Pump.Otomasyon.Otomasyon
                 if (ust.Text == menuBaslik)
                     ust.DropDownItems.Add(baslik, null, (s, e) => General.CreateForm(ekran(), baslik, yukseklik, genislik).ShowDialog(this));
             }
+        }
+
+        /// <summary>
+        /// Adds a menu item under the named menu that shows a screen made as a window of its own.
+        /// </summary>
+        private void Pencere(string menuBaslik, string baslik, Func<Form> pencere)
+        {
+            foreach (ToolStripMenuItem ust in menu.Items)
+            {
+                if (ust.Text == menuBaslik)
+                    ust.DropDownItems.Add(baslik, null, (s, e) => pencere().Show(this));
+            }
+        }
+
+        /// <summary>
+        /// The screen (UcTank, WPF) of each tank of the Tank table, in tank code order.
+        /// </summary>
+        private static List<UcTank> Tanklar()
+        {
+            DataTable tanklar = new Pump.Otomasyon.Servis.PetrolTank().TankListesi();
+            List<UcTank> liste = new List<UcTank>();
+            foreach (DataRow dr in tanklar.Rows)
+                liste.Add(new UcTank((Guid)dr["TankID"], tanklar));
+            return liste;
         }
     }
 }
