@@ -1,15 +1,20 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Pump.Otomasyon.Data;
+using Pump.Otomasyon.Otomasyon;
 using Pump.Otomasyon.Servis;
 using Xunit;
 
 namespace Otomasyon.Tests
 {
     /// <summary>
-    /// The tank services (tank definition, tank lists, movements of FrmTankDolum) and the daily
-    /// reconciliation of FrmTankMutabakat, against the demo database.
+    /// The tank services (tank definition, tank lists, movements of FrmTankDolum), the daily
+    /// reconciliation on FrmTankMutabakat and the tank pick on FrmTankListesi, against the demo database.
     /// </summary>
     [Collection("Veritabani")]
     public class TankServisTests
@@ -115,41 +120,45 @@ namespace Otomasyon.Tests
             Hareket(b, 5, 3000, 0, gun.AddHours(23));
             Satis(tb, 5, 1000, 1, gun.AddHours(5));
 
-            // FrmTankMutabakat.VeriDoldur's query for deTarihBaslangic = gun (one row per tank).
-            DataTable dt = db.GetDataTable("Declare @Tarih1 varchar(30) = '" + gun.ToString("dd.MM.yyyy") + "' " +
-                                         "Declare @Tarih2 varchar(30) = '" + gun.ToString("dd.MM.yyyy 23:59:59.990") + "' " +
-                                         "select  TankID , (TankKodu + ' - ' + TankAdi) as TankAdi ," +
-                                         "isnull((select Min(Tarih) from TankHareketleri Where HareketTipi=0 and Tarih Between Convert(Datetime,@Tarih1,103) and Convert(Datetime,@Tarih2,103) And TankID= T.TankID), Convert(Date,@Tarih1,103)) As AcilisTarihi," +
-                                         "isnull((Select Top 1 YakitMiktari from TankHareketleri Where Tarih =  (select Min(Tarih) from TankHareketleri Where HareketTipi=0 and Tarih Between Convert(Datetime,@Tarih1,103) and Convert(Datetime,@Tarih2,103) And TankID=T.TankId) and TankID = T.TankID and HareketTipi = 0),0) As Acilis," +
-                                         "isnull((select Max(Tarih) from TankHareketleri Where HareketTipi=0 and Tarih Between Convert(Datetime,@Tarih1,103) and Convert(Datetime,@Tarih2,103) And TankID= T.TankID), Convert(Datetime,@Tarih2,103)) As KapanisTarihi," +
-                                         "isnull((Select Top 1 YakitMiktari from TankHareketleri Where Tarih =  (select Max(Tarih) from TankHareketleri Where HareketTipi=0 and Tarih Between Convert(Datetime,@Tarih1,103) and Convert(Datetime,@Tarih2,103) And TankID=T.TankId) and TankID = T.TankID and HareketTipi = 0),0) As Kapanis," +
-                                         "isnull((Select SUM(YakitMiktari) from YakitHareketleri where HareketTipi=1 and TabancaID in (Select TabancaID From Tabanca where TankID = T.TankID) and Tarih Between Convert(Datetime,@Tarih1,103) and Convert(Datetime,@Tarih2,103)),0) As Satis," +
-                                         "isnull((select SUM(YakitMiktari) from TankHareketleri Where HareketTipi=5 and Tarih Between Convert(Datetime,@Tarih1,103) and Convert(Datetime,@Tarih2,103) And TankID= T.TankID),0) As Dolum," +
-                                         "('') as K1 , ('') as K2 , ('') as K3 " +
-                                         " from Tank T where T.YakitKodu<>101");
-            Func<Guid, string> satir = id => string.Join(" ", dt.Rows.Cast<DataRow>().Single(r => (Guid)r["TankID"] == id).ItemArray.Skip(1).Take(7)
+            Guid c = YeniTank("TM3", 6, "23");
+            Hareket(c, 6, 4000, 0, gun.AddHours(2));
+            Hareket(c, 6, 3900, 0, gun.AddHours(22));                       // no sales: condition 3 is the bare difference
+
+            // The user picks the day and lists it: one row per tank, one per fuel below.
+            FrmTankMutabakat ekran = new FrmTankMutabakat();
+            Ekran.Goster(ekran, 600, 1100);
+            Ekran.Alan<DateEdit>(ekran, "deTarihBaslangic").DateTime = gun;
+            Ekran.Tikla(ekran, "btnListele_Click");
+            DataTable dt = (DataTable)Ekran.Alan<GridControl>(ekran, "gridTankMutabakat").DataSource;
+            Func<Guid, string> satir = id => string.Join(" ", dt.Rows.Cast<DataRow>().Single(r => (Guid)r["TankID"] == id).ItemArray.Skip(1)
                 .Select(x => x is string s ? s : x is DateTime d ? d.ToString("dd.MM HH:mm:ss.fff") : Convert.ToDecimal(x).ToString("0")));
-            Assert.Equal("TM1 - TM1 Tankı 05.03 00:00:00.000 10000 05.03 23:59:59.990 11950 3000 5000", satir(a));
-            Assert.Equal("TM2 - TM2 Tankı 05.03 01:00:00.000 5000 05.03 23:00:00.000 3000 1000 0", satir(b));
+            Assert.Equal("TM1 - TM1 Tankı 05.03 00:00:00.000 10000 05.03 23:59:59.990 11950 3000 5000 50 0,42 1,67", satir(a));
+            Assert.Equal("TM2 - TM2 Tankı 05.03 01:00:00.000 5000 05.03 23:00:00.000 3000 1000 0 1000 25 100", satir(b));
+            Assert.Equal("TM3 - TM3 Tankı 05.03 02:00:00.000 4000 05.03 22:00:00.000 3900 0 0 100 2,5 100", satir(c));
 
-            // FrmTankMutabakat.A1aTables's totals per fuel (PompaSatisToplam, TankAcilis, TankKapanis, TankDolum).
-            Func<string, double> toplam = sql => Convert.ToDouble(db.MyScalar(sql.Replace("@G1", gun.ToString("yyyy.MM.dd")).Replace("@G2", gun.ToString("yyyy.MM.dd 23:59:59.990"))));
-            Func<int, double[]> yakit = y => new[] {
-                toplam("select isnull(SUM(YakitMiktari),0) as YakitMiktari from TankHareketleri T where YakitKodu in (" + y + ") and T.Tarih = (Select MIN(Tarih) From TankHareketleri where Tarih between '@G1' and '@G2' and TankID=T.TankID and YakitMiktari>0 and HareketTipi=0)"),
-                toplam("select isnull(Sum(YakitMiktari),0) As YakitMiktari from TankHareketleri Where HareketTipi=5 and YakitKodu in (" + y + ") and Tarih Between '@G1' and '@G2'"),
-                toplam("select isnull(Sum(YakitMiktari),0) As YakitMiktari from YakitHareketleri Where HareketTipi=1 and OdemeTuru not in (6,7) and YakitKodu in (" + y + ") and Tarih Between '@G1' and '@G2'"),
-                toplam("select isnull(SUM(YakitMiktari),0) as YakitMiktari from TankHareketleri T where YakitKodu in (" + y + ") and T.Tarih = (Select MAX(Tarih) From TankHareketleri where Tarih between '@G1' and '@G2' and TankID=T.TankID and YakitMiktari>0 and HareketTipi=0)") };
-            Assert.Equal(new double[] { 10000, 5000, 3000, 11950 }, yakit(2));
-            Assert.Equal(new double[] { 5000, 0, 1000, 3000 }, yakit(5));
+            // Per fuel: opening, delivery, sales, closing, the three conditions, and the verdict (met when any one is within its limit).
+            DataTable yakit = (DataTable)Ekran.Alan<GridControl>(ekran, "gridA1aTable").DataSource;
+            Func<string, string> toplam = ad => string.Join(" ", yakit.Rows.Cast<DataRow>().Single(r => (string)r[0] == ad).ItemArray.Skip(1));
+            Assert.Equal("10000 5000 3000 11950 50 0,42 1,67 Sağlandı", toplam("Kurşunsuz Benzin 95"));
+            Assert.Equal("5000 0 1000 3000 1000 25 100 Sağlanmadı", toplam("Gazyağı"));
+            Assert.Equal("4000 0 0 3900 100 2,5 100 Sağlandı", toplam("Motorin"));
+        }
 
-            // The screen's three conditions (Kosul1-3) and its verdict: met when any one is within its limit.
-            Func<double[], string> kosul = v =>
-            {
-                double k1 = v[0] + v[1] - v[2] - v[3], k2 = k1 / (v[0] + v[1] - v[2]) * 100, k3 = (v[0] + v[1] - v[3] - v[2]) / v[2] * 100;
-                return Math.Round(k1, 2) + " " + Math.Round(k2, 2) + " " + Math.Round(k3, 2) + " " + (Math.Abs(k1) <= 288 || Math.Abs(k2) <= 3 || Math.Abs(k3) <= 3 ? "Sağlandı" : "Sağlanmadı");
-            };
-            Assert.Equal("50 0,42 1,67 Sağlandı", kosul(yakit(2)));
-            Assert.Equal("1000 25 100 Sağlanmadı", kosul(yakit(5)));
+        [Fact]
+        public void TankListesi_SecilenTankDonulur()
+        {
+            Guid id = YeniTank("TS1", 6, "31");
+            FrmTankListesi liste = new FrmTankListesi();
+            liste.Show();
+            Application.DoEvents();
+            GridView gorunum = Ekran.Alan<GridView>(liste, "gridViewTankListesi");
+            gorunum.FocusedRowHandle = ((DataTable)Ekran.Alan<GridControl>(liste, "gridControlTankListesi").DataSource).Rows.Cast<DataRow>()
+                .ToList().FindIndex(r => (Guid)r["TankID"] == id);
+            Ekran.Tikla(liste, "btnSec_Click");
+            Assert.Equal(DialogResult.OK, liste.DialogResult);
+            Assert.Equal(new object[] { id, "TS1", "TS1 Tankı", 20000m, "Motorin", 6, "31" }, new object[] { liste.__TankID, liste.__TankKodu,
+                liste.__TankAdi, liste.__TankKapasitesi, liste.__YakitAdi, liste.__YakitKodu, liste.__Adres });
+            liste.Close();
         }
     }
 }
