@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Pump.Otomasyon.Otomasyon
@@ -28,6 +29,13 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            Ekran("Tanımlar", "Yakıt Pano Tanımları", () => new FrmYakitPanoTanimlari(), 330, 520);
+            Ekran("Raporlar", "İstasyon Cari Raporu", () => new frmIstasyonCariRapor(), 600, 1000);
+            Ekran("Raporlar", "Personel Satış Raporu", () => new frmPersonelRapor(), 500, 800);
+            menu.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "Raporlar").DropDownItems.Add("Filo Raporu", null, (s, e) => new FrmFiloRapor().ShowDialog(this));
+            Ekran("Raporlar", "Pompa Satışları", () => new FrmPompaSatislari(), 680, 1150);
+            Ekran("Raporlar", "Dağıtıcı Portalı", () => new FrmTarayici(), 520, 700);
+            Ekran("Raporlar", "Dağıtıcı Sitesi", () => new FrmTarayici2(), 570, 790);
         }
 
         private ToolStripMenuItem Menu(string baslik)
