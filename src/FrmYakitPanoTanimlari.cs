@@ -65,10 +65,6 @@ namespace Pump.Otomasyon.Otomasyon
 
                 try{
 
-                    // The table is treated as a single-row store: every existing row is removed
-                    // before the new one is inserted, so Load's Rows[0] is always the latest save.
-                    string deleteSQL = "DELETE FROM PanoEkranAyarlari";
-                    int effectedRow = DBLocal.InsertUpdateSqlCalistir(deleteSQL);
 
 
             // Convert.ToInt32 throws FormatException on non-numeric text, and OverflowException
@@ -83,6 +79,10 @@ namespace Pump.Otomasyon.Otomasyon
                                                                             DBLocal.CreateParameter("@FontName", System.Data.SqlDbType.NVarChar, cbxFontName.SelectedItem.ToString().Trim())
                                                                         };
 
+                    // The table is treated as a single-row store: every existing row is removed
+                    // before the new one is inserted, so Load's Rows[0] is always the latest save.
+                    string deleteSQL = "DELETE FROM PanoEkranAyarlari";
+                    int effectedRow = DBLocal.InsertUpdateSqlCalistir(deleteSQL);
                     string ekleSQL = "  INSERT INTO [PanoEkranAyarlari] ([EkranGenislik] ,[EkranYukseklik] ,[PortIP],[PortNo],[WifiIP],[WifiPortNo],[FontSize],[FontName])";
                     ekleSQL += " VALUES (@EkranGenislik,@EkranYukseklik ,@PortIP,@PortNo,@WifiIP,@WifiPortNo,@FontSize,@FontName)";
 
