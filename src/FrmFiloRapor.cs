@@ -45,6 +45,10 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 if (!string.IsNullOrEmpty(Plaka))
                 {
+                    if (!string.IsNullOrEmpty(AracSahibi) && !string.IsNullOrEmpty(Filo))
+                        return DBLocal.GetDataTable("Select * From vwFiloYonetimi Where Tarih between @Bas AND @Bit And Plaka = @Plaka And AracSahibi = @AracSahibi And Filo = @Filo",
+                            DBLocal.CreateParameter("@Bas", SqlDbType.DateTime, TarihBaslangic), DBLocal.CreateParameter("@Bit", SqlDbType.DateTime, TarihBitis),
+                            DBLocal.CreateParameter("@Plaka", SqlDbType.NVarChar, Plaka), DBLocal.CreateParameter("@AracSahibi", SqlDbType.NVarChar, AracSahibi), DBLocal.CreateParameter("@Filo", SqlDbType.NVarChar, Filo));
                     if (!string.IsNullOrEmpty(Plaka) && !string.IsNullOrEmpty(AracSahibi))
                         return DBLocal.SelectSQLCalistir("Select * From vwFiloYonetimi Where Tarih between convert(datetime,'" + TarihBaslangic.ToString() +
                       "' ,103) AND convert(datetime,'" + TarihBitis.ToString() + "',103) And Plaka = '" + SqlMetin(Plaka) + "' And AracSahibi = '" + SqlMetin(AracSahibi) + "'");
