@@ -34,8 +34,6 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Raporlar", "Personel Satış Raporu", () => new frmPersonelRapor(), 500, 800);
             menu.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "Raporlar").DropDownItems.Add("Filo Raporu", null, (s, e) => new FrmFiloRapor().ShowDialog(this));
             Ekran("Raporlar", "Pompa Satışları", () => new FrmPompaSatislari(), 680, 1150);
-            Ekran("Raporlar", "Dağıtıcı Portalı", () => new FrmTarayici(), 520, 700);
-            Ekran("Raporlar", "Dağıtıcı Sitesi", () => new FrmTarayici2(), 570, 790);
         }
 
         private ToolStripMenuItem Menu(string baslik)
