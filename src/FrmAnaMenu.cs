@@ -35,6 +35,11 @@ namespace Pump.Otomasyon.Otomasyon
             // The probes that would read the tanks are not in the program yet: their lists are empty.
             Pencere("Tank", "Tank Kontrol Sistemi", () => new FrmTankKontrolSistemi(Tanklar(), new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(),
                 new List<VedeerRootProbe>(), new List<MepsanProbe>(), new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>()));
+            Ekran("Tanımlar", "Yakıt Pano Tanımları", () => new FrmYakitPanoTanimlari(), 330, 520);
+            Ekran("Raporlar", "İstasyon Cari Raporu", () => new frmIstasyonCariRapor(), 600, 1000);
+            Ekran("Raporlar", "Personel Satış Raporu", () => new frmPersonelRapor(), 500, 800);
+            Pencere("Raporlar", "Filo Raporu", () => new FrmFiloRapor());
+            Ekran("Raporlar", "Pompa Satışları", () => new FrmPompaSatislari(), 680, 1150);
         }
 
         private ToolStripMenuItem Menu(string baslik)
