@@ -618,7 +618,10 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ImageLocation ImageLocation { get; set; }
         public BorderStyles ButtonStyle { get; set; }
-        public string ToolTip { get; set; } = "";
+        static readonly System.Windows.Forms.ToolTip ipucu = new System.Windows.Forms.ToolTip { ShowAlways = true };
+        string toolTip = "";
+        // Shown on hover, as DevExpress does (an image-only button tells what it does this way).
+        public string ToolTip { get => toolTip; set { toolTip = value ?? ""; ipucu.SetToolTip(this, toolTip); } }
         public string ToolTipTitle { get; set; } = "";
         public ToolTipIconType ToolTipIconType { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
