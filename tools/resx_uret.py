@@ -263,6 +263,9 @@ def yaz(yol):
             deger[k] = (rt, v)
     satirlar = []
     for k, (t, v) in sorted(deger.items()):
+        if t == "binary":  # a BinaryFormatter blob in base64 (an ImageList's ImageStream)
+            satirlar.append('  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64">\n    <value>%s</value>\n  </data>' % (escape(k), v))
+            continue
         if t == "str":
             satirlar.append('  <data name="%s" xml:space="preserve">\n    <value>%s</value>\n  </data>' % (escape(k), escape(v)))
             continue
