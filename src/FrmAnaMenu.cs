@@ -28,6 +28,9 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            Ekran("Kasa ve Cari", "Kasalar", () => new FrmKasa(), 570, 860);
+            Ekran("Kasa ve Cari", "Cari Kartlar", () => new FrmCariKartlar(), 500, 750);
+            Ekran("Kasa ve Cari", "Genel Parametreler", () => new FrmGenelParametreler(), 330, 560);
         }
 
         private ToolStripMenuItem Menu(string baslik)

@@ -30,6 +30,14 @@ namespace Pump.Otomasyon.Servis
         }
 
         /// <summary>
+        /// All accounts by code (the account list): CariID, CariKodu, CariAdi, CariYetkili, CariTelefon.
+        /// </summary>
+        public DataTable CariListesi()
+        {
+            return Db.GetDataTable("SELECT CariID, CariKodu, CariAdi, CariYetkili, CariTelefon FROM Cariler ORDER BY CariKodu");
+        }
+
+        /// <summary>
         /// The personnel accounts by name: CariID, CariAdi.
         /// </summary>
         public DataTable PersonelData()
