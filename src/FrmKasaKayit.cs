@@ -18,7 +18,7 @@ namespace Pump.Otomasyon.Otomasyon
         private void FrmKasaKayit_Load(object sender, EventArgs e)
         {
             // The connection string is read from local.cnf on every load.
-            DosyaIslemleri dosya = new DosyaIslemleri("local.cnf");
+            DosyaIslemleri dosya = new DosyaIslemleri(@"C:\PompaOtomasyon\local.cnf");
             DataBaseConnection db = new DataBaseConnection(dosya.DosyaOku());
             DataTable dt = new DataTable();
             dt = db.DBSelect("select CariAdi from Cariler where cariTipID=1").Tables[0];
