@@ -502,6 +502,7 @@ namespace Pump.Otomasyon.Otomasyon
             DataTable dt = k.NodesFromID(new Guid(id));
             foreach (Control item in f.Controls)
             {
+                (item as FrmKasaKayit).Duzenle = true;
                 if (dr.ItemArray[4].ToString() != "")
                 {
                     (item as FrmKasaKayit).TxtUstKasaKodu.Text = TreeListKasa.SelectedNode.Parent.Text.ToString().Split(' ')[0];

@@ -10,6 +10,8 @@ namespace Pump.Otomasyon.Otomasyon
 {
     public partial class FrmKasaKayit : System.Windows.Forms.UserControl
     {
+        // Set by FrmKasa's edit (BtnDuzenle): the desk in FrmKasa.id is saved over, not given a child.
+        public bool Duzenle;
 
         public FrmKasaKayit()
         {
@@ -112,6 +114,11 @@ namespace Pump.Otomasyon.Otomasyon
                     }
                     kasa.KasaKodu = TxtKasaKodu.Text;
                     
+                }
+                else if (Duzenle)
+                {
+                    kasa.KasaID = new Guid(FrmKasa.id);
+                    kasa.KasaKodu = TxtKasaKodu.Text;
                 }
                 else
                 {

@@ -13,6 +13,8 @@ namespace Pump.Otomasyon.Servis
         private DataBaseConnection _db;
         private DataBaseConnection Db { get { return _db ?? (_db = new DataBaseConnection()); } }
 
+        /// <summary>The desk saved over; Guid.Empty for a new desk.</summary>
+        public Guid KasaID { get; set; }
         public string KasaAdi { get; set; }
         /// <summary>Guid.Empty for a top-level desk.</summary>
         public Guid KasaParentID { get; set; }
@@ -47,10 +49,17 @@ namespace Pump.Otomasyon.Servis
         }
 
         /// <summary>
-        /// Adds kasa as a new desk; returns the number of rows added.
+        /// Adds kasa as a new desk, or with a KasaID saves its code, name and keeper over that desk;
+        /// returns the number of rows written.
         /// </summary>
         public int KasaKaydet(Kasa kasa)
         {
+            if (kasa.KasaID != Guid.Empty)
+                return Db.SQLCalistir("UPDATE Kasalar SET KasaKodu = @KasaKodu, KasaAdi = @KasaAdi, KasaSorumlusu = @KasaSorumlusu WHERE KasaID = @KasaID",
+                    Db.CreateParameter("@KasaKodu", SqlDbType.NVarChar, kasa.KasaKodu),
+                    Db.CreateParameter("@KasaAdi", SqlDbType.NVarChar, kasa.KasaAdi),
+                    Db.CreateParameter("@KasaSorumlusu", SqlDbType.NVarChar, kasa.KasaSorumlusu),
+                    Db.CreateParameter("@KasaID", SqlDbType.UniqueIdentifier, kasa.KasaID));
             return Db.SQLCalistir("INSERT INTO Kasalar (KasaID, KasaKodu, KasaAdi, KasaSorumlusu, KasaParentID) " +
                 "VALUES (newid(), @KasaKodu, @KasaAdi, @KasaSorumlusu, @KasaParentID)",
                 Db.CreateParameter("@KasaKodu", SqlDbType.NVarChar, kasa.KasaKodu),
