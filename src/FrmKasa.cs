@@ -426,13 +426,16 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 BtnYenile.PerformClick();
             }
+            // Handled: the tree would take the same key as one more step.
             if (e.KeyCode == Keys.Up)
             {
                 BtnOnceki.PerformClick();
+                e.Handled = true;
             }
             if (e.KeyCode == Keys.Down)
             {
                 BtnSonraki.PerformClick();
+                e.Handled = true;
             }
         }
 
