@@ -67,6 +67,7 @@ namespace Pump.Otomasyon.Otomasyon
             CbCari.Text = dr[1].ToString();
             TxtCariAdi.Text = dr[2].ToString();
             CbBelgeTarihi.Text = DateTime.Today.ToShortDateString();
+            CBValorTarihi.Text = DateTime.Today.ToShortDateString();
             KID = new string[k.KasaListesi().Rows.Count];
             KAdi = new string[k.KasaListesi().Rows.Count];
             foreach (DataRow dr2 in k.KasaListesi().Rows)
