@@ -312,7 +312,7 @@ namespace Pump.Otomasyon.Otomasyon
             this.TxtTutar.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
             this.TxtTutar.Properties.Mask.EditMask = resources.GetString("TxtTutar.Properties.Mask.EditMask");
             this.TxtTutar.Properties.Mask.MaskType = ((DevExpress.XtraEditors.Mask.MaskType)(resources.GetObject("TxtTutar.Properties.Mask.MaskType")));
-            this.TxtTutar.TextChanged += new System.EventHandler(this.TxtTutar_TextChanged);
+            this.TxtTutar.Leave += new System.EventHandler(this.TxtTutar_TextChanged);
             // 
             // LblAciklama
             // 

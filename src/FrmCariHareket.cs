@@ -432,8 +432,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void TxtTutar_TextChanged(object sender, EventArgs e)
         {
-            // Setting Text raises this handler again; the formatted string parses back to the same
-            // value, so the repeat pass writes the same text.
+            // Wired to Leave: the amount is formatted once it is typed, not key by key.
             if (TxtTutar.Text != "")
                 TxtTutar.Text = string.Format("{0:#,##0.00}", Convert.ToDecimal(TxtTutar.Text));
         }
