@@ -40,6 +40,9 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Raporlar", "Personel Satış Raporu", () => new frmPersonelRapor(), 500, 800);
             Pencere("Raporlar", "Filo Raporu", () => new FrmFiloRapor());
             Ekran("Raporlar", "Pompa Satışları", () => new FrmPompaSatislari(), 680, 1150);
+            Ekran("Kasa ve Cari", "Kasalar", () => new FrmKasa(), 570, 860);
+            Ekran("Kasa ve Cari", "Cari Kartlar", () => new FrmCariKartlar(), 500, 750);
+            Ekran("Kasa ve Cari", "Genel Parametreler", () => new FrmGenelParametreler(), 330, 560);
         }
 
         private ToolStripMenuItem Menu(string baslik)

@@ -426,13 +426,16 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 BtnYenile.PerformClick();
             }
+            // Handled: the tree would take the same key as one more step.
             if (e.KeyCode == Keys.Up)
             {
                 BtnOnceki.PerformClick();
+                e.Handled = true;
             }
             if (e.KeyCode == Keys.Down)
             {
                 BtnSonraki.PerformClick();
+                e.Handled = true;
             }
         }
 
@@ -502,6 +505,7 @@ namespace Pump.Otomasyon.Otomasyon
             DataTable dt = k.NodesFromID(new Guid(id));
             foreach (Control item in f.Controls)
             {
+                (item as FrmKasaKayit).Duzenle = true;
                 if (dr.ItemArray[4].ToString() != "")
                 {
                     (item as FrmKasaKayit).TxtUstKasaKodu.Text = TreeListKasa.SelectedNode.Parent.Text.ToString().Split(' ')[0];

@@ -10,6 +10,8 @@ namespace Pump.Otomasyon.Otomasyon
 {
     public partial class FrmKasaKayit : System.Windows.Forms.UserControl
     {
+        // Set by FrmKasa's edit (BtnDuzenle): the desk in FrmKasa.id is saved over, not given a child.
+        public bool Duzenle;
 
         public FrmKasaKayit()
         {
@@ -18,7 +20,7 @@ namespace Pump.Otomasyon.Otomasyon
         private void FrmKasaKayit_Load(object sender, EventArgs e)
         {
             // The connection string is read from local.cnf on every load.
-            DosyaIslemleri dosya = new DosyaIslemleri("local.cnf");
+            DosyaIslemleri dosya = new DosyaIslemleri(@"C:\PompaOtomasyon\local.cnf");
             DataBaseConnection db = new DataBaseConnection(dosya.DosyaOku());
             DataTable dt = new DataTable();
             dt = db.DBSelect("select CariAdi from Cariler where cariTipID=1").Tables[0];
@@ -112,6 +114,11 @@ namespace Pump.Otomasyon.Otomasyon
                     }
                     kasa.KasaKodu = TxtKasaKodu.Text;
                     
+                }
+                else if (Duzenle)
+                {
+                    kasa.KasaID = new Guid(FrmKasa.id);
+                    kasa.KasaKodu = TxtKasaKodu.Text;
                 }
                 else
                 {
