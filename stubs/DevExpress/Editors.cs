@@ -370,7 +370,8 @@ namespace DevExpress.XtraEditors
         protected override bool Draws(EditorButton b) => b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown;
     }
 
-    // The items are the very objects added; SelectedItem gives back that instance.
+    // The items are the very objects added; SelectedItem gives back that instance, or, as in DevExpress,
+    // the edit value when it is no item (text typed into the box).
     public class ComboBoxEdit : PopupBaseEdit
     {
         ComboBox cb; int selIndex = -1;
@@ -434,7 +435,7 @@ namespace DevExpress.XtraEditors
             get => selIndex;
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
-        public object SelectedItem { get => selIndex >= 0 ? Properties.Items[selIndex] : null; set => EditValue = value; }
+        public object SelectedItem { get => selIndex >= 0 ? Properties.Items[selIndex] : EditValue; set => EditValue = value; }
     }
 
     // Date and time editors show a DateTimePicker; an empty value shows as blank.
