@@ -82,13 +82,12 @@ namespace Pump.Otomasyon.Otomasyon
                 {
                     MessageBox.Show("Kaydedildi");
                     gridPort.DataSource = pport.TcpPortListesi();
-                    // Only the pump constructor sets "B" or "T"; the tank constructor sets "0", so
-                    // it lands in the else branch.
-                    if (Portparam == "B" || Portparam == "T")
+                    // The opener is picked by Anahtar, as on delete.
+                    if (Anahtar == "P")
                     {
                         // Entries use the "name:port" format, the same one Remove and SelectedItem
-                        // rely on.
-                        FrmPompa.CbAbuPort.Properties.Items.Add(TxtPortAdi.Text + ":" + TxtTcpPort.Text);
+                        // rely on; the saved record's, as the reload above shows the first row.
+                        FrmPompa.CbAbuPort.Properties.Items.Add(pport.PortAdi + ":" + pport.TcpPort);
                     }
                     else
                     {
@@ -170,7 +169,7 @@ namespace Pump.Otomasyon.Otomasyon
             if (!string.IsNullOrEmpty(LblPortID.Text))
             {
                 pport.PortSil(new Guid(LblPortID.Text));
-                // Delete picks the opener by Anahtar, while save picks it by Portparam.
+                // Delete picks the opener by Anahtar, as save does.
                 if (Anahtar == "P")
                 {
                     FrmPompa.CbAbuPort.Properties.Items.Remove(TxtPortAdi.Text + ":" + TxtTcpPort.Text);
