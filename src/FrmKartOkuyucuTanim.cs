@@ -50,7 +50,7 @@ namespace Pump.Otomasyon.Otomasyon
             InitializeComponent();
             fpompabeyin = fpompa;
 
-            // Both tables are read once here and are not reloaded after saves or deletes.
+            // The port table is read once here; KartOkuyucuBul reads the reader table again.
             dtkartokuyucular = ptkartokuyucu.KartOkuyucuGetir();
 
             dtport = ptport.SeriPortListesi();
@@ -117,7 +117,7 @@ namespace Pump.Otomasyon.Otomasyon
         public string KartOkuyucuBul(string Adres)
         {
 
-            foreach (DataRow r in dtkartokuyucular.Rows)
+            foreach (DataRow r in (dtkartokuyucular = ptkartokuyucu.KartOkuyucuGetir()).Rows)
             {
                 if (r["Adres"].ToString() == Adres)
                 {
@@ -125,8 +125,8 @@ namespace Pump.Otomasyon.Otomasyon
                 }
             }
 
-            // Returns "" rather than null, so an address missing from the table loaded at
-            // construction leads to an insert.
+            // Returns "" rather than null, so an address missing from the table leads to an
+            // insert.
             return "";
         }
 
@@ -223,7 +223,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void CmbKartOkuyucular_SelectedIndexChanged(object sender, EventArgs e)
         {
-            okuyucuid = KartOkuyucuBul(CmbKartOkuyucular.SelectedItem.ToString());
+            okuyucuid = KartOkuyucuBul(Convert.ToString(CmbKartOkuyucular.SelectedItem));
             // Keeps Adres in step with the selection so BtnSil can remove the matching combo item.
             ptkartokuyucu.Adres = Convert.ToInt32(CmbKartOkuyucular.SelectedItem);
             
@@ -244,7 +244,7 @@ namespace Pump.Otomasyon.Otomasyon
         private void CbPort_SelectedIndexChanged(object sender, EventArgs e)
         {
             
-            PortID = PortBul(CbPort.SelectedItem.ToString());   
+            PortID = PortBul(Convert.ToString(CbPort.SelectedItem));
         }
 
         private void BtnPortTanim_Click_1(object sender, EventArgs e)
