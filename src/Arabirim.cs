@@ -1,7 +1,6 @@
 using Pump.Otomasyon.Data;
 using System.Collections.Generic;
 using System.Linq;
-using Pump.Otomasyon.Data.Dao;
 
 namespace Pump.Otomasyon.Otomasyon
 {
