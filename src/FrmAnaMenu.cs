@@ -11,6 +11,8 @@ namespace Pump.Otomasyon.Otomasyon
     public class FrmAnaMenu : Form
     {
         private readonly MenuStrip menu = new MenuStrip();
+        // The interface boards; empty until the automation objects are made from the database.
+        private readonly List<Islem> islemler = new List<Islem>();
 
         public FrmAnaMenu()
         {
@@ -28,6 +30,11 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            // The totals screen disposes its own form once the totals list is closed, so its form
+            // is shown, not run as a dialog.
+            foreach (ToolStripMenuItem ust in menu.Items)
+                if (ust.Text == "Vardiya")
+                    ust.DropDownItems.Add("Pompa Totalleri", null, (s, e) => General.CreateForm(new FrmTotalOkunuyor(islemler), "Pompa Totalleri", 160, 250).Show(this));
         }
 
         private ToolStripMenuItem Menu(string baslik)
