@@ -30,6 +30,7 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            Ekran("Vardiya", "Vardiya İşlemleri", () => new FrmVardiya { Islist = islemler }, 500, 1000);
             // The totals screen disposes its own form once the totals list is closed, so its form
             // is shown, not run as a dialog.
             foreach (ToolStripMenuItem ust in menu.Items)

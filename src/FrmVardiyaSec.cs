@@ -78,17 +78,6 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void BtnTamam_Click(object sender, EventArgs e)
         {
-            try
-            {
-                DataTable dtrapor = new DataTable();
-                // Only addresses flagged MailGonderilsinmi=1 are loaded. Mail errors are swallowed
-                // here so that they never stop the shift change.
-                dtrapor = conn.GetDataTable("select * from MailBilgileri where MailGonderilsinmi=1");
-                if (dtrapor.Rows.Count > 0) VardiyaMailGonder(dtrapor);
-            }
-            catch (Exception)
-            {
-            }
             // SelectedItem must be set here. Its text is used both for Secilen and for the new
             // shift's code.
             Secilen = CbVardiya.SelectedItem.ToString();
@@ -96,8 +85,8 @@ namespace Pump.Otomasyon.Otomasyon
             DataTable dt = new DataTable();
             FrmVardiya frmv = new FrmVardiya();
             dt = param.ParametreleriCek();
-            // This check runs after the report mail has been sent but before anything is closed.
-            // Returning here leaves the open shift untouched.
+            // This check runs before the report mail is sent and anything is closed. Returning here
+            // leaves the open shift untouched.
             foreach (Islem i in Islist)
             {
                 if (i.Arabirim.HaberlesmeDurum == 1)
@@ -119,6 +108,17 @@ namespace Pump.Otomasyon.Otomasyon
                 }
             }
 
+            try
+            {
+                DataTable dtrapor = new DataTable();
+                // Only addresses flagged MailGonderilsinmi=1 are loaded. Mail errors are swallowed
+                // here so that they never stop the shift change.
+                dtrapor = conn.GetDataTable("select * from MailBilgileri where MailGonderilsinmi=1");
+                if (dtrapor.Rows.Count > 0) VardiyaMailGonder(dtrapor);
+            }
+            catch (Exception)
+            {
+            }
             // The parameter flags are compared as the string "1". The Parametreler table must
             // return at least one row, or Rows[0] throws.
             if (dt.Rows[0]["TotalVardiyaAl"].ToString() == "1")

@@ -31,6 +31,25 @@ namespace Pump.Otomasyon.Servis
         }
 
         /// <summary>
+        /// The shift records newest first, for the shift screen: VardiyaHID, VardiyaHKodu, VardiyaAdi,
+        /// VardiyaHTarih (opening), Kapanis (the next shift's opening), Durum, the pump sales
+        /// (SatisSayisi, Litre, Tutar), the takings handed over from the shift (CariHareketleri with
+        /// BelgeID = VardiyaHID) to a cash desk (Kasa) or a POS (Pos), and Kalan = Tutar - Kasa - Pos.
+        /// </summary>
+        public DataTable VardiyaHareketListesi()
+        {
+            return Db.GetDataTable("SELECT *, Tutar - Kasa - Pos AS Kalan FROM (SELECT H.VardiyaHID, H.VardiyaHKodu, V.VardiyaAdi, H.VardiyaHTarih, " +
+                "(SELECT MIN(VardiyaHTarih) FROM VardiyaHareketi WHERE VardiyaHTarih > H.VardiyaHTarih) AS Kapanis, " +
+                "CASE WHEN H.VardiyaDurumu = 1 THEN N'Açık' ELSE N'Kapalı' END AS Durum, " +
+                "(SELECT COUNT(*) FROM YakitHareketleri WHERE VardiyaHID = H.VardiyaHID AND HareketTipi = 1) AS SatisSayisi, " +
+                "(SELECT ISNULL(SUM(YakitMiktari), 0) FROM YakitHareketleri WHERE VardiyaHID = H.VardiyaHID AND HareketTipi = 1) AS Litre, " +
+                "(SELECT ISNULL(SUM(YakitTutar), 0) FROM YakitHareketleri WHERE VardiyaHID = H.VardiyaHID AND HareketTipi = 1) AS Tutar, " +
+                "(SELECT ISNULL(SUM(Alacak), 0) FROM CariHareketleri WHERE BelgeID = H.VardiyaHID AND KarsiHesapID IN (SELECT KasaID FROM Kasalar)) AS Kasa, " +
+                "(SELECT ISNULL(SUM(Alacak), 0) FROM CariHareketleri WHERE BelgeID = H.VardiyaHID AND KarsiHesapID IN (SELECT PosID FROM Pos)) AS Pos " +
+                "FROM VardiyaHareketi H LEFT JOIN Vardiyalar V ON V.VardiyaKodu = H.VardiyaHKodu) X ORDER BY VardiyaHTarih DESC");
+        }
+
+        /// <summary>
         /// The code of the open shift, "" when no shift is open.
         /// </summary>
         public string ReturnAcikVardiyaKod()
