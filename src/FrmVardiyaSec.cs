@@ -307,6 +307,7 @@ namespace Pump.Otomasyon.Otomasyon
 
                 using (MailMessage eMail = new MailMessage())
                 {
+                    // The server (host, port) is the one of the mail settings in Otomasyon.exe.config.
                     SmtpClient basarilimi = new SmtpClient();
                     try
                     {
@@ -324,8 +325,6 @@ namespace Pump.Otomasyon.Otomasyon
                         eMail.Attachments.Add(data);
                         eMail.Body = "Bilgilendirme";
                         basarilimi.EnableSsl = false;
-                        basarilimi.Port = 587;
-                        basarilimi.Host = "mail.istasyon.example";
                         basarilimi.Send(eMail);
                         eMail.Dispose();
                     }
