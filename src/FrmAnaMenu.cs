@@ -12,6 +12,8 @@ namespace Pump.Otomasyon.Otomasyon
     public class FrmAnaMenu : Form
     {
         private readonly MenuStrip menu = new MenuStrip();
+        // The interface boards; empty until the automation objects are made from the database.
+        private readonly List<Islem> islemler = new List<Islem>();
 
         public FrmAnaMenu()
         {
@@ -43,6 +45,10 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Kasa ve Cari", "Kasalar", () => new FrmKasa(), 570, 860);
             Ekran("Kasa ve Cari", "Cari Kartlar", () => new FrmCariKartlar(), 500, 750);
             Ekran("Kasa ve Cari", "Genel Parametreler", () => new FrmGenelParametreler(), 330, 560);
+            Ekran("Vardiya", "Vardiya İşlemleri", () => new FrmVardiya { Islist = islemler }, 500, 1000);
+            // The totals screen disposes its own form once the totals list is closed, so its form
+            // is shown, not run as a dialog.
+            Pencere("Vardiya", "Pompa Totalleri", () => General.CreateForm(new FrmTotalOkunuyor(islemler), "Pompa Totalleri", 160, 250));
         }
 
         private ToolStripMenuItem Menu(string baslik)
