@@ -163,6 +163,8 @@ namespace Pump.Otomasyon.Otomasyon
             TxtCariAdi.Text = dt.Rows[0]["CariAdi"].ToString();
 
             BelgeID = Pump.Otomasyon.Otomasyon.FrmVardiya.vHID;
+            CbBelgeTarihi.Text = DateTime.Today.ToShortDateString();
+            CBValorTarihi.Text = DateTime.Today.ToShortDateString();
         }
 
 
