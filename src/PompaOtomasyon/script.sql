@@ -206,9 +206,43 @@ CREATE TABLE [dbo].[OtoKalibrasyon](
 GO
 CREATE TABLE [dbo].[IrsaliyeFatura](
 	[BelgeID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[BelgeSeri] [nvarchar](10) NULL,
 	[BelgeNo] [nvarchar](20) NOT NULL,
+	[BelgeTarihi] [datetime] NOT NULL DEFAULT getdate(),
 	[Kapali] [bit] NOT NULL DEFAULT 0
 )
+GO
+CREATE TABLE [dbo].[IrsaliyeKalemleri](
+	[KalemID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[BelgeID] [uniqueidentifier] NOT NULL,
+	[YakitKodu] [int] NOT NULL,
+	[Miktar] [decimal](18, 2) NOT NULL
+)
+GO
+-- What is sold of a waybill item outside the pumps: HareketTipi 3 outside sale, 14 village pump sale
+-- (the codes of vwPompaSatislari); CariID, BelgeSeri/BelgeNo and Il are the buyer and its document.
+CREATE TABLE [dbo].[IrsaliyeKalemHareketleri](
+	[HareketID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[KalemID] [uniqueidentifier] NOT NULL,
+	[Tarih] [datetime] NOT NULL,
+	[Miktar] [decimal](18, 2) NOT NULL,
+	[HareketTipi] [int] NOT NULL,
+	[CariID] [uniqueidentifier] NULL,
+	[BelgeSeri] [nvarchar](10) NULL,
+	[BelgeNo] [nvarchar](20) NULL,
+	[Il] [nvarchar](16) NULL
+)
+GO
+CREATE VIEW [dbo].[vwIrsaliyeKalemleri] AS
+SELECT K.KalemID, K.BelgeID, K.YakitKodu, Y.YakitAdi, K.Miktar,
+	K.Miktar - ISNULL((SELECT SUM(H.Miktar) FROM IrsaliyeKalemHareketleri H WHERE H.KalemID = K.KalemID), 0) AS Kalan
+FROM IrsaliyeKalemleri K LEFT JOIN Yakit Y ON Y.YakitKodu = K.YakitKodu
+GO
+-- KapananOran: the percentage of the waybill's quantity sold
+CREATE VIEW [dbo].[vwIrsaliyeler] AS
+SELECT I.BelgeID, I.BelgeSeri, I.BelgeNo, I.BelgeTarihi, I.Kapali,
+	ISNULL((SELECT CAST(100 * (SUM(Miktar) - SUM(Kalan)) / NULLIF(SUM(Miktar), 0) AS int) FROM vwIrsaliyeKalemleri WHERE BelgeID = I.BelgeID), 0) AS KapananOran
+FROM IrsaliyeFatura I
 GO
 CREATE TABLE [dbo].[Cariler](
 	[CariID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
@@ -275,6 +309,9 @@ CREATE TABLE [dbo].[ModulHareketTip](
 GO
 INSERT INTO [dbo].[ModulHareketTip] ([HareketTipID], [HareketTipAdi]) VALUES (1, N'Nakit'), (2, N'POS'), (3, N'Kasa')
 GO
+-- Kind of a credit slip's movement (FrmVeresiye); no type lists it, so FrmCariHareket does not offer it
+INSERT INTO [dbo].[ModulHareketTip] ([HareketTipID], [HareketTipAdi]) VALUES (4, N'Veresiye')
+GO
 CREATE TABLE [dbo].[ModulHareketTurTip](
 	[HareketTurID] [tinyint] NOT NULL,
 	[HareketTipID] [tinyint] NOT NULL
@@ -303,6 +340,19 @@ CREATE TABLE [dbo].[CariHareketleri](
 )
 GO
 -- General parameters by module and number: module 8 (accounts), parameter 21 = the outside-sales account (Deger = CariID)
+-- A credit slip's lines (FrmVeresiye); the slip is the account movement of its total (CariHareketleri.BelgeID).
+-- HareketID: the automation's sale (YakitHareketleri) the line was taken from.
+CREATE TABLE [dbo].[VeresiyeFisKalemleri](
+	[KalemID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
+	[BelgeID] [uniqueidentifier] NOT NULL,
+	[YakitKodu] [int] NOT NULL,
+	[Plaka] [nvarchar](20) NULL,
+	[Miktar] [decimal](18, 2) NOT NULL,
+	[BirimFiyat] [decimal](18, 2) NOT NULL,
+	[Tutar] [decimal](18, 2) NOT NULL,
+	[HareketID] [uniqueidentifier] NULL
+)
+GO
 CREATE TABLE [dbo].[GenelParametreler](
 	[ModulID] [int] NOT NULL,
 	[ParametreID] [int] NOT NULL,
