@@ -456,6 +456,7 @@ namespace DevExpress.XtraEditors
             string f = p.DisplayFormat.FormatString;
             if (string.IsNullOrEmpty(f) && (p.Mask.MaskType == MaskType.DateTime || p.Mask.MaskType == MaskType.DateTimeAdvancingCaret)) f = p.Mask.EditMask;
             if (string.IsNullOrEmpty(f)) f = DefaultFormat;
+            if (f.StartsWith("{0:") && f.EndsWith("}")) f = f.Substring(3, f.Length - 4); // a composite format such as "{0:yyyy-MM-dd}"
             var d = CultureInfo.CurrentCulture.DateTimeFormat;
             switch (f)
             {
