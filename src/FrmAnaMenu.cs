@@ -28,6 +28,8 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            Ekran("Kasa ve Cari", "Veresiye Fişi", () => new FrmVeresiye(), 560, 900);
+            Ekran("Kasa ve Cari", "İrsaliyeler ve Dış Satış", () => new FrmIrsaliyeListesi(), 600, 1000);
         }
 
         private ToolStripMenuItem Menu(string baslik)
