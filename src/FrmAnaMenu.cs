@@ -49,6 +49,8 @@ namespace Pump.Otomasyon.Otomasyon
             // The totals screen disposes its own form once the totals list is closed, so its form
             // is shown, not run as a dialog.
             Pencere("Vardiya", "Pompa Totalleri", () => General.CreateForm(new FrmTotalOkunuyor(islemler), "Pompa Totalleri", 160, 250));
+            Ekran("Kasa ve Cari", "Veresiye Fişi", () => new FrmVeresiye(), 560, 900);
+            Ekran("Kasa ve Cari", "İrsaliyeler ve Dış Satış", () => new FrmIrsaliyeListesi(), 600, 1000);
         }
 
         private ToolStripMenuItem Menu(string baslik)

@@ -74,6 +74,27 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void Devret_VardiyaTahsilatiKasayaAlacakOlarakGirilir()
+        {
+            new Kasa().KasaKaydet(new Kasa { KasaKodu = "31", KasaAdi = "Vardiya Kasası" });
+            FrmVardiya ekran = new FrmVardiya();
+            Ekran.Goster(ekran, 500, 1000);
+            List<string> mesajlar = null;
+            Acilinca<FrmCariHareket>(ch =>
+            {
+                ch.CbKasa.SelectedIndex = ch.CbKasa.Properties.Items.IndexOf("31");
+                Ekran.Alan<DevExpress.XtraEditors.TextEdit>(ch, "TxtTutar").Text = "750";
+                Ekran.Tikla(ch, "BtnKaydet_Click");
+                mesajlar = Ekran.Mesajlar.ToList();
+            });
+            Ekran.Cagir(ekran, "Devret", 0, "Kasaya Devret");
+            Assert.Equal(new[] { "Hareket Başarıyla Eklendi" }, mesajlar);
+            DataTable dt = db.GetDataTable("SELECT H.Alacak, H.BelgeID, H.ValorTarihi FROM CariHareketleri H INNER JOIN Kasalar K ON K.KasaID = H.KarsiHesapID WHERE K.KasaKodu = '31'");
+            Assert.Equal(new object[] { 750m, new Guid(FrmVardiya.vHID), DateTime.Today }, dt.Rows[0].ItemArray);
+            ekran.FindForm().Close();
+        }
+
+        [Fact]
         public void VardiyaKapat_AcikVardiyaKapanir_SiradakiAcilir()
         {
             FrmVardiya ekran = new FrmVardiya();
