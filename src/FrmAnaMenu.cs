@@ -34,6 +34,8 @@ namespace Pump.Otomasyon.Otomasyon
             BayiBilgileri.sttBayiId = new Pump.Otomasyon.Servis.YakitHareket().BayiBilgisi().Rows[0]["BayiID"].ToString();
             Pencere("Tank", "Tank Otomasyonu", () => new FrmTankOtomasyon(Tanklar()));
             Ekran("Tank", "Tank Mutabakat", () => new FrmTankMutabakat(), 600, 1100);
+            Pencere("Tank", "Otomatik Kalibrasyon", () => new FrmOtoKalibre(new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(), new List<VedeerRootProbe>(),
+                new List<MepsanProbe>(), new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>(), islemler));
             // The probes that would read the tanks are not in the program yet: their lists are empty.
             Pencere("Tank", "Tank Kontrol Sistemi", () => new FrmTankKontrolSistemi(Tanklar(), new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(),
                 new List<VedeerRootProbe>(), new List<MepsanProbe>(), new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>()));

@@ -53,3 +53,11 @@ METINLER["FrmAdaPompaList"] = dict(
     **_liste("CbAbuTip", ["Pellatix", "Beko", "Gilbarco"]),
     **_liste("cbHaneleriKaydirma", ["Hane Kaydırma"] + ["%d - Hane Kaydır" % i for i in range(1, 10)]))
 BOYUTLAR.update({"FrmAdaPompaList": (1100, 700)})
+
+# The screens of each area keep their entries in tools/metin_<area>.py.
+import glob as _glob
+import importlib as _importlib
+import os as _os
+
+for _yol in sorted(_glob.glob(_os.path.join(_os.path.dirname(_os.path.abspath(__file__)), "metin_*.py"))):
+    _importlib.import_module(_os.path.basename(_yol)[:-3])
