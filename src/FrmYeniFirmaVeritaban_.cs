@@ -105,6 +105,7 @@ namespace Pump.Otomasyon.Otomasyon
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.ToString());
+                        return;
                     }
                 }
                 else
@@ -163,7 +164,7 @@ namespace Pump.Otomasyon.Otomasyon
             }
             else
             {
-                DBConnect.MyScalar("Update Parametre set Otomasyon=0");
+                DBConnect.MyScalar("Update Parametreler set Otomasyon=0");
             }
 
         }
