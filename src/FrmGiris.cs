@@ -202,6 +202,7 @@ namespace Pump.Otomasyon.Otomasyon
 
                     FrmDBConnection frmDB = new FrmDBConnection();
                     frmDB.ShowDialog();
+                    L = new DosyaIslemleri(source).DosyaOku();
                 }
 
             }
