@@ -5,8 +5,9 @@ using System.Net.Sockets;
 namespace Pump.Otomasyon.Data
 {
     /// <summary>
-    /// Lists the SQL Servers the login screen offers: the server named in local.cnf and this
-    /// machine, each only when it answers on the SQL Server port.
+    /// Lists the SQL Servers the login screen offers: the server named in local.cnf (even when it
+    /// does not answer, so the login reaches its database error and the settings window) and this
+    /// machine when it answers on the SQL Server port.
     /// </summary>
     public class SQLInfoEnumerator
     {
@@ -18,16 +19,11 @@ namespace Pump.Otomasyon.Data
         public string[] EnumerateSQLServers()
         {
             List<string> sunucular = new List<string>();
-            List<string> adaylar = new List<string>();
             var ayarlar = new DosyaIslemleri(DataBaseConnection.LocalCnf).DosyaOku();
             if (ayarlar != null && ayarlar.Count > 0)
-                adaylar.Add(ayarlar[0].ToString());
-            adaylar.Add("127.0.0.1");
-            foreach (string sunucu in adaylar)
-            {
-                if (!sunucular.Contains(sunucu) && Aciyor(sunucu))
-                    sunucular.Add(sunucu);
-            }
+                sunucular.Add(ayarlar[0].ToString());
+            if (!sunucular.Contains("127.0.0.1") && Aciyor("127.0.0.1"))
+                sunucular.Add("127.0.0.1");
             return sunucular.ToArray();
         }
 
