@@ -16,6 +16,9 @@ namespace Pump.Otomasyon.Otomasyon
         {
             Text = "DRAVIDOR";
             Icon = new System.Drawing.Icon(@"C:\PompaOtomasyon\logo.ico");
+            // the place and size when no window manager maximizes it
+            StartPosition = FormStartPosition.Manual;
+            Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             BackColor = System.Drawing.Color.FromArgb(244, 241, 233);
             MainMenuStrip = menu;
