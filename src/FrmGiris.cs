@@ -50,7 +50,7 @@ namespace Pump.Otomasyon.Otomasyon
 
             comboBoxSrvList.SelectedItem = L[0].ToString();
             this.textBoxSunucu1.Text = L[0].ToString();
-            txtSirket.Text = L[1].ToString().Split('_')[1];
+            txtSirket.Text = L[1].ToString().Split(new[] { '_' }, 2)[1];
 
 
             if (L.Count > 4)
