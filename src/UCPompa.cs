@@ -175,8 +175,8 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Casts every control directly on the host form to FrmAdaPompaList without a check, so the
-        /// host must contain only such controls.
+        /// Works on every FrmAdaPompaList directly on the host form; other controls there are
+        /// skipped.
         /// </summary>
         private void picAda_Click(object sender, EventArgs e)
         {
@@ -185,7 +185,7 @@ namespace Pump.Otomasyon.Otomasyon
             foreach (Control ctrlpm in frmpm.Controls)
             {
 
-                FrmAdaPompaList fdr = (FrmAdaPompaList)ctrlpm;
+                if (!(ctrlpm is FrmAdaPompaList fdr)) continue; // Mono's ErrorProvider puts its icon windows on the form too
                 fdr.AltPompaPanel.Show();
                 fdr.LblPompaID.Text = PompaID.ToString();
 
