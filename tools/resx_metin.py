@@ -48,15 +48,11 @@ def _liste(ad, ogeler):
     return {ad + ".Properties.Items" + (str(i) if i else ""): o for i, o in enumerate(ogeler)}
 
 
-METINLER["FrmAdaPompaList"] = dict(
-    _liste("CbPortTipi", ["Seri Port", "Tcp IP Portu"]),
-    **_liste("CbAbuTip", ["Pellatix", "Beko", "Gilbarco"]),
-    **_liste("cbHaneleriKaydirma", ["Hane Kaydırma"] + ["%d - Hane Kaydır" % i for i in range(1, 10)]))
 METINLER["FrmSeriPortTanim"] = dict(
     _liste("CbParity", ["None", "Odd", "Even", "Mark", "Space"]),
     **_liste("CbStopBit", ["None", "One", "Two", "OnePointFive"]),
     **_liste("CbBaudRate", ["300", "600", "1200", "2400", "4800", "9600", "14400", "19200", "38400", "57600", "115200"]))
 METINLER["FrmKartOkuyucuTanim"] = _liste("CbKartOkuyucuTip", ["Orbus Reader", "ARFID10 Reader", "RFID Reader", "RFID Reader 2",
                                                              "Ely Reader", "Tuva Reader", "Tuva Reader 13.56"])
-BOYUTLAR.update({"FrmAdaPompaList": (1100, 700), "FrmSeriPortTanim": (765, 270), "FrmTcpPortTanim": (765, 270),
+BOYUTLAR.update({"FrmSeriPortTanim": (765, 270), "FrmTcpPortTanim": (765, 270),
                  "FrmKartOkuyucuTanim": (530, 250)})
