@@ -603,11 +603,11 @@ namespace Pump.Otomasyon.Otomasyon
         {
             UCPompa up = new UCPompa();
             pompalist = up.PompaListesi();
+            CbAbuPort.Properties.Items.Clear();
             foreach (DataRow dr in s.FillPort((byte)(CbPortTipi.SelectedIndex + 1)).Rows)
             {
                 if (CbPortTipi.SelectedIndex == 1)
                 {
-                    // Items are added without clearing, so every call appends the port list again.
                     CbAbuPort.Properties.Items.Add(dr.ItemArray[1].ToString() + ":" + dr.ItemArray[2].ToString());
                 }
                 else if (CbPortTipi.SelectedIndex == 0)
@@ -786,8 +786,8 @@ namespace Pump.Otomasyon.Otomasyon
                 if (pt_a.AbuEkle(pt_a, new Guid(LblPompaID.Text)))
                 {
                     gridAda_Abu.DataSource = pt_a.ArabirimListesi(new Guid(LblPompaID.Text));
-                    // After the reload, the focused row is taken as the saved interface. This
-                    // assumes the grid focuses that row.
+                    // The saved interface's row (its address is unique) is focused and taken.
+                    ViewAbu.FocusedRowHandle = ((List<PetrolArabirim>)gridAda_Abu.DataSource).FindIndex(a => a.AbuAdres == pt_a.AbuAdres);
                     AbuID = (ViewAbu.GetFocusedRow() as PetrolArabirim).AbuID.ToString();
                     LblAbuID.Text = AbuID;
                     groupBoxBeyin.Enabled = true;
@@ -810,14 +810,18 @@ namespace Pump.Otomasyon.Otomasyon
         #region BtnBeyinKaydet_Click
         /// <summary>
         /// Replaces all heads of the selected interface. Existing heads are deleted first, and the
-        /// new count is then created. The delete result is not checked.
+        /// new count is then created; while nozzles are defined on them nothing changes.
         /// </summary>
         private void BtnBeyinKaydet_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(AbuID) && !string.IsNullOrEmpty(TxtBeyinSayisi.Text) && Convert.ToInt32(TxtBeyinSayisi.Text) > 0 && !string.IsNullOrEmpty(TxtTabancaSay.Text) && Convert.ToInt32(TxtTabancaSay.Text) > 0)
             {
 
-                pb.BeyinSil(new Guid(AbuID));
+                if (!pb.BeyinSil(new Guid(AbuID)))
+                {
+                    MessageBox.Show("Arabirimdeki beyinler silinemez; tanımlı tabancalar var");
+                    return;
+                }
 
 
                 // btabsay[0] is a status code: 111 means OK, 222 means out-of-range values, and
