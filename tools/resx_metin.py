@@ -48,12 +48,6 @@ def _liste(ad, ogeler):
     return {ad + ".Properties.Items" + (str(i) if i else ""): o for i, o in enumerate(ogeler)}
 
 
-METINLER["FrmAdaPompaList"] = dict(
-    _liste("CbPortTipi", ["Seri Port", "Tcp IP Portu"]),
-    **_liste("CbAbuTip", ["Pellatix", "Beko", "Gilbarco"]),
-    **_liste("cbHaneleriKaydirma", ["Hane Kaydırma"] + ["%d - Hane Kaydır" % i for i in range(1, 10)]))
-BOYUTLAR.update({"FrmAdaPompaList": (1100, 700)})
-
 # The screens of each area keep their entries in tools/metin_<area>.py.
 import glob as _glob
 import importlib as _importlib
