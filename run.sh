@@ -7,17 +7,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 source tools/kur.sh
 dotnet build src/Otomasyon.csproj -nologo -v q
-# The mail server stand-in for the shift report mail (App.config points at it), the same way.
-stop=""
-if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
-  bash stubs/Smtp/start.sh
-  stop="bash '$PWD/stubs/Smtp/stop.sh';"
-  trap "$stop" EXIT
-fi
-if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
-  bash stubs/SqlServer/start.sh
-  trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
-fi
+standinler_baslat
 demo=${OTOMASYON_DEMO_DB:-DRAVIDOR_DEMO}
 mkdir -p work
 cp -r src/bin/Debug/net48/. work/

@@ -8,18 +8,7 @@ source tools/kur.sh
 
 dotnet build tests/Otomasyon.Tests/Otomasyon.Tests.csproj -nologo -v q
 
-# The SQL Server stand-in (and PostgreSQL under it), unless one already answers; stopped at the end.
-# The mail server stand-in for the shift report mail (App.config points at it), the same way.
-stop=""
-if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
-  bash stubs/Smtp/start.sh
-  stop="bash '$PWD/stubs/Smtp/stop.sh';"
-  trap "$stop" EXIT
-fi
-if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
-  bash stubs/SqlServer/start.sh
-  trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
-fi
+standinler_baslat
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 set +e
 xvfb-run -a mono "$runner" tests/Otomasyon.Tests/bin/Debug/net48/Otomasyon.Tests.dll -parallel none | tee /tmp/otomasyon-tests.log

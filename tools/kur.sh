@@ -1,5 +1,5 @@
 # Sourced by test.sh and run.sh: installs what is missing on a clean machine (Mono, Xvfb, the
-# Turkish locale) and sets the Turkish culture the program expects.
+# Turkish locale), sets the Turkish culture the program expects and gives standinler_baslat.
 need=()
 command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
@@ -13,3 +13,19 @@ if ! locale -a 2>/dev/null | grep -qi '^tr_TR.utf8$'; then
   sed -i 's/^# *tr_TR.UTF-8/tr_TR.UTF-8/' /etc/locale.gen && locale-gen >/dev/null
 fi
 export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
+
+# Starts the SQL Server stand-in (and PostgreSQL under it) and the mail server stand-in (App.config
+# points the shift report mail at it), each unless one already answers; what it started is stopped
+# when the calling script ends.
+standinler_baslat() {
+  stop=""
+  if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
+    bash stubs/Smtp/start.sh
+    stop="bash '$PWD/stubs/Smtp/stop.sh';"
+    trap "$stop" EXIT
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+    bash stubs/SqlServer/start.sh
+    trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
+  fi
+}
