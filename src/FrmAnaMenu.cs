@@ -47,6 +47,8 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Raporlar", "Personel Satış Raporu", () => new frmPersonelRapor(), 500, 800);
             Pencere("Raporlar", "Filo Raporu", () => new FrmFiloRapor());
             Ekran("Raporlar", "Pompa Satışları", () => new FrmPompaSatislari(), 680, 1150);
+            Ekran("Raporlar", "Dağıtıcı Portalı", () => new FrmTarayici(), 476, 669);
+            Ekran("Raporlar", "Dağıtıcı Web Sitesi", () => new FrmTarayici2(), 527, 764);
             Ekran("Kasa ve Cari", "Kasalar", () => new FrmKasa(), 570, 860);
             Ekran("Kasa ve Cari", "Cari Kartlar", () => new FrmCariKartlar(), 500, 750);
             Ekran("Kasa ve Cari", "Genel Parametreler", () => new FrmGenelParametreler(), 330, 560);

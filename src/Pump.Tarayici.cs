@@ -75,8 +75,10 @@ namespace Pump.Otomasyon.Otomasyon
         private void RemoveCookie()
         {
             // GetFiles returns only files directly in the user's Cookies folder, so subfolders
-            // stay. Every listed file is deleted, not just this site's.
-            string[] fileNames = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Cookies));
+            // stay. Every listed file is deleted, not just this site's. Where the folder does not
+            // exist (always under Mono on Linux) GetFolderPath gives "" and there is nothing to delete.
+            string cookies = Environment.GetFolderPath(Environment.SpecialFolder.Cookies);
+            string[] fileNames = cookies == String.Empty ? new string[0] : Directory.GetFiles(cookies);
             foreach (string fileName in fileNames)
             {
                 // A file that can't be deleted, such as one in use, is skipped so the rest are

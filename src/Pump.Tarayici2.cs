@@ -74,8 +74,10 @@ namespace Pump.Otomasyon.Otomasyon
         private void RemoveCookie()
         {
             // Lists only files directly in the user's Cookies folder and deletes all of them,
-            // whatever site set them.
-            var fileNames = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Cookies));
+            // whatever site set them. Where the folder does not exist (always under Mono on Linux)
+            // GetFolderPath gives "" and there is nothing to delete.
+            var cookies = Environment.GetFolderPath(Environment.SpecialFolder.Cookies);
+            var fileNames = cookies == String.Empty ? new string[0] : Directory.GetFiles(cookies);
             foreach (var fileName in fileNames)
             {
                 // A file that can't be deleted is skipped so the loop continues.
