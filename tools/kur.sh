@@ -1,5 +1,6 @@
 # Sourced by test.sh and run.sh: installs what is missing on a clean machine (Mono, Xvfb, the
-# Turkish locale), sets the Turkish culture the program expects and gives standinler_baslat.
+# Turkish locale), sets the Turkish culture the program expects and the browser engine stand-in,
+# and gives standinler_baslat.
 need=()
 command -v mono >/dev/null || need+=(mono-complete)
 command -v xvfb-run >/dev/null || need+=(xvfb xauth)
@@ -13,6 +14,8 @@ if ! locale -a 2>/dev/null | grep -qi '^tr_TR.utf8$'; then
   sed -i 's/^# *tr_TR.UTF-8/tr_TR.UTF-8/' /etc/locale.gen && locale-gen >/dev/null
 fi
 export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
+# Mono's WebBrowser control takes the browser engine stand-in stubs/MonoWebBrowser (it has none here).
+export MONO_BROWSER_ENGINE=webkit
 
 # Starts the SQL Server stand-in (and PostgreSQL under it) and the mail server stand-in (App.config
 # points the shift report mail at it), each unless one already answers; what it started is stopped

@@ -253,5 +253,28 @@ namespace Otomasyon.Tests
             Assert.Equal(1, Convert.ToInt32(db.MyScalar("SELECT COUNT(*) FROM PanoEkranAyarlari")));
             ekran.FindForm().Close();
         }
+
+        [Fact]
+        public void DagiticiSayfasi_BayininDagiticisininPortaliVeSitesiIstenir_DagiticisizBayiyeFirmaSitesi()
+        {
+            try
+            {
+                Sql("UPDATE BayiBilgisi SET DagiticiID = @p0", new Guid("f9ec9192-80d3-4c8c-843a-6ec67e7939ac"));
+                Assert.Equal("http://dist01.vendorportal.example/", Istenen(new FrmTarayici()));
+                Assert.Equal("http://www.dist01.example/", Istenen(new FrmTarayici2()));
+            }
+            finally
+            {
+                db.SQLCalistir("UPDATE BayiBilgisi SET DagiticiID = NULL");
+            }
+            Assert.Equal("http://www.vendorportal.example/", Istenen(new FrmTarayici()));
+        }
+
+        /// <summary>The page the panel asked its browser for (the browser engine stand-in loads none).</summary>
+        static string Istenen(UserControl ekran)
+        {
+            Ekran.Goster(ekran).Close();
+            return Ekran.Alan<WebBrowser>(ekran, "WebBrowser").Url.ToString();
+        }
     }
 }
