@@ -22,8 +22,7 @@ namespace Otomasyon.Tests
 
         void Sql(string sql, params object[] d)
         {
-            db.SQLCalistir(sql, d.Select((x, i) => db.CreateParameter("@p" + i, x is Guid ? SqlDbType.UniqueIdentifier : x is DateTime ? SqlDbType.DateTime
-                : x is decimal ? SqlDbType.Decimal : x is int ? SqlDbType.Int : SqlDbType.NVarChar, x)).ToArray());
+            db.SQLCalistir(sql, VeritabaniFixture.Parametreler(db, d));
         }
 
         /// <summary>A nozzle of fuel 6 on a head with pump number pompaNo; an attendant with card pkart; a customer card mkart (fleet, plate).</summary>

@@ -21,8 +21,7 @@ namespace Otomasyon.Tests
 
         void Sql(string sql, params object[] degerler)
         {
-            db.SQLCalistir(sql, degerler.Select((d, i) => db.CreateParameter("@p" + i, d is Guid ? SqlDbType.UniqueIdentifier : d is DateTime ? SqlDbType.DateTime
-                : d is decimal ? SqlDbType.Decimal : d is int ? SqlDbType.Int : SqlDbType.NVarChar, d)).ToArray());
+            db.SQLCalistir(sql, VeritabaniFixture.Parametreler(db, degerler));
         }
 
         /// <summary>A nozzle on a head with pump number pompaNo, on a new tank.</summary>

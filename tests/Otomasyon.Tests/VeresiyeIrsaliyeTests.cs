@@ -22,8 +22,7 @@ namespace Otomasyon.Tests
 
         object Tek(string sql, params object[] p)
         {
-            return db.MyScalar(sql, p.Select((d, i) => db.CreateParameter("@p" + i, d is Guid ? SqlDbType.UniqueIdentifier : d is string ? SqlDbType.NVarChar :
-                d is DateTime ? SqlDbType.DateTime : d is bool ? SqlDbType.Bit : d is int ? SqlDbType.Int : SqlDbType.Decimal, d)).ToArray());
+            return db.MyScalar(sql, VeritabaniFixture.Parametreler(db, p));
         }
 
         static void Sec(GridView v, string alan, object deger)

@@ -1,7 +1,10 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using Microsoft.SqlServer.Management.Common;
+using Pump.Otomasyon.Data;
 using Xunit;
 
 namespace Otomasyon.Tests
@@ -31,6 +34,13 @@ namespace Otomasyon.Tests
                 new ServerConnection(baglanti).ExecuteNonQuery(script.Replace("DRAVIDOR_SCRIPT", Veritabani));
             }
             File.WriteAllLines(@"C:\PompaOtomasyon\local.cnf", new[] { "127.0.0.1", Veritabani, "dbuser", "<db-password>" });
+        }
+
+        /// <summary>The values as the parameters @p0, @p1, ... of a test's SQL, each of its own type.</summary>
+        public static SqlParameter[] Parametreler(DataBaseConnection db, object[] degerler)
+        {
+            return degerler.Select((d, i) => db.CreateParameter("@p" + i, d is Guid ? SqlDbType.UniqueIdentifier : d is DateTime ? SqlDbType.DateTime
+                : d is decimal ? SqlDbType.Decimal : d is int ? SqlDbType.Int : d is bool ? SqlDbType.Bit : SqlDbType.NVarChar, d)).ToArray();
         }
     }
 
