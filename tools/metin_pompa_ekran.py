@@ -8,18 +8,7 @@ import os
 import sys
 
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
-from resx_metin import METINLER, BOYUTLAR, _liste  # noqa: E402
-
-
-def _yer(**yerler):
-    """name=(x, y, w, h[, text]) -> Location, Size (and Text) keys."""
-    d = {}
-    for ad, v in yerler.items():
-        d[ad + ".Location"] = ("Point", "%d, %d" % v[:2])
-        d[ad + ".Size"] = ("Size", "%d, %d" % v[2:4])
-        if len(v) > 4:
-            d[ad + ".Text"] = v[4]
-    return d
+from resx_metin import METINLER, BOYUTLAR, _liste, _yerler  # noqa: E402
 
 
 def _kolonlar(kolonlar):
@@ -49,7 +38,7 @@ m.update({
     "LblPompaID.Text": "", "LblAbuID.Text": "", "LblBeyinID.Text": "",
     "LblPompaID.Visible": ("bool", "False"), "LblAbuID.Visible": ("bool", "False"), "LblBeyinID.Visible": ("bool", "False"),
 })
-m.update(_yer(
+m.update(_yerler(
     BtnYeniPompa=(8, 8, 130, 28, "Yeni Pompa"),
     # pump tab: pump fields, interface grid, interface and head group
     groupBoxPompa=(5, 3, 250, 306, "Pompa"),
@@ -88,11 +77,11 @@ m.update(_yer(
 ))
 for n in range(1, 6):
     y = 128 + (n - 1) * 28
-    m.update(_yer(**{"LblTabanca%d" % n: (10, y + 2, 70, 20, "Tabanca %d" % n),
-                     ("LblYakıtTuru%d" % n if n > 1 else "LblYakıtTuru"): (82, y + 2, 40, 20, "Yakıt"),
-                     "CbYakitTuru%d" % n: (125, y, 150, 22), "CbTankAdi%d" % n: (285, y, 150, 22),
-                     "Te_Tasit%d" % n: (445, y, 110, 22), "Ce_TTS%d" % n: (565, y, 25, 22, ""),
-                     "BtnTSil%d" % n: (600, y - 1, 80, 24, "Sil")}))
+    m.update(_yerler(**{"LblTabanca%d" % n: (10, y + 2, 70, 20, "Tabanca %d" % n),
+                        ("LblYakıtTuru%d" % n if n > 1 else "LblYakıtTuru"): (82, y + 2, 40, 20, "Yakıt"),
+                        "CbYakitTuru%d" % n: (125, y, 150, 22), "CbTankAdi%d" % n: (285, y, 150, 22),
+                        "Te_Tasit%d" % n: (445, y, 110, 22), "Ce_TTS%d" % n: (565, y, 25, 22, ""),
+                        "BtnTSil%d" % n: (600, y - 1, 80, 24, "Sil")}))
 m.update(_kolonlar([("gridColumn1", None, 0), ("gridColumn2", "Adres", 60), ("gridColumn3", "Tipi", 50),
                     ("gridColumn4", None, 0), ("gridColumn5", "Port Tipi", 70), ("gridColumn6", "Port", 160)]))
 m.update(_kolonlar([("gridColumn7", None, 0), ("gridColumn8", "Beyin No", 60), ("gridColumn13", "Pompa No", 65),

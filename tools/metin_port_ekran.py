@@ -8,25 +8,14 @@ import runpy
 import sys
 
 sys.path.insert(0, os.path.dirname(os.path.abspath(__file__)))
-from resx_metin import METINLER, BOYUTLAR, _liste  # noqa: E402
-
-
-def _yer(**yerler):
-    """name=(x, y, w, h[, text]) -> Location, Size (and Text) keys."""
-    d = {}
-    for ad, v in yerler.items():
-        d[ad + ".Location"] = ("Point", "%d, %d" % v[:2])
-        d[ad + ".Size"] = ("Size", "%d, %d" % v[2:4])
-        if len(v) > 4:
-            d[ad + ".Text"] = v[4]
-    return d
+from resx_metin import METINLER, BOYUTLAR, _liste, _yerler  # noqa: E402
 
 
 def _satirlar(x, y, w1, w2, ciftler):
     """A label and its editor per row, 28 apart."""
     d = {}
     for i, (etiket, kutu, metin) in enumerate(ciftler):
-        d.update(_yer(**{etiket: (x, y + i * 28 + 3, w1, 20, metin), kutu: (x + w1 + 5, y + i * 28, w2, 22)}))
+        d.update(_yerler(**{etiket: (x, y + i * 28 + 3, w1, 20, metin), kutu: (x + w1 + 5, y + i * 28, w2, 22)}))
     return d
 
 
@@ -43,7 +32,7 @@ def _kolonlar(kolonlar):
 
 def _port(satirlar, ust):
     """A port dialog: the group with its rows and three buttons, the port list beside it."""
-    d = dict(_satirlar(10, 28, 95, 190, satirlar), **_yer(
+    d = dict(_satirlar(10, 28, 95, 190, satirlar), **_yerler(
         grpPort=(5, 5, 320, 222, "Port Bilgileri"), gridPort=(330, 10, 415, 217),
         BtnPortKaydet=(10, ust, 95, 28, "Kaydet"), BtnPortGuncelle=(112, ust, 95, 28, "Güncelle"),
         BtnPortSil=(214, ust, 95, 28, "Sil"), LblPortID=(10, ust - 22, 10, 20, "")))
@@ -68,9 +57,9 @@ METINLER["FrmTcpPortTanim"] = _port([("LblPortAdi", "TxtPortAdi", "IP Adresi"), 
 METINLER["FrmKartOkuyucuTanim"] = dict(
     _satirlar(8, 28, 80, 115, [("LblKartOkuyucuAdres", "CmbKartOkuyucular", "Adres"),
                                ("LblKartOkuyucular", "CbKartOkuyucuTip", "Okuyucu Tipi"), ("LblPortAdi", "CbPort", "Port")]),
-    **_yer(groupControl1=(0, 0, 514, 211, "Kart Okuyucu"), BtnPortTanim=(211, 84, 45, 22, "..."),
-           BtnYeni=(8, 122, 78, 28, "Yeni"), BtnKaydet=(91, 122, 78, 28, "Kaydet"), BtnSil=(174, 122, 78, 28, "Sil"),
-           grdKartOkuyucu=(262, 25, 245, 180)),
+    **_yerler(groupControl1=(0, 0, 514, 211, "Kart Okuyucu"), BtnPortTanim=(211, 84, 45, 22, "..."),
+              BtnYeni=(8, 122, 78, 28, "Yeni"), BtnKaydet=(91, 122, 78, 28, "Kaydet"), BtnSil=(174, 122, 78, 28, "Sil"),
+              grdKartOkuyucu=(262, 25, 245, 180)),
     **_liste("CbKartOkuyucuTip", ["Orbus Reader", "ARFID10 Reader", "RFID Reader", "RFID Reader 2",
                                   "Ely Reader", "Tuva Reader", "Tuva Reader 13.56"]),
     **_kolonlar([("gridColumn1", "Adres", 50), ("gridColumn2", "Tipi", 100), ("gridColumn3", "Port", 70)]))

@@ -2,16 +2,9 @@
 
     python3 -c "import sys; sys.path.insert(0, 'tools'); import metin_rapor_ekran, resx_uret; resx_uret.yaz('src/FrmPompaSatislari.Designer.cs')"
 """
-from resx_metin import METINLER, BOYUTLAR
+from resx_metin import METINLER, BOYUTLAR, _yer
 
 P, S = "Point", "Size"
-
-
-def _yer(ad, x, y, w, h, metin=None):
-    d = {ad + ".Location": (P, "%d, %d" % (x, y)), ad + ".Size": (S, "%d, %d" % (w, h))}
-    if metin is not None:
-        d[ad + ".Text"] = metin
-    return d
 
 
 def _alan(etiket, editor, x, y, metin, w1=75, w2=150):

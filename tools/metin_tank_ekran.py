@@ -2,14 +2,7 @@
 
     python3 -c 'import runpy, sys; sys.path.insert(0, "tools"); import metin_tank_ekran; sys.argv[1:] = ["src/X.Designer.cs"]; runpy.run_path("tools/resx_uret.py", run_name="__main__")'
 """
-from resx_metin import METINLER, BOYUTLAR
-
-
-def _yer(ad, x, y, w, h, metin=None):
-    d = {ad + ".Location": ("Point", "%d, %d" % (x, y)), ad + ".Size": ("Size", "%d, %d" % (w, h))}
-    if metin is not None:
-        d[ad + ".Text"] = metin
-    return d
+from resx_metin import METINLER, BOYUTLAR, _yer
 
 
 def _satirlar(x, y, ciftler, w1=110, w2=150):

@@ -48,6 +48,22 @@ def _liste(ad, ogeler):
     return {ad + ".Properties.Items" + (str(i) if i else ""): o for i, o in enumerate(ogeler)}
 
 
+def _yer(ad, x, y, w, h, metin=None):
+    """The Location and Size (and Text) entries of one control."""
+    d = {ad + ".Location": ("Point", "%d, %d" % (x, y)), ad + ".Size": ("Size", "%d, %d" % (w, h))}
+    if metin is not None:
+        d[ad + ".Text"] = metin
+    return d
+
+
+def _yerler(**yerler):
+    """name=(x, y, w, h[, text]) -> the entries of _yer for each."""
+    d = {}
+    for ad, v in yerler.items():
+        d.update(_yer(ad, *v))
+    return d
+
+
 # The screens of each area keep their entries in tools/metin_<area>.py.
 import glob as _glob
 import importlib as _importlib
