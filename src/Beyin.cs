@@ -18,5 +18,13 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         public PompaDurum PompaDurumu { get; set; } = PompaDurum.Idle;
+
+        // The head's card reader (Beyin.KartOkuyucuAktif, KartOkuyucuID) and its digit shift.
+        public bool KartOkuyucuVarmi { get; set; }
+        public KartOkuyucu KartOkuyucu { get; set; }
+        public bool HaneKaydir { get; set; }
+        public int HaneleriKaydir { get; set; }
+        /// <summary>Set when a totals request is pending for the head.</summary>
+        public bool TotalSor { get; set; }
     }
 }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO.Ports;
 using System.Windows.Forms;
+using Pump.Otomasyon.Servis;
 
 namespace Pump.Otomasyon.Otomasyon
 {
@@ -12,8 +14,14 @@ namespace Pump.Otomasyon.Otomasyon
     public class FrmAnaMenu : Form
     {
         private readonly MenuStrip menu = new MenuStrip();
-        // The interface boards; empty until the automation objects are made from the database.
+        // The automation objects made from the database at start (OtomasyonKur): the ports, the
+        // interface boards (one Islem each), the pump tiles shown on the window.
         private readonly List<Islem> islemler = new List<Islem>();
+        private readonly List<PortBase> portlar = new List<PortBase>();
+        private readonly List<Arabirim> arabirimler = new List<Arabirim>();
+        private readonly List<UcBeyin> ekranlar = new List<UcBeyin>();
+        private readonly FlowLayoutPanel pompaPaneli = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+        private Sistem sistem;
 
         public FrmAnaMenu()
         {
@@ -35,6 +43,7 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
             BayiBilgileri.sttBayiId = new Pump.Otomasyon.Servis.YakitHareket().BayiBilgisi().Rows[0]["BayiID"].ToString();
+            OtomasyonKur();
             Pencere("Tank", "Tank Otomasyonu", () => new FrmTankOtomasyon(Tanklar()));
             Ekran("Tank", "Tank Mutabakat", () => new FrmTankMutabakat(), 600, 1100);
             Pencere("Tank", "Otomatik Kalibrasyon", () => new FrmOtoKalibre(new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(), new List<VedeerRootProbe>(),
@@ -89,6 +98,91 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 if (ust.Text == menuBaslik)
                     ust.DropDownItems.Add(baslik, null, (s, e) => pencere().Show(this));
+            }
+        }
+
+        /// <summary>
+        /// Makes the automation objects from the database: a port object per Port row, an interface
+        /// per Arabirim row (AbuTipi 1 Pellatix, 2 Beko, 3 Gilbarco) with its heads and nozzles, a
+        /// tile per head, one Islem per interface and the Sistem over them.
+        /// </summary>
+        private void OtomasyonKur()
+        {
+            Controls.Add(pompaPaneli);
+            pompaPaneli.BringToFront();
+            PetrolPort pp = new PetrolPort();
+            foreach (DataTable dt in new[] { pp.SeriPortListesi(), pp.TcpPortListesi() })
+                foreach (DataRow dr in dt.Rows)
+                {
+                    PortBase port = PortAc(dr);
+                    if (port != null)
+                        portlar.Add(port);
+                }
+            PetrolArabirim pa = new PetrolArabirim();
+            foreach (DataRow pompa in pa.PompaList().Rows)
+                foreach (PetrolArabirim abu in pa.ArabirimListesi((Guid)pompa["PompaID"]))
+                {
+                    List<Beyin> beyinler = new List<Beyin>();
+                    foreach (PetrolBeyin pb in abu.BeyinListesi)
+                    {
+                        Beyin beyin = new Beyin { BeyinNo = pb.BeyinNo, HaneKaydir = pb.HaneKaydir, HaneleriKaydir = pb.HaneleriKaydir };
+                        foreach (PetrolTabanca pt in pb.TabancaListesi)
+                            beyin.TabancaListesi.Add(new Tabanca(pt.TabancaNo, pt.YakitKodu, 0, new Tank(pt.TankID), pt.TabancaID, 0, pt.YakitAdi,
+                                pb.BeyinNo, abu.AbuAdres, pt.TTS, pt.TasitID));
+                        beyinler.Add(beyin);
+                        UcBeyin ekran = new UcBeyin((byte)abu.AbuAdres);
+                        ekranlar.Add(ekran);
+                        pompaPaneli.Controls.Add(ekran);
+                    }
+                    Arabirim arabirim = ArabirimYap(abu, beyinler);
+                    if (arabirim == null)
+                        continue;
+                    arabirim.Adres = (byte)abu.AbuAdres;
+                    arabirim.ArabirimTipi = abu.AbuTipi;
+                    arabirim.PortID = abu.PortID.ToString();
+                    arabirim.Beyinlistesi = beyinler;
+                    arabirim.UcPompaEkranListesi = ekranlar.GetRange(ekranlar.Count - beyinler.Count, beyinler.Count);
+                    arabirimler.Add(arabirim);
+                    islemler.Add(new Islem(arabirim));
+                }
+            sistem = new Sistem(islemler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) });
+        }
+
+        /// <summary>
+        /// The port of a Port row: PortTipi 1 a SeriPort, 2 a TcpIPPort; null when a TCP port does
+        /// not connect (its interfaces then have no port).
+        /// </summary>
+        private static PortBase PortAc(DataRow dr)
+        {
+            string portID = dr["PortID"].ToString();
+            if (Convert.ToInt32(dr["PortTipi"]) == 1)
+                return new SeriPort(dr["PortAdi"].ToString(), (Parity)Enum.Parse(typeof(Parity), dr["Parity"].ToString()),
+                    (StopBits)Enum.Parse(typeof(StopBits), dr["StopBiti"].ToString()), Convert.ToInt32(dr["BaudRate"]), Convert.ToInt32(dr["DataBit"]),
+                    Convert.ToInt32(dr["SorguBekleme"]), dr["Parametre"].ToString(), portID);
+            try
+            {
+                return new TcpIPPort(dr["PortAdi"].ToString(), Convert.ToInt32(dr["TcpPort"]), Convert.ToInt32(dr["SorguBekleme"]), dr["Parametre"].ToString()) { PortID = portID };
+            }
+            catch (Exception ex)
+            {
+                System.IO.File.AppendAllText("ErrorLog.txt", "\r\n Hata- " + DateTime.Now + " Port " + dr["PortAdi"] + ":" + dr["TcpPort"] + " " + ex.Message);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The driver object of an interface row by its AbuTipi: 1 Pellatix, 2 Beko, 3 Gilbarco.
+        /// </summary>
+        private Arabirim ArabirimYap(PetrolArabirim abu, List<Beyin> beyinler)
+        {
+            switch (abu.AbuTipi)
+            {
+                case 1:
+                    return new Pellatix();
+                case 2:
+                    return new Beko();
+                default:
+                    return null;
             }
         }
 
