@@ -127,7 +127,7 @@ namespace Pump.Otomasyon.Otomasyon
                     {
                         Beyin beyin = new Beyin { BeyinNo = pb.BeyinNo, HaneKaydir = pb.HaneKaydir, HaneleriKaydir = pb.HaneleriKaydir };
                         foreach (PetrolTabanca pt in pb.TabancaListesi)
-                            beyin.TabancaListesi.Add(new Tabanca(pt.TabancaNo, pt.YakitKodu, 0, new Tank(pt.TankID), pt.TabancaID, 0, pt.YakitAdi,
+                            beyin.TabancaListesi.Add(new Tabanca(pt.TabancaNo, pt.YakitKodu, (int)(pt.BirimFiyat * 100), new Tank(pt.TankID), pt.TabancaID, pt.BirimFiyat, pt.YakitAdi,
                                 pb.BeyinNo, abu.AbuAdres, pt.TTS, pt.TasitID));
                         beyinler.Add(beyin);
                         UcBeyin ekran = new UcBeyin((byte)abu.AbuAdres);

@@ -101,10 +101,11 @@ CREATE TABLE [dbo].[Beyin](
 GO
 CREATE TABLE [dbo].[Yakit](
 	[YakitKodu] [tinyint] NOT NULL PRIMARY KEY,
-	[YakitAdi] [nvarchar](50) NOT NULL
+	[YakitAdi] [nvarchar](50) NOT NULL,
+	[BirimFiyat] [decimal](18, 2) NOT NULL DEFAULT 0
 )
 GO
-INSERT INTO [dbo].[Yakit] ([YakitKodu], [YakitAdi]) VALUES (2, N'Kurşunsuz Benzin 95'), (5, N'Gazyağı'), (6, N'Motorin'), (100, N'Euro Motorin'), (101, N'LPG')
+INSERT INTO [dbo].[Yakit] ([YakitKodu], [YakitAdi], [BirimFiyat]) VALUES (2, N'Kurşunsuz Benzin 95', 43.25), (5, N'Gazyağı', 38.10), (6, N'Motorin', 44.60), (100, N'Euro Motorin', 45.15), (101, N'LPG', 24.90)
 GO
 CREATE TABLE [dbo].[Tank](
 	[TankID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,

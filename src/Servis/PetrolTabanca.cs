@@ -25,8 +25,10 @@ namespace Pump.Otomasyon.Servis
         public string TasitID { get; set; }
         /// <summary>1 when the nozzle serves the vehicle-ID system (TTS), 0 when not.</summary>
         public int TTS { get; set; }
+        /// <summary>The unit price of the nozzle's fuel (Yakit.BirimFiyat).</summary>
+        public decimal BirimFiyat { get; set; }
 
-        private const string Sorgu = "SELECT T.*, Y.YakitAdi FROM Tabanca T INNER JOIN Beyin B ON B.BeyinID = T.BeyinID " +
+        private const string Sorgu = "SELECT T.*, Y.YakitAdi, Y.BirimFiyat FROM Tabanca T INNER JOIN Beyin B ON B.BeyinID = T.BeyinID " +
             "LEFT JOIN Yakit Y ON Y.YakitKodu = T.YakitKodu WHERE ";
 
         /// <summary>
@@ -63,6 +65,7 @@ namespace Pump.Otomasyon.Servis
                 pt.SonEndeks = Convert.ToDecimal(dr["SonEndeks"]);
                 pt.TasitID = dr["TasitID"].ToString();
                 pt.TTS = (int)dr["TTS"];
+                pt.BirimFiyat = dr["BirimFiyat"] as decimal? ?? 0;
                 liste.Add(pt);
             }
             return liste;
