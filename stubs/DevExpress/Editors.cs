@@ -403,6 +403,8 @@ namespace DevExpress.XtraEditors
             int i = EditValue == null ? -1 : Properties.Items.IndexOf(EditValue);
             if (i == selIndex) return;
             selIndex = i;
+            // An item chosen from the list has its whole text selected (SelectedText), as in DevExpress.
+            if (i >= 0) cb?.SelectAll();
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnEditValueChanged() { UpdateIndex(); base.OnEditValueChanged(); }
