@@ -204,6 +204,51 @@ CREATE TABLE [dbo].[OtoKalibrasyon](
 	[Aktif] [bit] NOT NULL DEFAULT 1
 )
 GO
+CREATE TABLE [dbo].[EPDKTablo1](
+	[Tablo1ID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[Tarih] [datetime] NOT NULL,
+	[BayiID] [uniqueidentifier] NOT NULL,
+	[YakitKodu] [int] NOT NULL,
+	[Aciklama] [int] NOT NULL DEFAULT 0,
+	[AciklamaID] [nvarchar](50) NULL,
+	[Kontrol] [int] NOT NULL DEFAULT 0,
+	[Tablo4ID] [uniqueidentifier] NULL,
+	[TankAcilis] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[TankaDolum] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[PompaSatisToplami] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[TankKapanis] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[KoyPompaDolum] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[EPDKSonuc] [nvarchar](50) NULL
+)
+GO
+CREATE TABLE [dbo].[EPDKTablo2](
+	[Tablo2ID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[Tarih] [datetime] NOT NULL,
+	[BayiID] [uniqueidentifier] NOT NULL,
+	[Plaka] [nvarchar](20) NOT NULL,
+	[YakitKodu] [int] NOT NULL,
+	[Aciklama] [int] NOT NULL DEFAULT 0,
+	[AciklamaID] [nvarchar](50) NULL,
+	[Kontrol] [int] NOT NULL DEFAULT 0,
+	[PompaSatis] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[IstasyondanDolum] [decimal](18, 2) NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE [dbo].[EPDKTablo4](
+	[Tablo4ID] [uniqueidentifier] NOT NULL PRIMARY KEY,
+	[Donem] [int] NOT NULL,
+	[BayiID] [uniqueidentifier] NOT NULL,
+	[YakitKodu] [int] NOT NULL,
+	[DonemBasiStok] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[TankaDolum] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[PompaSatisToplami] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[DonemSonuStok] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[KoyPompasiDolumMiktari] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[Kontrol] [int] NOT NULL DEFAULT 0,
+	[Aciklama] [int] NOT NULL DEFAULT 0,
+	[AciklamaID] [nvarchar](50) NULL
+)
+GO
 CREATE TABLE [dbo].[IrsaliyeFatura](
 	[BelgeID] [uniqueidentifier] NOT NULL DEFAULT newid() PRIMARY KEY,
 	[BelgeSeri] [nvarchar](10) NULL,
