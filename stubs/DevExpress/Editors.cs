@@ -403,10 +403,14 @@ namespace DevExpress.XtraEditors
             int i = EditValue == null ? -1 : Properties.Items.IndexOf(EditValue);
             if (i == selIndex) return;
             selIndex = i;
-            // An item chosen from the list has its whole text selected (SelectedText), as in DevExpress.
-            if (i >= 0) cb?.SelectAll();
+            // An item chosen from the list has its whole text selected (SelectedText), as in DevExpress;
+            // kept when the focus leaves, which drops the selection of Mono's combo.
+            secili = i >= 0 ? Convert.ToString(Properties.Items[i]) : "";
+            cb?.SelectAll();
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
+        string secili = "";
+        public new string SelectedText => cb != null && cb.ContainsFocus ? cb.SelectedText : secili;
         protected override void OnEditValueChanged() { UpdateIndex(); base.OnEditValueChanged(); }
         protected override void ShowValue()
         {

@@ -193,8 +193,12 @@ namespace Otomasyon.Tests
             form.Show();
             Application.DoEvents();
             ComboBoxEdit tanklar = Ekran.Alan<ComboBoxEdit>(form, "Cb_Tanklar");
+            tanklar.Focus();
             tanklar.SelectedIndex = tanklar.Properties.Items.IndexOf("P51 - Benzin");
             Assert.Equal("20000,00", Ekran.Alan<TextEdit>(form, "Tb_YakitMiktar").Text);
+            // The click on Başlat takes the focus from the tank list first.
+            Ekran.Alan<SimpleButton>(form, "Btn_Baslat").Focus();
+            Assert.False(tanklar.ContainsFocus);
             Ekran.Tikla(form, "Btn_Baslat_Click");
             Bekle(() => Convert.ToInt32(db.MyScalar("select count(*) from OtoKalibrasyon where PropAdres = '51'")) == 1);
             Ekran.Tikla(form, "Btn_Bitir_Click");
