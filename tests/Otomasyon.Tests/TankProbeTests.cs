@@ -138,7 +138,7 @@ namespace Otomasyon.Tests
             PetrolTank pt = new PetrolTank();
             pt.TankEkle(new PetrolTank { TankKodu = "P" + adres, TankAdi = "Tank " + adres, TankKapasitesi = 20000, YakitKodu = yakit, Protokol = typeof(T) == typeof(Prop) ? "Start" : "HSM", Adres = adres });
             StandIn("TANK " + adres + " 900 " + litre);
-            T p = new T { PropID = adres, TankID = (Guid)pt.TankListesi().Rows.Cast<DataRow>().Single(r => (string)r["Adres"] == adres)["TankID"], yakitKod = yakit, Port = new TcpIPPort("127.0.0.1", 4005, 100, "0") };
+            T p = new T { PropID = adres, TankID = (Guid)pt.TankListesi().Rows.Cast<DataRow>().Single(r => adres.Equals(r["Adres"]))["TankID"], yakitKod = yakit, Port = new TcpIPPort("127.0.0.1", 4005, 100, "0") };
             p.Basla();
             Bekle(() => p.YakitMiktar == decimal.Parse(litre));
             return p;
