@@ -46,9 +46,9 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
             BayiBilgileri.sttBayiId = new Pump.Otomasyon.Servis.YakitHareket().BayiBilgisi().Rows[0]["BayiID"].ToString();
+            ProbelariKur();
             Pencere("Tank", "Tank Otomasyonu", () => new FrmTankOtomasyon(Tanklar()));
             Ekran("Tank", "Tank Mutabakat", () => new FrmTankMutabakat(), 600, 1100);
-            ProbelariKur();
             Pencere("Tank", "Otomatik Kalibrasyon", () => new FrmOtoKalibre(startProbelari, hsmProbelari, gpv3Probelari, vrootProbelari,
                 mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari, islemler));
             Pencere("Tank", "Tank Kontrol Sistemi", () => new FrmTankKontrolSistemi(Tanklar(), startProbelari, hsmProbelari, gpv3Probelari,
