@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
 using Pump.Otomasyon.Servis;
 
@@ -22,6 +23,16 @@ namespace Pump.Otomasyon.Otomasyon
         private readonly List<UcBeyin> ekranlar = new List<UcBeyin>();
         private readonly FlowLayoutPanel pompaPaneli = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         private Sistem sistem;
+        // The tank probes, one list per kind (Tank.Protokol), made from the Tank rows by ProbelariKur.
+        private readonly List<Prop> startProbelari = new List<Prop>();
+        private readonly List<HSMProbe> hsmProbelari = new List<HSMProbe>();
+        private readonly List<GreenPowerV3Probe> gpv3Probelari = new List<GreenPowerV3Probe>();
+        private readonly List<VedeerRootProbe> vrootProbelari = new List<VedeerRootProbe>();
+        private readonly List<MepsanProbe> mepsanProbelari = new List<MepsanProbe>();
+        private readonly List<_520SProbe> _520sProbelari = new List<_520SProbe>();
+        private readonly List<OPWProbe> opwProbelari = new List<OPWProbe>();
+        private readonly List<AsisV2Probe> asisV2Probelari = new List<AsisV2Probe>();
+        private readonly List<FafnirProbe> fafnirProbelari = new List<FafnirProbe>();
 
         public FrmAnaMenu()
         {
@@ -44,13 +55,13 @@ namespace Pump.Otomasyon.Otomasyon
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
             BayiBilgileri.sttBayiId = new Pump.Otomasyon.Servis.YakitHareket().BayiBilgisi().Rows[0]["BayiID"].ToString();
             OtomasyonKur();
+            ProbelariKur();
             Pencere("Tank", "Tank Otomasyonu", () => new FrmTankOtomasyon(Tanklar()));
             Ekran("Tank", "Tank Mutabakat", () => new FrmTankMutabakat(), 600, 1100);
-            Pencere("Tank", "Otomatik Kalibrasyon", () => new FrmOtoKalibre(new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(), new List<VedeerRootProbe>(),
-                new List<MepsanProbe>(), new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>(), islemler));
-            // The probes that would read the tanks are not in the program yet: their lists are empty.
-            Pencere("Tank", "Tank Kontrol Sistemi", () => new FrmTankKontrolSistemi(Tanklar(), new List<Prop>(), new List<HSMProbe>(), new List<GreenPowerV3Probe>(),
-                new List<VedeerRootProbe>(), new List<MepsanProbe>(), new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>()));
+            Pencere("Tank", "Otomatik Kalibrasyon", () => new FrmOtoKalibre(startProbelari, hsmProbelari, gpv3Probelari, vrootProbelari,
+                mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari, islemler));
+            Pencere("Tank", "Tank Kontrol Sistemi", () => new FrmTankKontrolSistemi(Tanklar(), startProbelari, hsmProbelari, gpv3Probelari,
+                vrootProbelari, mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari));
             Ekran("Tanımlar", "Yakıt Pano Tanımları", () => new FrmYakitPanoTanimlari(), 330, 520);
             Ekran("Raporlar", "İstasyon Cari Raporu", () => new frmIstasyonCariRapor(), 600, 1000);
             Ekran("Raporlar", "Personel Satış Raporu", () => new frmPersonelRapor(), 500, 800);
@@ -149,23 +160,23 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// The port of a Port row: PortTipi 1 a SeriPort, 2 a TcpIPPort; null when a TCP port does
-        /// not connect (its interfaces then have no port).
+        /// The port of a Port row: PortTipi 1 a SeriPort, 2 a TcpIPPort; null when it can't be made
+        /// (a TCP port that does not connect): its devices then have no port.
         /// </summary>
         private static PortBase PortAc(DataRow dr)
         {
             string portID = dr["PortID"].ToString();
-            if (Convert.ToInt32(dr["PortTipi"]) == 1)
-                return new SeriPort(dr["PortAdi"].ToString(), (Parity)Enum.Parse(typeof(Parity), dr["Parity"].ToString()),
-                    (StopBits)Enum.Parse(typeof(StopBits), dr["StopBiti"].ToString()), Convert.ToInt32(dr["BaudRate"]), Convert.ToInt32(dr["DataBit"]),
-                    Convert.ToInt32(dr["SorguBekleme"]), dr["Parametre"].ToString(), portID);
             try
             {
+                if (Convert.ToInt32(dr["PortTipi"]) == 1)
+                    return new SeriPort(dr["PortAdi"].ToString(), (Parity)Enum.Parse(typeof(Parity), dr["Parity"].ToString()),
+                        (StopBits)Enum.Parse(typeof(StopBits), dr["StopBiti"].ToString()), Convert.ToInt32(dr["BaudRate"]), Convert.ToInt32(dr["DataBit"]),
+                        Convert.ToInt32(dr["SorguBekleme"]), dr["Parametre"].ToString(), portID);
                 return new TcpIPPort(dr["PortAdi"].ToString(), Convert.ToInt32(dr["TcpPort"]), Convert.ToInt32(dr["SorguBekleme"]), dr["Parametre"].ToString()) { PortID = portID };
             }
             catch (Exception ex)
             {
-                System.IO.File.AppendAllText("ErrorLog.txt", "\r\n Hata- " + DateTime.Now + " Port " + dr["PortAdi"] + ":" + dr["TcpPort"] + " " + ex.Message);
+                System.IO.File.AppendAllText("ErrorLog.txt", "\r\n Hata- " + DateTime.Now + " Port " + dr["PortAdi"] + " " + ex.Message);
                 return null;
             }
         }
@@ -187,10 +198,89 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// The screen (UcTank, WPF) of each tank of the Tank table, in tank code order.
+        /// Makes a probe of each tank's kind (Protokol) at its address (Adres) on its port (PortID)
+        /// and starts it reading; then the tank services: the delivery check (TankDolumKontrol) and
+        /// the day's EPDK rows, and where WPF runs (not under Mono) the ones that go through the
+        /// tank displays: TankDolum with its C:\app.tct handshake and EPDKToblo1ve3.
+        /// </summary>
+        private void ProbelariKur()
+        {
+            foreach (DataRow dr in new Pump.Otomasyon.Servis.PetrolTank().TankListesi().Rows)
+            {
+                Prop p;
+                switch (dr["Protokol"].ToString())
+                {
+                    case "Start": p = new Prop(); startProbelari.Add(p); break;
+                    case "HSM": p = new HSMProbe(); hsmProbelari.Add((HSMProbe)p); break;
+                    case "GPV3": p = new GreenPowerV3Probe(); gpv3Probelari.Add((GreenPowerV3Probe)p); break;
+                    case "VRoot": p = new VedeerRootProbe(); vrootProbelari.Add((VedeerRootProbe)p); break;
+                    case "MLB": p = new MepsanProbe(); mepsanProbelari.Add((MepsanProbe)p); break;
+                    case "520S": p = new _520SProbe(); _520sProbelari.Add((_520SProbe)p); break;
+                    case "OPW": p = new OPWProbe(); opwProbelari.Add((OPWProbe)p); break;
+                    case "AsisV2": p = new AsisV2Probe(); asisV2Probelari.Add((AsisV2Probe)p); break;
+                    case "Fafnir": p = new FafnirProbe(); fafnirProbelari.Add((FafnirProbe)p); break;
+                    default: continue;
+                }
+                p.PropID = dr["Adres"].ToString();
+                p.TankID = (Guid)dr["TankID"];
+                p.yakitKod = (byte)dr["YakitKodu"];
+                if (dr["PortID"] is Guid portID)
+                    p.Port = portlar.Find(port => port.PortID == portID.ToString());
+                p.Basla();
+            }
+            new TankDolumKontrol(startProbelari, hsmProbelari, gpv3Probelari, vrootProbelari, mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari);
+            Thread epdk = new Thread(() =>
+            {
+                for (DateTime gun = DateTime.MinValue; ; Thread.Sleep(60000))
+                    if (gun != DateTime.Today)
+                    {
+                        gun = DateTime.Today;
+                        try { EpdkTablolariOlustur(); } catch (Exception) { }
+                    }
+            });
+            epdk.IsBackground = true;
+            epdk.Start();
+            if (Type.GetType("System.Windows.Controls.UserControl, PresentationFramework, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35") != null)
+                TankEkranServisleri();
+        }
+
+        /// <summary>
+        /// The day's EPDK rows of each fuel of the tanks: table 1 (with the month's table 4) and table
+        /// 2 for the tankers.
+        /// </summary>
+        private static void EpdkTablolariOlustur()
+        {
+            EPDKTablolariOlusturma epdk = new EPDKTablolariOlusturma();
+            Guid bayiID = epdk.BayiIDAl();
+            List<int> kodlar = new List<int>();
+            foreach (DataRow dr in new Pump.Otomasyon.Servis.PetrolTank().TankListesi().Rows)
+            {
+                int kod = Convert.ToInt32(dr["YakitKodu"]);
+                if (kod != 101 && kod != 100 && kod != 16 && !kodlar.Contains(kod))
+                    kodlar.Add(kod);
+            }
+            foreach (int kod in kodlar)
+                epdk.tablo_4_1Olustur(bayiID, kod, 0);
+        }
+
+        /// <summary>The services that go through the tank displays (UcTank, WPF), which are made here once.</summary>
+        private void TankEkranServisleri()
+        {
+            TankEkranlari.Liste = Tanklar();
+            Prop.Ekranlar = true;
+            new TankDolum(startProbelari, hsmProbelari, gpv3Probelari, vrootProbelari, mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari).WatcherStart();
+            new EPDKToblo1ve3(new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) }, startProbelari, hsmProbelari, gpv3Probelari, vrootProbelari,
+                mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari);
+        }
+
+        /// <summary>
+        /// The screen (UcTank, WPF) of each tank of the Tank table, in tank code order; the displays
+        /// the probes write into once they are made.
         /// </summary>
         private static List<UcTank> Tanklar()
         {
+            if (TankEkranlari.Liste.Count > 0)
+                return TankEkranlari.Liste;
             DataTable tanklar = new Pump.Otomasyon.Servis.PetrolTank().TankListesi();
             List<UcTank> liste = new List<UcTank>();
             foreach (DataRow dr in tanklar.Rows)
