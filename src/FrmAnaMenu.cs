@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO.Ports;
+using System.Linq;
 using System.Windows.Forms;
 using Pump.Otomasyon.Servis;
 
@@ -132,7 +133,7 @@ namespace Pump.Otomasyon.Otomasyon
                         beyinler.Add(beyin);
                         UcBeyin ekran = new UcBeyin((byte)abu.AbuAdres);
                         ekranlar.Add(ekran);
-                        pompaPaneli.Controls.Add(ekran);
+                        pompaPaneli.Controls.Add(abu.AbuTipi == 2 ? new UcBeyin2((byte)abu.AbuAdres, pb.BeyinNo, pb.PompaNo, abu.PortID.ToString(), pb.BeyinID.ToString()) : (Control)ekran);
                     }
                     Arabirim arabirim = ArabirimYap(abu, beyinler);
                     if (arabirim == null)
@@ -146,6 +147,23 @@ namespace Pump.Otomasyon.Otomasyon
                     islemler.Add(new Islem(arabirim));
                 }
             sistem = new Sistem(islemler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) });
+            BekoBaslat();
+        }
+
+        /// <summary>
+        /// Starts the driver of each Beko interface whose port is open, with the UcBeyin2 tiles of
+        /// its heads (numbered as the heads' pump numbers).
+        /// </summary>
+        private void BekoBaslat()
+        {
+            foreach (Beko beko in arabirimler.OfType<Beko>())
+            {
+                beko.Port = portlar.Find(p => p.PortID == beko.PortID);
+                beko.Ekranlar = pompaPaneli.Controls.OfType<UcBeyin2>().Where(t => t.Adres == beko.Adres).ToList();
+                beko.Ekranlar.ForEach(t => t.lblNo.Text = t.Numara);
+                if (beko.Port != null)
+                    beko.Baslat();
+            }
         }
 
         /// <summary>

@@ -27,6 +27,12 @@ standinler_baslat() {
     stop="bash '$PWD/stubs/Smtp/stop.sh';"
     trap "$stop" EXIT
   fi
+  # the Beko pump line stand-in (stubs/Beko)
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4003) 2>/dev/null; then
+    bash stubs/Beko/start.sh
+    stop="$stop bash '$PWD/stubs/Beko/stop.sh';"
+    trap "$stop" EXIT
+  fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     bash stubs/SqlServer/start.sh
     trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
