@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Otomasyon;
-using System.Windows;
 using System.IO;
-using System.Windows.Interop;
 using System.Threading;
 
 
