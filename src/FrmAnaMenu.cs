@@ -146,6 +146,28 @@ namespace Pump.Otomasyon.Otomasyon
                     islemler.Add(new Islem(arabirim));
                 }
             sistem = new Sistem(islemler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) });
+            PellatixBaslat();
+        }
+
+        /// <summary>
+        /// Starts the Pellatix controllers: the wireless settings from Parametreler ("1" on), and per
+        /// port with Pellatix interfaces a PellatixWriter that polls them and marks their tiles.
+        /// </summary>
+        private void PellatixBaslat()
+        {
+            DataRow parametre = new Parametreler().ParametreleriCek().Rows[0];
+            FrmOtmParametreler.Kablosuz = parametre["Kablosuz"].ToString();
+            FrmOtmParametreler.Kablosuz2 = parametre["Kablosuz2"].ToString();
+            foreach (PortBase port in portlar)
+            {
+                List<Arabirim> pellatixler = arabirimler.FindAll(a => a is Pellatix && a.PortID == port.PortID);
+                if (pellatixler.Count == 0)
+                    continue;
+                List<UcBeyin> ekran = new List<UcBeyin>();
+                pellatixler.ForEach(a => ekran.AddRange(a.UcPompaEkranListesi));
+                PellatixWriter writer = new PellatixWriter(port, pellatixler, ekran);
+                pellatixler.ForEach(a => a.Writer = writer);
+            }
         }
 
         /// <summary>

@@ -1,25 +1,125 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using Pump.Otomasyon.Data;
 
 namespace Pump.Otomasyon.Otomasyon
 {
     /// <summary>
     /// A Pellatix controller polled by PellatixWriter: Gelen holds its last reply, Durum and
-    /// HaberlesmeDurum whether it answered.
+    /// HaberlesmeDurum whether it answered. A totals request (totalsor) goes out through the writer
+    /// in place of the next poll; its reply is saved to the nozzles' totals.
     /// </summary>
     public class Pellatix : Arabirim
     {
+        // The frame codes of the poll, price, settings and totals frames are not in the code: these
+        // are plain choices (README).
+        public const byte Poll = 0x01, Fiyat = 0x02, Parametre = 0x03, Total = 0x04;
+
         public bool Durum { get; set; }
+        public FrmLoading frmLoading { get; set; }
+
+        /// <summary>
+        /// The framing PellatixStatus builds: address, 0x30, code, length, data, the CRC low/high
+        /// (0x10 before a byte 0xFA), 0x03, 0xFA; 0xA8 in front when wireless.
+        /// </summary>
+        public static List<byte> Cerceve(byte adres, byte kod, List<byte> veri)
+        {
+            List<byte> mesaj = new List<byte> { adres, 0x30, kod, (byte)veri.Count };
+            mesaj.AddRange(veri);
+            byte[] crc = new CRC_Modbus().crc16(mesaj.ToArray(), mesaj.Count, true);
+            foreach (byte b in new[] { crc[1], crc[0] })
+            {
+                if (b == 0xfa)
+                    mesaj.Add(0x10);
+                mesaj.Add(b);
+            }
+            mesaj.Add(0x03);
+            mesaj.Add(0xfa);
+            if (FrmOtmParametreler.Kablosuz == "1")
+                mesaj.Insert(0, 0xA8);
+            return mesaj;
+        }
+
+        public override int TotalSorgula()
+        {
+            // A controller without a writer (its port did not open) is not asked.
+            totalsor = Writer != null;
+            return 1;
+        }
+
+        public override int TotalSorgula(FrmLoading frm)
+        {
+            frmLoading = frm;
+            return TotalSorgula();
+        }
+
+        /// <summary>
+        /// The reply to a totals request: per nozzle (head &lt;&lt; 4 | nozzle) and its total in
+        /// 1/100 litres, 4 bytes, high first.
+        /// </summary>
+        public override List<byte> Gelen
+        {
+            get { return base.Gelen; }
+            set
+            {
+                base.Gelen = value;
+                if (!totalsor || value.Count < 4 || value[2] != Total)
+                    return;
+                for (int i = 4; i + 5 <= Math.Min(4 + value[3], value.Count); i += 5)
+                    foreach (Beyin b in Beyinlistesi)
+                        foreach (Tabanca t in b.TabancaListesi)
+                            if (b.BeyinNo * 16 + t.TabancaNo == value[i])
+                            {
+                                t.Endeks = ((value[i + 1] << 24) + (value[i + 2] << 16) + (value[i + 3] << 8) + value[i + 4]) / 100m;
+                                TotalKaydet(t);
+                            }
+                totalsor = false;
+            }
+        }
+
+        /// <summary>
+        /// As the Gilbarco driver: the nozzle's SonEndeks, the closing index of the last closed
+        /// shift and the opening one of the open shift; the waiting form closes once every nozzle
+        /// has reported.
+        /// </summary>
+        private void TotalKaydet(Tabanca t)
+        {
+            try
+            {
+                DataBaseConnection db = new DataBaseConnection();
+                db.SQLCalistir("update Tabanca set SonEndeks=@E where TabancaID=@T", db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
+                db.SQLCalistir("update vardiyatabancaendeks set SonEndeks=@E where TabancaID=@T and VardiyaHID=(select top 1 VardiyaHID from VardiyaHareketi where VardiyaDurumu=0 order by VardiyaHTarih desc)",
+                    db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
+                db.SQLCalistir("insert into vardiyatabancaendeks (VardiyaHID,TabancaID,IlkEndeks,SonEndeks) select VardiyaHID,@T,@E,@E from VardiyaHareketi v where VardiyaDurumu=1 and not exists (select * from vardiyatabancaendeks x where x.VardiyaHID=v.VardiyaHID and x.TabancaID=@T)",
+                    db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
+                if (frmLoading != null && ++FrmVardiyaSec.totalsayac >= Convert.ToInt32(db.MyScalar("select count(*) from Tabanca")))
+                {
+                    FrmLoading frm = frmLoading;
+                    frmLoading = null;
+                    FrmVardiyaSec.totalsayac = 0;
+                    frm.BeginInvoke((Action)frm.Close);
+                }
+            }
+            catch (Exception ex)
+            {
+                System.IO.File.AppendAllText("ErrorLog.txt", "\r\n Hata- " + DateTime.Now + " Pellatix total " + ex.Message);
+            }
+        }
     }
 
-    // The three frames below are written by PellatixWriter, but their layout is not in the code
-    // (only the status and suspend/resume frames are); they stay empty, so nothing is sent.
-
-    /// <summary>Price frame of one Beyin's nozzles.</summary>
+    /// <summary>Price frame of one Beyin: per nozzle (head &lt;&lt; 4 | nozzle) and its unit price in kuruş, 4 bytes, high first.</summary>
     public class PellatixFiyatGuncelle
     {
         public PellatixFiyatGuncelle(byte adres, Beyin beyin)
         {
-            Mesaj = new List<byte>();
+            List<byte> veri = new List<byte>();
+            foreach (Tabanca t in beyin.TabancaListesi)
+            {
+                int fiyat = (int)(t.BirimFiyat * 100);
+                veri.AddRange(new[] { (byte)(beyin.BeyinNo * 16 + t.TabancaNo), (byte)(fiyat >> 24), (byte)(fiyat >> 16), (byte)(fiyat >> 8), (byte)fiyat });
+            }
+            Mesaj = Pellatix.Cerceve(adres, Pellatix.Fiyat, veri);
         }
 
         public List<byte> Mesaj { get; set; }
@@ -30,7 +130,7 @@ namespace Pump.Otomasyon.Otomasyon
     {
         public PellatixParametreOku(byte adres)
         {
-            Mesaj = new List<byte>();
+            Mesaj = Pellatix.Cerceve(adres, Pellatix.Parametre, new List<byte>());
         }
 
         public List<byte> Mesaj { get; set; }
@@ -41,7 +141,7 @@ namespace Pump.Otomasyon.Otomasyon
     {
         public PellatixPollMesaji(byte adres)
         {
-            Mesaj = new byte[0];
+            Mesaj = Pellatix.Cerceve(adres, Pellatix.Poll, new List<byte>()).ToArray();
         }
 
         public byte[] Mesaj { get; set; }

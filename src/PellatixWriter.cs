@@ -417,6 +417,9 @@ namespace Pump.Otomasyon.Otomasyon
                             // Stale input is cleared before each poll so the reply read next
                             // belongs to this address.
                             item.Writer.PortBase.discardbuffer();
+                            // A pending totals request goes out in place of the poll; its reply counts as one.
+                            if (item.totalsor)
+                                mesaj.Mesaj = Pellatix.Cerceve(item.Adres, Pellatix.Total, new List<byte>()).ToArray();
                             item.Writer.PortBase.Write(mesaj.Mesaj, 0, mesaj.Mesaj.Length);
                             // Wireless links get 250 ms to answer; wired ones get 100 ms.
                             if (FrmOtmParametreler.Kablosuz == "1" || FrmOtmParametreler.Kablosuz2 == "1")

@@ -27,6 +27,12 @@ standinler_baslat() {
     stop="bash '$PWD/stubs/Smtp/stop.sh';"
     trap "$stop" EXIT
   fi
+  # the Pellatix pump controllers' line (stubs/Pellatix)
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4002) 2>/dev/null; then
+    bash stubs/Pellatix/start.sh
+    stop="$stop bash '$PWD/stubs/Pellatix/stop.sh';"
+    trap "$stop" EXIT
+  fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     bash stubs/SqlServer/start.sh
     trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT

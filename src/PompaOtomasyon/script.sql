@@ -22,7 +22,9 @@ CREATE TABLE [dbo].[Parametreler](
 	[Otomasyon] [bit] NOT NULL DEFAULT 0,
 	[TotalVardiyaAl] [nvarchar](4) NOT NULL DEFAULT '0',
 	[VardiyaDosyasi] [nvarchar](4) NOT NULL DEFAULT '0',
-	[FiloAktif] [nvarchar](4) NOT NULL DEFAULT '0'
+	[FiloAktif] [nvarchar](4) NOT NULL DEFAULT '0',
+	[Kablosuz] [nvarchar](4) NOT NULL DEFAULT '0',
+	[Kablosuz2] [nvarchar](4) NOT NULL DEFAULT '0'
 )
 GO
 INSERT INTO [dbo].[Parametreler] ([Otomasyon]) VALUES (0)

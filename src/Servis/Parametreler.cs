@@ -9,7 +9,7 @@ namespace Pump.Otomasyon.Servis
     public class Parametreler
     {
         /// <summary>
-        /// The settings row: Otomasyon, TotalVardiyaAl, VardiyaDosyasi, FiloAktif ("1" = on).
+        /// The settings row: Otomasyon, TotalVardiyaAl, VardiyaDosyasi, FiloAktif, Kablosuz, Kablosuz2 ("1" = on).
         /// </summary>
         public DataTable ParametreleriCek()
         {
