@@ -91,6 +91,12 @@ namespace Pump.Otomasyon.Otomasyon
         {
    
         }
+
+        // The whole buffer, through the three-argument Write (Gilbarco late-binds this one).
+        public virtual void Write(Byte[] Buffer)
+        {
+            Write(Buffer, 0, Buffer.Length);
+        }
         /// <summary>
         /// Unlike the byte reads, the text reads default to an empty string rather than null.
         /// </summary>

@@ -325,7 +325,7 @@ namespace Pump.Otomasyon.Otomasyon
         /// <summary>
         /// Sends the whole buffer; Buffer must not be null.
         /// </summary>
-        public void Write(byte[] Buffer)
+        public override void Write(byte[] Buffer)
         {
             try
             {

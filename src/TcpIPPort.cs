@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Threading;
 using System.Net.Sockets;
 using System.Net;
 
@@ -79,19 +81,57 @@ namespace Pump.Otomasyon.Otomasyon
 
 
         /// <summary>
-        /// Always reports 70, whatever is really waiting, so callers that loop while BytesToRead
-        /// &gt; 0 go on until ReadByte blocks or returns -1.
+        /// The bytes waiting on the socket.
         /// </summary>
         public override long BytesToRead
         {
             get
             {
-                return 70;
+                return Server.Available;
             }
             set
             {
                 base.BytesToRead = value;
             }
+        }
+
+        // Read1-3 frame as SeriPort's do, over what is waiting on the socket.
+        public override List<byte> Read3(byte StartByte)
+        {
+            List<byte> okunan = new List<byte>();
+            while (Server.Available > 0)
+            {
+                byte b = (byte)Akis.ReadByte();
+                if (okunan.Count > 0 || b == StartByte) okunan.Add(b);
+                Thread.Sleep(5);
+            }
+            return okunan;
+        }
+
+        public override byte[] Read2(int ByteToRead, byte StartByte)
+        {
+            byte[] okunan = new byte[ByteToRead];
+            int i = 0;
+            while (Server.Available > 0 && i < ByteToRead)
+            {
+                byte b = (byte)Akis.ReadByte();
+                if (i > 0 || b == StartByte) okunan[i++] = b;
+                Thread.Sleep(5);
+            }
+            return okunan;
+        }
+
+        public override byte[] Read1(int MaxByteCount, byte StartByte)
+        {
+            byte[] okunan = new byte[MaxByteCount];
+            discardinBuffer();
+            for (int i = 1; i < MaxByteCount; i++) okunan[i] = (byte)Akis.ReadByte();
+            return okunan;
+        }
+
+        public override void discardinBuffer()
+        {
+            while (Server.Available > 0) Akis.ReadByte();
         }
 
         /// <summary>
