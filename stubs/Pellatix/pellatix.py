@@ -13,6 +13,7 @@ Control on 127.0.0.1:PORT+100, one text line each, answered with one line:
     sessiz ADR | cevapla ADR          the controller stops / starts answering
     total ADR HEAD NOZZLE LITRES      sets a nozzle's total
     durum ADR                         prices=H/N:kurus,... settings=N polls=N totals=N sessiz=0|1
+    sil ADR                           forgets the controller (a new one answers)
 
     python3 pellatix.py PORT
 """
@@ -113,7 +114,10 @@ class Kontrol(socketserver.StreamRequestHandler):
             with KILIT:
                 k = kontrolcu(int(p[1])) if len(p) > 1 and p[1].isdigit() else None
                 if k is None:
-                    yanit = "? sessiz|cevapla|total|durum ADR"
+                    yanit = "? sessiz|cevapla|total|durum|sil ADR"
+                elif p[0] == "sil":
+                    del DURUM[int(p[1])]
+                    yanit = "tamam"
                 elif p[0] in ("sessiz", "cevapla"):
                     k["sessiz"] = p[0] == "sessiz"
                     yanit = "tamam"
@@ -125,7 +129,7 @@ class Kontrol(socketserver.StreamRequestHandler):
                     yanit = "prices=%s settings=%d polls=%d totals=%d sessiz=%d" % (
                         fiyat, k["parametre"], k["poll"], k["totalsor"], k["sessiz"])
                 else:
-                    yanit = "? sessiz|cevapla|total|durum ADR"
+                    yanit = "? sessiz|cevapla|total|durum|sil ADR"
             self.wfile.write((yanit + "\n").encode())
 
 
