@@ -22,6 +22,8 @@ namespace Pump.Otomasyon.Otomasyon
         private readonly List<UcBeyin> ekranlar = new List<UcBeyin>();
         private readonly FlowLayoutPanel pompaPaneli = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         private Sistem sistem;
+        // The card readers of the KartOkuyucu table by KartOkuyucuID (KartOkuyuculariKur).
+        private readonly Dictionary<Guid, KartOkuyucu> okuyucular = new Dictionary<Guid, KartOkuyucu>();
 
         public FrmAnaMenu()
         {
@@ -118,6 +120,7 @@ namespace Pump.Otomasyon.Otomasyon
                     if (port != null)
                         portlar.Add(port);
                 }
+            KartOkuyuculariKur();
             PetrolArabirim pa = new PetrolArabirim();
             foreach (DataRow pompa in pa.PompaList().Rows)
                 foreach (PetrolArabirim abu in pa.ArabirimListesi((Guid)pompa["PompaID"]))
@@ -125,7 +128,9 @@ namespace Pump.Otomasyon.Otomasyon
                     List<Beyin> beyinler = new List<Beyin>();
                     foreach (PetrolBeyin pb in abu.BeyinListesi)
                     {
-                        Beyin beyin = new Beyin { BeyinNo = pb.BeyinNo, HaneKaydir = pb.HaneKaydir, HaneleriKaydir = pb.HaneleriKaydir };
+                        okuyucular.TryGetValue(pb.KartOkuyucuID, out KartOkuyucu okuyucu);
+                        Beyin beyin = new Beyin { BeyinNo = pb.BeyinNo, HaneKaydir = pb.HaneKaydir, HaneleriKaydir = pb.HaneleriKaydir,
+                            KartOkuyucuVarmi = pb.KartOkuyucuAktif && okuyucu != null, KartOkuyucu = okuyucu };
                         foreach (PetrolTabanca pt in pb.TabancaListesi)
                             beyin.TabancaListesi.Add(new Tabanca(pt.TabancaNo, pt.YakitKodu, (int)(pt.BirimFiyat * 100), new Tank(pt.TankID), pt.TabancaID, pt.BirimFiyat, pt.YakitAdi,
                                 pb.BeyinNo, abu.AbuAdres, pt.TTS, pt.TasitID));
@@ -141,11 +146,43 @@ namespace Pump.Otomasyon.Otomasyon
                     arabirim.ArabirimTipi = abu.AbuTipi;
                     arabirim.PortID = abu.PortID.ToString();
                     arabirim.Beyinlistesi = beyinler;
+                    arabirim.KartOkuyucuListesi = beyinler.FindAll(b => b.KartOkuyucuVarmi).ConvertAll(b => b.KartOkuyucu);
                     arabirim.UcPompaEkranListesi = ekranlar.GetRange(ekranlar.Count - beyinler.Count, beyinler.Count);
                     arabirimler.Add(arabirim);
                     islemler.Add(new Islem(arabirim));
                 }
             sistem = new Sistem(islemler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) });
+        }
+
+        /// <summary>
+        /// The card readers of the KartOkuyucu table on their ports (Tip 1 Orbus, 2 ARFID10, 3 RFID,
+        /// 4 RFID 2, 5 Ely, 6 Tuva, 7 Tuva 13.56; the last five through a TuvaModul on the serial
+        /// port), for the heads, the interfaces and the card enrolment screen (menu Tanımlar).
+        /// </summary>
+        private void KartOkuyuculariKur()
+        {
+            foreach (DataRow dr in new PetrolKartOkuyucu().KartOkuyucuGetir().Rows)
+            {
+                PortBase port = portlar.Find(p => p.PortID == dr["PortID"].ToString());
+                SerialPort seri = port is SeriPort ? ((SeriPort)port).Port : null;
+                TuvaModul modul = seri == null ? null : new TuvaModul(seri);
+                KartOkuyucu k;
+                switch (Convert.ToInt32(dr["Tip"]))
+                {
+                    case 1: k = new OrbusReader(); break;
+                    case 2: k = new Arfid10Reader(); break;
+                    case 3: k = new RFIDReaderr { Master = new RFIDMaster { RFID_MODUL = modul } }; break;
+                    case 4: k = new RFIDReaderr2 { Master = modul }; break;
+                    case 5: k = new ElyReader { Master = modul }; break;
+                    case 6: k = new TuvaReader { Master = modul }; break;
+                    default: k = new TuvaReader2 { Master = modul }; break;
+                }
+                k.Adres = Convert.ToByte(dr["Adres"]);
+                k.Port = port;
+                okuyucular[(Guid)dr["KartOkuyucuID"]] = k;
+            }
+            Ekran("Tanımlar", "Kart Tanımları", () => new FrmKartTanim(new List<KartOkuyucu>(okuyucular.Values)), 480, 636);
+            Ekran("Tanımlar", "Kart Türleri", () => new FrmKartTuruTanim(), 400, 560);
         }
 
         /// <summary>

@@ -193,7 +193,7 @@ namespace Pump.Otomasyon.Otomasyon
         private void Btnkartturu_Click(object sender, EventArgs e)
         {
             UserControl kart = new FrmKartTuruTanim();
-            WindowsForm form = General.CreateForm(kart, "Kart Türü Tanımla", 450, 960);
+            Form form = General.CreateForm(kart, "Kart Türü Tanımla", 450, 960);
             form.Show();
         }
 

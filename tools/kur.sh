@@ -17,14 +17,19 @@ export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
 # Mono's WebBrowser control takes the browser engine stand-in stubs/MonoWebBrowser (it has none here).
 export MONO_BROWSER_ENGINE=webkit
 
-# Starts the SQL Server stand-in (and PostgreSQL under it) and the mail server stand-in (App.config
-# points the shift report mail at it), each unless one already answers; what it started is stopped
-# when the calling script ends.
+# Starts the SQL Server stand-in (and PostgreSQL under it), the mail server stand-in (App.config
+# points the shift report mail at it) and the card reader stand-in, each unless one already
+# answers; what it started is stopped when the calling script ends.
 standinler_baslat() {
   stop=""
   if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
     bash stubs/Smtp/start.sh
     stop="bash '$PWD/stubs/Smtp/stop.sh';"
+    trap "$stop" EXIT
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4004) 2>/dev/null; then
+    bash stubs/KartOkuyucu/start.sh
+    stop="$stop bash '$PWD/stubs/KartOkuyucu/stop.sh';"
     trap "$stop" EXIT
   fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then

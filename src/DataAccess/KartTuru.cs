@@ -29,6 +29,14 @@ namespace Pump.Otomasyon.DataAccess.Common
         }
 
         /// <summary>
+        /// Adds a card type (KartTurleri) of this name; its KartTurID is given by the table.
+        /// </summary>
+        public void KartTuruKaydet(string kartAdi)
+        {
+            Db.SQLCalistir("INSERT INTO KartTurleri (KartAdi) VALUES (@KartAdi)", Db.CreateParameter("@KartAdi", SqlDbType.NVarChar, kartAdi));
+        }
+
+        /// <summary>
         /// Saves card k under its serial number: a card read again is updated, not added twice.
         /// Filo "" is saved as no fleet (NULL), which the fleet list leaves out.
         /// </summary>
