@@ -266,7 +266,7 @@ namespace Pump.Otomasyon.Otomasyon
                     {
                         k.KartSeriNo = row.Cells[1].Value.ToString();
                     }
-                    k.KartTurID = 1;
+                    k.KartTurID = comboBoxEdit1.SelectedIndex < 0 ? 1 : Convert.ToInt32(KartTuru.Rows[comboBoxEdit1.SelectedIndex][1]);
                     if (row.Cells[0].Value != null)
                     {
                         k.KartNo = row.Cells[0].Value.ToString();
