@@ -287,7 +287,8 @@ namespace DevExpress.XtraEditors
             Box.PasswordChar = p.PasswordChar; Box.UseSystemPasswordChar = p.UseSystemPasswordChar; Box.CharacterCasing = p.CharacterCasing;
         }
         public override void SelectAll() => Box?.SelectAll();
-        public string SelectedText => Inner is ComboBox c ? c.SelectedText : Box?.SelectedText ?? "";
+        // DevExpress selects a combo's whole text when an item is picked (Mono's ComboBox does not).
+        public string SelectedText => Inner is ComboBox c ? (c.SelectedIndex >= 0 ? c.Text : c.SelectedText) : Box?.SelectedText ?? "";
     }
 
     public class MemoEdit : TextEdit
