@@ -44,6 +44,11 @@ standinler_baslat() {
     stop="$stop bash '$PWD/stubs/Pellatix/stop.sh';"
     trap "$stop" EXIT
   fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4004) 2>/dev/null; then
+    bash stubs/KartOkuyucu/start.sh
+    stop="$stop bash '$PWD/stubs/KartOkuyucu/stop.sh';"
+    trap "$stop" EXIT
+  fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     bash stubs/SqlServer/start.sh
     trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
