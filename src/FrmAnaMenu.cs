@@ -36,6 +36,7 @@ namespace Pump.Otomasyon.Otomasyon
         private readonly List<FafnirProbe> fafnirProbelari = new List<FafnirProbe>();
         // The card readers of the KartOkuyucu table by KartOkuyucuID (KartOkuyuculariKur).
         private readonly Dictionary<Guid, KartOkuyucu> okuyucular = new Dictionary<Guid, KartOkuyucu>();
+        private ServisBildirim servis;
 
         public FrmAnaMenu()
         {
@@ -81,6 +82,17 @@ namespace Pump.Otomasyon.Otomasyon
             Pencere("Vardiya", "Pompa Totalleri", () => General.CreateForm(new FrmTotalOkunuyor(islemler), "Pompa Totalleri", 160, 250));
             Ekran("Kasa ve Cari", "Veresiye Fişi", () => new FrmVeresiye(), 560, 900);
             Ekran("Kasa ve Cari", "İrsaliyeler ve Dış Satış", () => new FrmIrsaliyeListesi(), 600, 1000);
+            ServisBaslat();
+        }
+
+        /// <summary>
+        /// The service tickets: ServisBildirim's thread watches the interfaces, the card readers and
+        /// the probes made at start and writes their faults to ServisHareketleri.
+        /// </summary>
+        private void ServisBaslat()
+        {
+            servis = new ServisBildirim(arabirimler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) }, new List<KartOkuyucu>(okuyucular.Values), startProbelari,
+                hsmProbelari, vrootProbelari, gpv3Probelari, mepsanProbelari, _520sProbelari, opwProbelari, asisV2Probelari, fafnirProbelari);
         }
 
         private ToolStripMenuItem Menu(string baslik)
