@@ -105,7 +105,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         /// <summary>
         /// One pass runs pumps, then probes, then readers, then the ServisTurID 15 check. The
-        /// sleeps are 60 s after pumps, 60 s after probes, and 60 s plus 60 s for readers, so a
+        /// sleeps are 60 s before pumps, 60 s after probes, and 60 s plus 60 s for readers, so a
         /// pass takes about 240 s and each group is re-checked about every 4 minutes.
         /// </summary>
         public void PompaServisBildir() //------------------Arızalar pompadan toplanıyor 29.01.2014.
@@ -114,6 +114,9 @@ namespace Pump.Otomasyon.Otomasyon
 
             while (true)
             {
+                // The interfaces answer (HaberlesmeDurum 1) once polled: they are first checked a
+                // minute after the start. The wait also keeps a failing database from spinning the loop.
+                Thread.Sleep(60000);
                 try
                 {
 
@@ -127,11 +130,8 @@ namespace Pump.Otomasyon.Otomasyon
                         if (arabirim.HaberlesmeDurum == 0)
                         {
                             Thread.Sleep(10);
-                            // Text is only gathered while no record of this type is open in state
-                            // 1 or 2. When a record is already open, Ariza stays empty and the
-                            // finally block closes records still in state 1, while state 2 records
-                            // are left as they are.
-                            if (ServisKontrol(1))
+                            // The text is gathered even while a record of this type is open (state 1
+                            // or 2): the finally block then writes no second one and closes none.
                             {
                                 // ArabirimTipi 1 is labelled Pellatix and every other value Beko.
                                 // Each fault ends with a newline so several interfaces fit in one
@@ -183,7 +183,7 @@ namespace Pump.Otomasyon.Otomasyon
                         ServisKapat(1);
                     }
 
-                    else
+                    else if (ServisKontrol(1))
                     {
                         ServisYaz(Ariza, 1);
                     }
@@ -202,9 +202,6 @@ namespace Pump.Otomasyon.Otomasyon
                     // group, which reuses Ariza under ServisTurID 6.
                     Ariza = string.Empty;
                     Ariza1 = string.Empty;
-                    // This sits in finally, so the 60 s wait happens even when the section threw.
-                    // A failing database cannot make the loop spin.
-                    Thread.Sleep(60000);
                     
                 }
 
@@ -212,7 +209,6 @@ namespace Pump.Otomasyon.Otomasyon
                 try
                 {
                     //Start Probe arızaları:
-                    if (ServisKontrol(6))
                     {
 
                         foreach (Prop probe in ProbeList)
@@ -329,7 +325,7 @@ namespace Pump.Otomasyon.Otomasyon
                         ServisKapat(6);
                     }
 
-                    else
+                    else if (ServisKontrol(6))
                     {
                         ServisYaz(Ariza, 6);
                     }

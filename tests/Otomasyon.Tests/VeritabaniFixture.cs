@@ -21,6 +21,12 @@ namespace Otomasyon.Tests
 
         public VeritabaniFixture()
         {
+            Olustur(Veritabani);
+        }
+
+        /// <summary>(Re)creates the named database from script.sql and points local.cnf at it (Sec).</summary>
+        public static void Olustur(string veritabani)
+        {
             string klasor = AppDomain.CurrentDomain.BaseDirectory;
             Directory.SetCurrentDirectory(klasor);
             string script = File.ReadAllText(Path.Combine(klasor, "../../../../../src/PompaOtomasyon/script.sql"));
@@ -28,12 +34,18 @@ namespace Otomasyon.Tests
             using (SqlConnection baglanti = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=dbuser;Password=<db-password>"))
             {
                 baglanti.Open();
-                using (SqlCommand komut = new SqlCommand("SELECT name FROM sysdatabases WHERE name = '" + Veritabani + "'", baglanti))
+                using (SqlCommand komut = new SqlCommand("SELECT name FROM sysdatabases WHERE name = '" + veritabani + "'", baglanti))
                     if (komut.ExecuteScalar() != null)
-                        new SqlCommand("DROP DATABASE [" + Veritabani + "]", baglanti).ExecuteNonQuery();
-                new ServerConnection(baglanti).ExecuteNonQuery(script.Replace("DRAVIDOR_SCRIPT", Veritabani));
+                        new SqlCommand("DROP DATABASE [" + veritabani + "]", baglanti).ExecuteNonQuery();
+                new ServerConnection(baglanti).ExecuteNonQuery(script.Replace("DRAVIDOR_SCRIPT", veritabani));
             }
-            File.WriteAllLines(@"C:\PompaOtomasyon\local.cnf", new[] { "127.0.0.1", Veritabani, "dbuser", "<db-password>" });
+            Sec(veritabani);
+        }
+
+        /// <summary>Points local.cnf (the program's connection) at the named database.</summary>
+        public static void Sec(string veritabani)
+        {
+            File.WriteAllLines(@"C:\PompaOtomasyon\local.cnf", new[] { "127.0.0.1", veritabani, "dbuser", "<db-password>" });
         }
 
         /// <summary>The values as the parameters @p0, @p1, ... of a test's SQL, each of its own type.</summary>
