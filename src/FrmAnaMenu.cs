@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO.Ports;
+using System.Linq;
 using System.Windows.Forms;
 using Pump.Otomasyon.Servis;
 
@@ -146,6 +147,20 @@ namespace Pump.Otomasyon.Otomasyon
                     islemler.Add(new Islem(arabirim));
                 }
             sistem = new Sistem(islemler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) });
+            GilbarcoBaslat();
+        }
+
+        /// <summary>
+        /// Starts, per port with Gilbarco pumps, one GilbarcoWriter loop that runs them in turn.
+        /// </summary>
+        private void GilbarcoBaslat()
+        {
+            foreach (PortBase port in portlar)
+            {
+                List<Gilbarco> pompalar = arabirimler.OfType<Gilbarco>().Where(g => g.PortID == port.PortID).ToList();
+                if (pompalar.Count > 0)
+                    GilbarcoWriter.Baslat(port, pompalar);
+            }
         }
 
         /// <summary>
@@ -181,6 +196,12 @@ namespace Pump.Otomasyon.Otomasyon
                     return new Pellatix();
                 case 2:
                     return new Beko();
+                case 3:
+                    // One Gilbarco pump per interface row, at its address (AbuAdres), run from its first head.
+                    if (beyinler.Count == 0)
+                        return null;
+                    return new Gilbarco((byte)abu.AbuAdres, ekranlar[ekranlar.Count - beyinler.Count], new List<Yakit>(), beyinler, Kart.KartListesi("P"), Kart.KartListesi("M"),
+                        abu.PortID.ToString(), TasitTanimaCihazlari.Cihazlar(beyinler));
                 default:
                     return null;
             }

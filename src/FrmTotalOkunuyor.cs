@@ -58,8 +58,8 @@ namespace Pump.Otomasyon.Otomasyon
             catch (Exception)
             {
             }
-            // Every 100 ms this counts the units whose totalsor flag has cleared. Only Pellatix and
-            // Beko interfaces can be counted.
+            // Every 100 ms this counts the units whose totalsor flag has cleared (Pellatix, Gilbarco
+            // and Beko interfaces).
             while (true)
             {
                 try
@@ -73,6 +73,8 @@ namespace Pump.Otomasyon.Otomasyon
                                   if ( ! ((Pellatix)(i.Arabirim)).totalsor  )
                                 Islemtamam++;
                             }
+                                else if (i.Arabirim is Gilbarco && !i.Arabirim.totalsor)
+                                    Islemtamam++;
                                 else if(i.Arabirim is Beko)
                                 {
 	                                if ( !((Beko) (i.Arabirim)).totalsor ) 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Threading;
 using System.Data;
-using System.Data.OleDb;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
@@ -65,7 +64,9 @@ namespace Pump.Otomasyon.Otomasyon
         public Tabanca AktifTabanca { get; set; }
         public int TimeOut { get; set; }
         public override byte Adres { get { return base.Adres; } set { base.Adres = value; } }
-        public PompaDurum PompaDurumu { get; set; }
+        private PompaDurum _pompaDurumu;
+        // The state read from the pump, kept on its heads too (the shift close and services read them).
+        public PompaDurum PompaDurumu { get { return _pompaDurumu; } set { _pompaDurumu = value; Beyinlistesi.ForEach(b => b.PompaDurumu = value); } }
         public bool KartOkuyucuVarmi { get { return _kartOkuyucuVarmi; } set { _kartOkuyucuVarmi = value; } }
         public KartOkuyucu KartOkuyucu { get { return _kartOkuyucu; } set { _kartOkuyucu = value; } }
         public bool HaneKaydir { get; set; }
@@ -1455,6 +1456,8 @@ namespace Pump.Otomasyon.Otomasyon
                     break;
                 }
                 TimeOut = 0;
+                // An empty read gives "00": only a reply carrying the address is the pump answering.
+                HaberlesmeDurum = ("0" + returnval.Substring(1, 1).ToUpper()) == this.ByteToHexStr(Adres) ? 1 : 0;
                 switch (returnval.ToUpper().Substring(0, 1))
                 {
                     case "0":
@@ -1645,7 +1648,7 @@ namespace Pump.Otomasyon.Otomasyon
                         AktifTabanca = NozzleList.Find(x => x.TabancaNo == Convert.ToInt32(str.Substring(num + 3, 1).Replace("E", "").Replace("C", "")) + 1);
                         if (AktifTabanca != null)
                         {
-                            AktifTabanca.Endeks = Convert.ToDecimal(new string(str.Substring(str.IndexOf("F9") + num, 16).Replace("E", "").Replace("C", "").ToCharArray().Reverse().ToArray())) / 100;
+                            AktifTabanca.Endeks = Convert.ToDecimal(new string(str.Substring(str.IndexOf("F9") + num, 16).Replace("E", "").Replace("C", "").ToCharArray().AsEnumerable().Reverse().ToArray())) / 100;
                             TotalKaydet(AktifTabanca);
                         }
                     } while (true);
@@ -1696,15 +1699,15 @@ namespace Pump.Otomasyon.Otomasyon
         #region XStation'da Başka sürümler için EKLENDİ.
 
         /// <summary>
-        /// Sends one nozzle's price from the whole-number Fiyat. The value is padded to 5 digits
-        /// and the first four are sent least significant first. Example: 2850 becomes "02850", and
-        /// the digits sent are 5, 8, 2, 0.
+        /// Sends one nozzle's price from the whole-number Fiyat (kuruş), taken in thousandths and
+        /// padded to 5 digits; the first four are sent least significant first. Example: 2850
+        /// becomes "28500", and the digits sent are 0, 5, 8, 2.
         /// </summary>
         private byte[] SendPrice(Tabanca nozzle)
         {
             string veriler = "";
-            veriler = string.Format("{0:0000}", nozzle.Fiyat);
-            if (nozzle.Fiyat < 10000) veriler = "0" + veriler;
+            veriler = string.Format("{0:0000}", nozzle.Fiyat * 10);
+            if (nozzle.Fiyat * 10 < 10000) veriler = "0" + veriler;
             string data = "FFE5F" + "4" + "F6E" + (nozzle.TabancaNo - 1).ToString() + "F7E" + Strings.Mid(veriler, 4, 1)
                                               + "E" + Strings.Mid(veriler, 3, 1)
                                               + "E" + Strings.Mid(veriler, 2, 1)

@@ -27,6 +27,12 @@ standinler_baslat() {
     stop="bash '$PWD/stubs/Smtp/stop.sh';"
     trap "$stop" EXIT
   fi
+  # the Gilbarco pump line (stubs/GilbarcoPompa)
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4001) 2>/dev/null; then
+    bash stubs/GilbarcoPompa/start.sh
+    stop="$stop bash '$PWD/stubs/GilbarcoPompa/stop.sh';"
+    trap "$stop" EXIT
+  fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     bash stubs/SqlServer/start.sh
     trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT

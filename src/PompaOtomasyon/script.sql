@@ -480,3 +480,11 @@ CREATE TABLE [dbo].[TasitTanima](
 	[PortAdi] [nvarchar](50) NULL
 )
 GO
+-- A customer card's price at the pump (IskontoPromosyon): Tip 1 discount, 2 surcharge, Oran percent of the fuel's price
+CREATE TABLE [dbo].[IskontoPromosyon](
+	[KartSeriNo] [nvarchar](50) NOT NULL PRIMARY KEY,
+	[Tip] [tinyint] NOT NULL,
+	[Oran] [decimal](18, 2) NOT NULL DEFAULT 0,
+	[Veresiye] [bit] NOT NULL DEFAULT 0
+)
+GO

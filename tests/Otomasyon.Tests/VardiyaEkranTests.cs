@@ -54,7 +54,7 @@ namespace Otomasyon.Tests
         }
 
         /// <summary>Runs act on the screen of type T once a form shows it (the dialog a handler opens).</summary>
-        static void Acilinca<T>(Action<T> act) where T : Control
+        internal static void Acilinca<T>(Action<T> act) where T : Control
         {
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Pump.Otomasyon.Data;
+using Pump.Otomasyon.Otomasyon;
+using Xunit;
+
+namespace Otomasyon.Tests
+{
+    /// <summary>
+    /// Gilbarco pumps driven from the program's start (FrmAnaMenu) on the pump line stand-in
+    /// (stubs/GilbarcoPompa, 127.0.0.1:4001, control on 4101): one TCP port, pumps at addresses 1
+    /// and 2 with nozzle 1 Kurşunsuz Benzin 95 (43,25) and nozzle 2 Motorin (44,60), and a silent
+    /// pump at 3 (a head, no nozzles). One main window serves every test: a second one would poll
+    /// the same pumps.
+    /// </summary>
+    [Collection("Veritabani")]
+    public class GilbarcoTests
+    {
+        static FrmAnaMenu menu;
+        static readonly Dictionary<int, Guid[]> tabancalar = new Dictionary<int, Guid[]>();
+        static StreamWriter kontrolYaz;
+        static StreamReader kontrolOku;
+        readonly DataBaseConnection db = new DataBaseConnection();
+
+        public GilbarcoTests()
+        {
+            if (menu != null) return;
+            TcpClient kontrol = new TcpClient("127.0.0.1", 4101);
+            kontrolYaz = new StreamWriter(kontrol.GetStream()) { AutoFlush = true };
+            kontrolOku = new StreamReader(kontrol.GetStream());
+            foreach (string t in new[] { "YakitHareketleri", "vardiyatabancaendeks", "Tabanca", "Beyin", "Arabirim", "Pompa", "Port" })
+                db.SQLCalistir("DELETE FROM " + t);
+            Guid port = Guid.NewGuid();
+            db.SQLCalistir("INSERT INTO Port (PortID, PortAdi, SorguBekleme, TcpPort, PortTipi) VALUES (@p0, '127.0.0.1', 20, 4001, 2)", VeritabaniFixture.Parametreler(db, new object[] { port }));
+            for (int adres = 1; adres <= 3; adres++)
+            {
+                Kontrol("sifirla " + adres);
+                Guid pompa = Guid.NewGuid(), abu = Guid.NewGuid(), beyin = Guid.NewGuid();
+                db.SQLCalistir("INSERT INTO Pompa (PompaID, PompaNo, PompaNo1) VALUES (@p0, @p1, 0); INSERT INTO Arabirim (AbuID, PompaID, AbuAdres, AbuTipi, PortID) VALUES (@p2, @p0, @p1, 3, @p3); " +
+                    "INSERT INTO Beyin (BeyinID, ArabirimID, BeyinNo, TabancaSayisi) VALUES (@p4, @p2, 1, 2)", VeritabaniFixture.Parametreler(db, new object[] { pompa, adres, abu, port, beyin }));
+                tabancalar[adres] = adres == 3 ? new Guid[0] : new[] { Guid.NewGuid(), Guid.NewGuid() };
+                for (int n = 0; n < tabancalar[adres].Length; n++)
+                    db.SQLCalistir("INSERT INTO Tabanca (TabancaID, BeyinID, TabancaNo, YakitKodu) VALUES (@p0, @p1, @p2, @p3)", VeritabaniFixture.Parametreler(db, new object[] { tabancalar[adres][n], beyin, n + 1, n == 0 ? 2 : 6 }));
+            }
+            Kontrol("sessiz 3");
+            Ekran.MesajlariKapat();
+            menu = new FrmAnaMenu();
+            menu.Show();
+            // the pumps have answered their start-up polls (the screens ask only boards that answer)
+            Bekle(() => Ekran.Alan<List<Islem>>(menu, "islemler").Count(i => i.Arabirim.HaberlesmeDurum == 1) == 2, "pumps 1 and 2 answer");
+        }
+
+        static string Kontrol(string satir)
+        {
+            kontrolYaz.WriteLine(satir);
+            return kontrolOku.ReadLine();
+        }
+
+        static void Bekle(Func<bool> kosul, string ne)
+        {
+            for (int i = 0; i < 300 && !kosul(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(kosul(), ne);
+        }
+
+        static UcBeyin Kutu(int adres)
+        {
+            return Ekran.Alan<List<UcBeyin>>(menu, "ekranlar").Single(u => u.Adres == adres);
+        }
+
+        [Fact]
+        public void Satis_TabancaKalkinca_YetkiVerilir_AnlikTutarGorunur_SatisKaydedilir()
+        {
+            db.SQLCalistir("DELETE FROM YakitHareketleri");
+            foreach (object[] s in new[] { new object[] { 1, 1, "Kurşunsuz Benzin 95", "43,25", "10", "432,50 TL" }, new object[] { 2, 2, "Motorin", "44,60", "5.5", "245,30 TL" } })
+            {
+                int adres = (int)s[0];
+                UcBeyin kutu = Kutu(adres);
+                Kontrol("kaldir " + adres + " " + s[1]);
+                Bekle(() => kutu.lblYakitAdi.Text == (string)s[2] && kutu.lblBirimFiyat.Text == (string)s[3], "fuel and price on the tile");
+                Bekle(() => Kontrol("durum " + adres).StartsWith("durum=8"), "authorised");
+                Kontrol("ak " + adres + " " + s[4]);
+                Bekle(() => kutu.lblToplamTutar.Text == (string)s[5], "live amount");
+                Assert.Equal(System.Drawing.Color.SteelBlue, kutu.BackColor);
+                Kontrol("as " + adres);
+                Bekle(() => db.GetDataTable("SELECT * FROM YakitHareketleri").Rows.Count == adres, "sale saved");
+            }
+            DataTable dt = db.GetDataTable("SELECT TabancaID, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar FROM YakitHareketleri ORDER BY YakitKodu");
+            Assert.Equal(new object[] { tabancalar[1][0], 2, 10m, 43.25m, 432.50m }, dt.Rows[0].ItemArray);
+            Assert.Equal(new object[] { tabancalar[2][1], 6, 5.5m, 44.60m, 245.30m }, dt.Rows[1].ItemArray);
+            Bekle(() => Kontrol("durum 1").StartsWith("durum=6") && Kontrol("durum 2").StartsWith("durum=6"), "pumps idle again");
+            Assert.Equal(PompaDurum.Idle, Ekran.Alan<List<Islem>>(menu, "islemler")[0].Arabirim.Beyinlistesi[0].PompaDurumu);
+        }
+
+        [Fact]
+        public void SessizPompa_KutusundaBaglantiHatasi_DigerleriSurer()
+        {
+            Bekle(() => Kutu(3).lblError.Text == "Pompa Bağlantı Hatası", "connection error on the silent pump's tile");
+            Assert.Equal("", Kutu(1).lblError.Text);
+            Assert.Equal(0, Ekran.Alan<List<Islem>>(menu, "islemler").Single(i => i.Arabirim.Adres == 3).Arabirim.HaberlesmeDurum);
+        }
+
+        [Fact]
+        public void VardiyaKapat_VePompaTotalleri_TotallerPompadanOkunur()
+        {
+            List<Islem> islemler = Ekran.Alan<List<Islem>>(menu, "islemler");
+            db.SQLCalistir("UPDATE Parametreler SET TotalVardiyaAl = '1'");
+            Kontrol("total 1 1 1500.25");
+            Kontrol("total 1 2 2000");
+            Kontrol("total 2 1 300.5");
+            Kontrol("total 2 2 44");
+            decimal[] beklenen = { 1500.25m, 2000m, 300.5m, 44m };
+            Guid[] hepsi = tabancalar[1].Concat(tabancalar[2]).ToArray();
+            try
+            {
+                FrmVardiya vardiya = new FrmVardiya { Islist = islemler };
+                Ekran.Goster(vardiya, 500, 1000);
+                VardiyaEkranTests.Acilinca<FrmVardiyaSec>(sec => Ekran.Tikla(sec, "BtnTamam_Click"));
+                Ekran.Tikla(vardiya, "BtnVardiyaKapat_Click");
+                Bekle(() => !Application.OpenForms.OfType<FrmLoading>().Any(), "the waiting form closes");
+                Assert.Equal(beklenen, hepsi.Select(t => (decimal)db.MyScalar("SELECT SonEndeks FROM Tabanca WHERE TabancaID = @p0", VeritabaniFixture.Parametreler(db, new object[] { t }))));
+                Assert.Equal(beklenen, hepsi.Select(t => (decimal)db.MyScalar("SELECT E.IlkEndeks FROM vardiyatabancaendeks E INNER JOIN VardiyaHareketi V ON V.VardiyaHID = E.VardiyaHID WHERE V.VardiyaDurumu = 1 AND E.TabancaID = @p0",
+                    VeritabaniFixture.Parametreler(db, new object[] { t }))));
+                vardiya.FindForm().Close();
+
+                Kontrol("total 2 2 45");
+                VardiyaEkranTests.Acilinca<FrmTotal>(total => Ekran.Tikla(total, "BtnCikis_Click"));
+                Form form = Ekran.Goster(new FrmTotalOkunuyor(islemler), 160, 250);
+                Bekle(() => form.IsDisposed, "Pompa Totalleri closes");
+                Assert.Equal(45m, db.MyScalar("SELECT SonEndeks FROM Tabanca WHERE TabancaID = @p0", VeritabaniFixture.Parametreler(db, new object[] { tabancalar[2][1] })));
+            }
+            finally
+            {
+                db.SQLCalistir("UPDATE Parametreler SET TotalVardiyaAl = '0'");
+            }
+        }
+    }
+}
