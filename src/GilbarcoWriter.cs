@@ -39,7 +39,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 adim();
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is ThreadAbortException))
             {
                 System.IO.File.AppendAllText("ErrorLog.txt", "\r\n Hata- " + DateTime.Now + " Gilbarco " + g.Adres + " " + ex.Message);
             }
