@@ -17,9 +17,9 @@ export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
 # Mono's WebBrowser control takes the browser engine stand-in stubs/MonoWebBrowser (it has none here).
 export MONO_BROWSER_ENGINE=webkit
 
-# Starts the SQL Server stand-in (and PostgreSQL under it) and the mail server stand-in (App.config
-# points the shift report mail at it), each unless one already answers; what it started is stopped
-# when the calling script ends.
+# Starts the SQL Server stand-in (and PostgreSQL under it), the mail server stand-in (App.config
+# points the shift report mail at it) and the card reader stand-in, each unless one already
+# answers; what it started is stopped when the calling script ends.
 standinler_baslat() {
   stop=""
   if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
@@ -31,6 +31,11 @@ standinler_baslat() {
   if ! (exec 3<>/dev/tcp/127.0.0.1/4001) 2>/dev/null; then
     bash stubs/GilbarcoPompa/start.sh
     stop="$stop bash '$PWD/stubs/GilbarcoPompa/stop.sh';"
+    trap "$stop" EXIT
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4004) 2>/dev/null; then
+    bash stubs/KartOkuyucu/start.sh
+    stop="$stop bash '$PWD/stubs/KartOkuyucu/stop.sh';"
     trap "$stop" EXIT
   fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
