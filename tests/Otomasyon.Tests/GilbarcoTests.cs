@@ -41,7 +41,7 @@ namespace Otomasyon.Tests
             {
                 Kontrol("sifirla " + adres);
                 Guid pompa = Guid.NewGuid(), abu = Guid.NewGuid(), beyin = Guid.NewGuid();
-                db.SQLCalistir("INSERT INTO Pompa (PompaID, PompaNo, PompaNo1) VALUES (@p0, @p1, 0); INSERT INTO Arabirim (AbuID, PompaID, AbuAdres, AbuTipi, PortID) VALUES (@p2, @p0, @p1, 3, @p3); " +
+                db.SQLCalistir("INSERT INTO Pompa (PompaID, PompaNo, PompaKodu, PompaNo1) VALUES (@p0, @p1, 'GILBARCO' + CAST(@p1 AS nvarchar(2)), 0); INSERT INTO Arabirim (AbuID, PompaID, AbuAdres, AbuTipi, PortID) VALUES (@p2, @p0, @p1, 3, @p3); " +
                     "INSERT INTO Beyin (BeyinID, ArabirimID, BeyinNo, TabancaSayisi) VALUES (@p4, @p2, 1, 2)", VeritabaniFixture.Parametreler(db, new object[] { pompa, adres, abu, port, beyin }));
                 tabancalar[adres] = adres == 3 ? new Guid[0] : new[] { Guid.NewGuid(), Guid.NewGuid() };
                 for (int n = 0; n < tabancalar[adres].Length; n++)
