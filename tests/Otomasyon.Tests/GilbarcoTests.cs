@@ -90,6 +90,7 @@ namespace Otomasyon.Tests
                 Kontrol("ak " + adres + " " + s[4]);
                 Bekle(() => kutu.lblToplamTutar.Text == (string)s[5], "live amount");
                 Assert.Equal(System.Drawing.Color.SteelBlue, kutu.BackColor);
+                Assert.Equal(PompaDurum.Busy, Ekran.Alan<List<Islem>>(menu, "islemler")[adres - 1].Arabirim.Beyinlistesi[0].PompaDurumu);
                 Kontrol("as " + adres);
                 Bekle(() => db.GetDataTable("SELECT * FROM YakitHareketleri").Rows.Count == adres, "sale saved");
             }
