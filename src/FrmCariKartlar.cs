@@ -55,7 +55,12 @@ namespace Pump.Otomasyon.Otomasyon
                 FindForm().Close();
             }
             else
-                General.CreateForm(new FrmCariHareket(), "Cari Hareket", 430, 560).ShowDialog();
+            {
+                // the "..." beside Kasa picks from the cash desks
+                FrmCariHareket hareket = new FrmCariHareket();
+                hareket.DataGonder(new Servis.Kasa().KasaListesi());
+                General.CreateForm(hareket, "Cari Hareket", 430, 560).ShowDialog();
+            }
         }
     }
 }

@@ -88,7 +88,11 @@ namespace Pump.Otomasyon.Otomasyon
         /// <summary>Hands the shift's takings to a cash desk (0) or a POS (1) as an account movement.</summary>
         private void Devret(int harTur, string baslik)
         {
-            General.CreateForm(new FrmCariHareket(this, harTur), baslik, 430, 560).ShowDialog();
+            FrmCariHareket hareket = new FrmCariHareket(this, harTur);
+            // the "..." beside Kasa picks from the cash desks (FrmSecim shows code and name)
+            if (harTur == 0)
+                hareket.DataGonder(new Kasa().KasaListesi());
+            General.CreateForm(hareket, baslik, 430, 560).ShowDialog();
             Listele();
         }
 

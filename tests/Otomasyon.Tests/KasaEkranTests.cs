@@ -161,6 +161,27 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void CariHareket_KasaDugmesi_SecimListesindenKasayiDoldurur()
+        {
+            new Pump.Otomasyon.Servis.Kasa().KasaKaydet(new Pump.Otomasyon.Servis.Kasa { KasaKodu = "15", KasaAdi = "Seçim Kasası" });
+            FrmCariKartlar kartlar = new FrmCariKartlar();
+            using (Ekran.Goster(kartlar, 500, 750))
+            {
+                string[] kasa = null;
+                Diyalogda<FrmCariHareket>(ch =>
+                {
+                    Diyalogda<FrmSecim>(s => { SatirSec(s.gridControl1, "KasaKodu", "15"); Ekran.Cagir(s.gridControl1, "OnDoubleClick", EventArgs.Empty); });
+                    Ekran.Cagir(ch, "CbKasa_Properties_ButtonClick", null, new ButtonPressedEventArgs(new EditorButton()));
+                    kasa = new[] { ch.CbKasa.Text, ch.TxtKasaAdi.Text, ch.KasaID };
+                    Ekran.Tikla(ch, "btnCikis_Click");
+                });
+                SatirSec(Ekran.Alan<GridControl>(kartlar, "gridCari"), "CariKodu", "PS");
+                Ekran.Tikla(kartlar, "BtnSec_Click");
+                Assert.Equal(new[] { "15", "Seçim Kasası", new DataBaseConnection().MyScalar("SELECT KasaID FROM Kasalar WHERE KasaKodu = '15'").ToString() }, kasa);
+            }
+        }
+
+        [Fact]
         public void GenelParametreler_DisSatisCarisiSecilirKaydedilir()
         {
             try
