@@ -113,6 +113,11 @@ namespace Pump.Otomasyon.Otomasyon
         {
             try
             {
+                // the grid's own xlsx export, with the report's rows, to the file the user picks
+                if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
+                gridFilo.DataSource = dt;
+                gridFilo.ExportToXlsx(saveFileDialog1.FileName);
             }
             catch (Exception hata)
             {

@@ -59,6 +59,7 @@ METINLER["FrmFiloRapor"] = dict(
     **_yer("BtnYazdir", 121, 7, 105, 30, "Yazdır"), **_yer("btnExcelAktar", 234, 7, 105, 30, "Excel'e Aktar"),
     **{"panelControl1.Dock": ("DockStyle", "Top"), "panelControl1.Size": (S, "984, 100"),
        "panelControl2.Dock": ("DockStyle", "Fill"), "gridFilo.Dock": ("DockStyle", "Fill"),
+       "saveFileDialog1.Filter": "Excel Dosyası (*.xlsx)|*.xlsx", "saveFileDialog1.FileName": "Filo Raporu.xlsx",
        "$this.Text": "Filo Raporu", "$this.ClientSize": (S, "984, 560")})
 
 METINLER["FrmPompaSatislari"] = dict(

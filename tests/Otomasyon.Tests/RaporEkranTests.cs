@@ -1,8 +1,11 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
 using DevExpress.XtraGrid.Views.Grid;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Otomasyon;
@@ -154,6 +157,37 @@ namespace Otomasyon.Tests
             Ekran.Tikla(ekran, "BtnYazdir_Click");
             Assert.Contains("RE Lojistik", Onizleme());
             ekran.Close();
+        }
+
+        [Fact]
+        public void FiloRaporu_ExceleAktar_SecilenDosyayaSatirlarYazilir()
+        {
+            Guid t = Istasyon("65/1", "RE-P8", "Hale Ok", "RE-M4", "RE Filo C", "34 RE 04", "RE Taşıma");
+            DateTime gun = new DateTime(2033, 6, 7);
+            Satis(gun.AddHours(8), 6, 12.5m, "RE-P8", t, "RE-M4", "34 RE 04");
+            FrmFiloRapor ekran = new FrmFiloRapor();
+            Ekran.MesajlariKapat();
+            ekran.Show();
+            Application.DoEvents();
+            Gun(ekran, gun);
+            string yol = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "filo.xlsx");
+            File.Delete(yol);
+            // the user types the file's place into the save dialog and saves
+            Ekran.Alan<SaveFileDialog>(ekran, "saveFileDialog1").FileName = yol;
+            Timer cevap = new Timer { Interval = 50 };
+            cevap.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.AcceptButton != null && x.GetType().Name == "DialogForm");
+                if (f == null) return;
+                cevap.Stop();
+                ((Button)f.AcceptButton).PerformClick();
+            };
+            cevap.Start();
+            Ekran.Tikla(ekran, "btnExcelAktar_Click");
+            ekran.Close();
+            using (SpreadsheetDocument x = SpreadsheetDocument.Open(yol, false))
+                Assert.Equal(new[] { "VardiyaHID;Tarih;Plaka;Filo;AracSahibi;YakitAdi;YakitMiktari;YakitBirimFiyati;YakitTutar", ";" + gun.AddHours(8) + ";34 RE 04;RE Filo C;RE Taşıma;Motorin;12.50;40.00;500.00" },
+                    x.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<Row>().Select(r => string.Join(";", r.Elements<Cell>().Select(c => c.InnerText))));
         }
 
         [Fact]
