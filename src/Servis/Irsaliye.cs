@@ -58,6 +58,12 @@ namespace Pump.Otomasyon.Servis
                 Db.CreateParameter("@BelgeSeri", SqlDbType.NVarChar, belgeSeri),
                 Db.CreateParameter("@BelgeNo", SqlDbType.NVarChar, belgeNo),
                 Db.CreateParameter("@Il", SqlDbType.NVarChar, il));
+            // the pump sales report (vwPompaSatislari) reads outside and village pump sales here
+            Db.SQLCalistir("INSERT INTO YakitHareketleri (Tarih, HareketTipi, YakitKodu, YakitMiktari) SELECT @Tarih, @HareketTipi, YakitKodu, @Miktar FROM IrsaliyeKalemleri WHERE KalemID = @KalemID",
+                Db.CreateParameter("@Tarih", SqlDbType.DateTime, tarih),
+                Db.CreateParameter("@HareketTipi", SqlDbType.Int, hareketTipi),
+                Db.CreateParameter("@Miktar", SqlDbType.Decimal, miktar),
+                Db.CreateParameter("@KalemID", SqlDbType.UniqueIdentifier, kalemID));
             Db.SQLCalistir("UPDATE IrsaliyeFatura SET Kapali = 1 WHERE BelgeID = (SELECT BelgeID FROM IrsaliyeKalemleri WHERE KalemID = @KalemID) " +
                 "AND NOT EXISTS (SELECT * FROM vwIrsaliyeKalemleri WHERE BelgeID = IrsaliyeFatura.BelgeID AND Kalan > 0)",
                 Db.CreateParameter("@KalemID", SqlDbType.UniqueIdentifier, kalemID));

@@ -31,11 +31,11 @@ namespace Pump.Otomasyon.Servis
         }
 
         /// <summary>
-        /// The fuel's unit price at its last sale; 0 when it was never sold.
+        /// The fuel's unit price at its last pump sale (outside sales carry none); 0 when it was never sold.
         /// </summary>
         public decimal BirimFiyat(int yakitKodu)
         {
-            return Convert.ToDecimal(Db.MyScalar("SELECT ISNULL((SELECT TOP 1 YakitBirimFiyati FROM YakitHareketleri WHERE YakitKodu = @YakitKodu ORDER BY Tarih DESC), 0)",
+            return Convert.ToDecimal(Db.MyScalar("SELECT ISNULL((SELECT TOP 1 YakitBirimFiyati FROM YakitHareketleri WHERE YakitKodu = @YakitKodu AND HareketTipi = 1 ORDER BY Tarih DESC), 0)",
                 Db.CreateParameter("@YakitKodu", SqlDbType.Int, yakitKodu)));
         }
 

@@ -172,6 +172,32 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void DisSatis_PompaSatislarindaDisSatisOlarakListelenir()
+        {
+            Guid belge = IrsaliyeEkle("P" + ek, false, 2, 8000);
+            DateTime gun = new DateTime(2033, 8, 9);
+            FrmIrsaliyeListesi liste = new FrmIrsaliyeListesi();
+            Ekran.Goster(liste, 600, 1000);
+            Sec(Gorunum(liste, "ViewIrsaliyeListesi"), "BelgeID", belge);
+            Ekran.Tikla(liste, "btnDisSatis_Click");
+            Ekran.Alan<DateEdit>(liste, "txtIrsaliyetarihi").DateTime = gun;
+            Ekran.Alan<TextEdit>(liste, "txtDisSatisMiktari").Text = "750";
+            Ekran.Tikla(liste, "btnEkleGuncelle_Click");
+            liste.FindForm().Close();
+
+            FrmPompaSatislari rapor = new FrmPompaSatislari();
+            Ekran.Goster(rapor, 680, 1150);
+            Ekran.Alan<DateEdit>(rapor, "deTarihBaslangic").DateTime = gun;
+            Ekran.Alan<DateEdit>(rapor, "deTarihBitis").DateTime = gun;
+            Ekran.Alan<ComboBoxEdit>(rapor, "cmbHareket").Text = "Dış Satış";
+            Ekran.Tikla(rapor, "btnListele_Click");
+            GridView v = Gorunum(rapor, "ViewPompaSatis");
+            Assert.Equal(1, v.RowCount);
+            Assert.Equal(new object[] { gun, "Kurşunsuz Benzin 95", 750m, "Dış Satış" }, new[] { "Tarih", "YakitAdi", "YakitMiktari", "HareketAdi" }.Select(a => v.GetRowCellValue(0, a)));
+            rapor.FindForm().Close();
+        }
+
+        [Fact]
         public void DisSatis_KalandanFazlasiReddedilir_HepsiSatilincaIrsaliyeKapanir()
         {
             Guid belge = IrsaliyeEkle("T" + ek, false, 6, 1000);
