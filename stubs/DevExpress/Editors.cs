@@ -381,6 +381,8 @@ namespace DevExpress.XtraEditors
             cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, IntegralHeight = false };
             cb.SelectedIndexChanged += (s, e) => FromInner(true);
             cb.TextChanged += (s, e) => FromInner(false);
+            // the drop-down arrow is the action button (index 0): a click on it raises ButtonClick, as in DevExpress
+            cb.DropDown += (s, e) => { if (Properties.Buttons.Count > 0) BeginInvoke((Action)(() => PerformClick(Properties.Buttons[0]))); };
             cb.KeyPress += (s, e) => { if (Locked) e.Handled = true; };
             cb.KeyDown += (s, e) => { if (Locked && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)) { e.Handled = true; e.SuppressKeyPress = true; } };
             return cb;
