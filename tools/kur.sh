@@ -17,9 +17,9 @@ export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
 # Mono's WebBrowser control takes the browser engine stand-in stubs/MonoWebBrowser (it has none here).
 export MONO_BROWSER_ENGINE=webkit
 
-# Starts the SQL Server stand-in (and PostgreSQL under it) and the mail server stand-in (App.config
-# points the shift report mail at it), each unless one already answers; what it started is stopped
-# when the calling script ends.
+# Starts the SQL Server stand-in (and PostgreSQL under it), the mail server stand-in (App.config
+# points the shift report mail at it) and the tank probe stand-in, each unless one already
+# answers; what it started is stopped when the calling script ends.
 standinler_baslat() {
   stop=""
   if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
@@ -31,6 +31,17 @@ standinler_baslat() {
   if ! (exec 3<>/dev/tcp/127.0.0.1/4002) 2>/dev/null; then
     bash stubs/Pellatix/start.sh
     stop="$stop bash '$PWD/stubs/Pellatix/stop.sh';"
+    trap "$stop" EXIT
+  fi
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4105) 2>/dev/null; then
+    bash stubs/Probe/start.sh
+    stop="$stop bash '$PWD/stubs/Probe/stop.sh';"
+    trap "$stop" EXIT
+  fi
+  # the Beko pump line stand-in (stubs/Beko)
+  if ! (exec 3<>/dev/tcp/127.0.0.1/4003) 2>/dev/null; then
+    bash stubs/Beko/start.sh
+    stop="$stop bash '$PWD/stubs/Beko/stop.sh';"
     trap "$stop" EXIT
   fi
   if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
