@@ -461,6 +461,8 @@ namespace Pump.Otomasyon.Otomasyon
                     else
                     {
                         this.PortBase.OpenPort();
+                        // a port that does not open is tried again each second, not in a tight loop
+                        System.Threading.Thread.Sleep(1000);
                     }
                 }
                 catch (System.UnauthorizedAccessException ex)
