@@ -470,7 +470,7 @@ namespace Pump.Otomasyon.Otomasyon
                     Update up = new Update(ucekranlist, 3);
                     this.PortBase.ClosePort();
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
                 {
                     string yaz = "\r\n Hata- "
                     + _dataCollection.Count.ToString()
