@@ -98,8 +98,9 @@ namespace Otomasyon.Tests
             List<Pellatix> p = Baslat(out FrmAnaMenu ana, 31, 32);
             try
             {
-                string fiyat = string.Join(",", new[] { 6, 2 }.Select(y => (Convert.ToDecimal(db.MyScalar("select BirimFiyat from Yakit where YakitKodu = " + y)) * 100).ToString("0")).ToArray());
-                string beklenen = string.Format("prices=1/1:{0},1/2:{1},2/1:{0},2/2:{1} settings=1 ", fiyat.Split(',')[0], fiyat.Split(',')[1]);
+                // each head's nozzles at their fuel's unit price, in kuruş
+                string[] kurus = new[] { 6, 2 }.Select(y => (Convert.ToDecimal(db.MyScalar("select BirimFiyat from Yakit where YakitKodu = " + y)) * 100).ToString("0")).ToArray();
+                string beklenen = string.Format("prices=1/1:{0},1/2:{1},2/1:{0},2/2:{1} settings=1 ", kurus[0], kurus[1]);
                 Assert.StartsWith(beklenen, Kontrol("durum 31"));
                 Assert.StartsWith(beklenen, Kontrol("durum 32"));
                 Assert.All(p, x => Assert.Equal(new object[] { 1, true, 0x30 }, new object[] { x.HaberlesmeDurum, x.Durum, (int)x.Gelen[1] }));
