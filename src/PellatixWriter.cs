@@ -417,6 +417,9 @@ namespace Pump.Otomasyon.Otomasyon
                             // Stale input is cleared before each poll so the reply read next
                             // belongs to this address.
                             item.Writer.PortBase.discardbuffer();
+                            // A pending totals request goes out in place of the poll; its reply counts as one.
+                            if (item.totalsor)
+                                mesaj.Mesaj = Pellatix.Cerceve(item.Adres, Pellatix.Total, new List<byte>()).ToArray();
                             item.Writer.PortBase.Write(mesaj.Mesaj, 0, mesaj.Mesaj.Length);
                             // Wireless links get 250 ms to answer; wired ones get 100 ms.
                             if (FrmOtmParametreler.Kablosuz == "1" || FrmOtmParametreler.Kablosuz2 == "1")
@@ -458,6 +461,8 @@ namespace Pump.Otomasyon.Otomasyon
                     else
                     {
                         this.PortBase.OpenPort();
+                        // a port that does not open is tried again each second, not in a tight loop
+                        System.Threading.Thread.Sleep(1000);
                     }
                 }
                 catch (System.UnauthorizedAccessException ex)
@@ -465,7 +470,7 @@ namespace Pump.Otomasyon.Otomasyon
                     Update up = new Update(ucekranlist, 3);
                     this.PortBase.ClosePort();
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
                 {
                     string yaz = "\r\n Hata- "
                     + _dataCollection.Count.ToString()

@@ -18,12 +18,12 @@ export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
 export MONO_BROWSER_ENGINE=webkit
 
 # Starts the stand-ins, each unless one already answers on its port: the mail server (App.config
-# points the shift report mail at it), the device lines (Gilbarco and Beko pumps, card readers, tank
+# points the shift report mail at it), the device lines (Gilbarco, Pellatix and Beko pumps, card readers, tank
 # probes) and the SQL Server stand-in (with PostgreSQL under it); what it started is stopped when
 # the calling script ends.
 standinler_baslat() {
   stop=""
-  for s in Smtp:2525 GilbarcoPompa:4001 Beko:4003 KartOkuyucu:4004 Probe:4105 SqlServer:1433; do
+  for s in Smtp:2525 GilbarcoPompa:4001 Pellatix:4002 Beko:4003 KartOkuyucu:4004 Probe:4105 SqlServer:1433; do
     if ! (exec 3<>/dev/tcp/127.0.0.1/${s#*:}) 2>/dev/null; then
       bash stubs/${s%%:*}/start.sh
       stop="$stop bash '$PWD/stubs/${s%%:*}/stop.sh';"
