@@ -176,8 +176,53 @@ namespace Pump.Otomasyon.Otomasyon
                     islemler.Add(new Islem(arabirim));
                 }
             sistem = new Sistem(islemler, new BayiBilgileri { BayiID = new Guid(BayiBilgileri.sttBayiId) });
-            BekoBaslat();
             PellatixBaslat();
+            BekoBaslat();
+            GilbarcoBaslat();
+        }
+
+        /// <summary>
+        /// Starts, per port with Gilbarco pumps, one GilbarcoWriter loop that runs them in turn.
+        /// </summary>
+        private void GilbarcoBaslat()
+        {
+            foreach (PortBase port in portlar)
+            {
+                List<Gilbarco> pompalar = arabirimler.OfType<Gilbarco>().Where(g => g.PortID == port.PortID).ToList();
+                if (pompalar.Count > 0)
+                    GilbarcoWriter.Baslat(port, pompalar);
+            }
+        }
+
+        /// <summary>
+        /// The card readers of the KartOkuyucu table on their ports (Tip 1 Orbus, 2 ARFID10, 3 RFID,
+        /// 4 RFID 2, 5 Ely, 6 Tuva, 7 Tuva 13.56; the last five through a TuvaModul on the serial
+        /// port), for the heads, the interfaces and the card enrolment screen (menu Tanımlar).
+        /// </summary>
+        private void KartOkuyuculariKur()
+        {
+            foreach (DataRow dr in new PetrolKartOkuyucu().KartOkuyucuGetir().Rows)
+            {
+                PortBase port = portlar.Find(p => p.PortID == dr["PortID"].ToString());
+                SerialPort seri = port is SeriPort ? ((SeriPort)port).Port : null;
+                TuvaModul modul = seri == null ? null : new TuvaModul(seri);
+                KartOkuyucu k;
+                switch (Convert.ToInt32(dr["Tip"]))
+                {
+                    case 1: k = new OrbusReader(); break;
+                    case 2: k = new Arfid10Reader(); break;
+                    case 3: k = new RFIDReaderr { Master = new RFIDMaster { RFID_MODUL = modul } }; break;
+                    case 4: k = new RFIDReaderr2 { Master = modul }; break;
+                    case 5: k = new ElyReader { Master = modul }; break;
+                    case 6: k = new TuvaReader { Master = modul }; break;
+                    default: k = new TuvaReader2 { Master = modul }; break;
+                }
+                k.Adres = Convert.ToByte(dr["Adres"]);
+                k.Port = port;
+                okuyucular[(Guid)dr["KartOkuyucuID"]] = k;
+            }
+            Ekran("Tanımlar", "Kart Tanımları", () => new FrmKartTanim(new List<KartOkuyucu>(okuyucular.Values)), 480, 636);
+            Ekran("Tanımlar", "Kart Türleri", () => new FrmKartTuruTanim(), 400, 560);
         }
 
         /// <summary>
@@ -217,36 +262,6 @@ namespace Pump.Otomasyon.Otomasyon
             }
         }
 
-        /// The card readers of the KartOkuyucu table on their ports (Tip 1 Orbus, 2 ARFID10, 3 RFID,
-        /// 4 RFID 2, 5 Ely, 6 Tuva, 7 Tuva 13.56; the last five through a TuvaModul on the serial
-        /// port), for the heads, the interfaces and the card enrolment screen (menu Tanımlar).
-        /// </summary>
-        private void KartOkuyuculariKur()
-        {
-            foreach (DataRow dr in new PetrolKartOkuyucu().KartOkuyucuGetir().Rows)
-            {
-                PortBase port = portlar.Find(p => p.PortID == dr["PortID"].ToString());
-                SerialPort seri = port is SeriPort ? ((SeriPort)port).Port : null;
-                TuvaModul modul = seri == null ? null : new TuvaModul(seri);
-                KartOkuyucu k;
-                switch (Convert.ToInt32(dr["Tip"]))
-                {
-                    case 1: k = new OrbusReader(); break;
-                    case 2: k = new Arfid10Reader(); break;
-                    case 3: k = new RFIDReaderr { Master = new RFIDMaster { RFID_MODUL = modul } }; break;
-                    case 4: k = new RFIDReaderr2 { Master = modul }; break;
-                    case 5: k = new ElyReader { Master = modul }; break;
-                    case 6: k = new TuvaReader { Master = modul }; break;
-                    default: k = new TuvaReader2 { Master = modul }; break;
-                }
-                k.Adres = Convert.ToByte(dr["Adres"]);
-                k.Port = port;
-                okuyucular[(Guid)dr["KartOkuyucuID"]] = k;
-            }
-            Ekran("Tanımlar", "Kart Tanımları", () => new FrmKartTanim(new List<KartOkuyucu>(okuyucular.Values)), 480, 636);
-            Ekran("Tanımlar", "Kart Türleri", () => new FrmKartTuruTanim(), 400, 560);
-        }
-
         /// <summary>
         /// The port of a Port row: PortTipi 1 a SeriPort, 2 a TcpIPPort; null when it can't be made
         /// (a TCP port that does not connect): its devices then have no port.
@@ -280,6 +295,12 @@ namespace Pump.Otomasyon.Otomasyon
                     return new Pellatix();
                 case 2:
                     return new Beko();
+                case 3:
+                    // One Gilbarco pump per interface row, at its address (AbuAdres), run from its first head.
+                    if (beyinler.Count == 0)
+                        return null;
+                    return new Gilbarco((byte)abu.AbuAdres, ekranlar[ekranlar.Count - beyinler.Count], new List<Yakit>(), beyinler, Kart.KartListesi("P"), Kart.KartListesi("M"),
+                        abu.PortID.ToString(), TasitTanimaCihazlari.Cihazlar(beyinler));
                 default:
                     return null;
             }

@@ -461,6 +461,8 @@ namespace Pump.Otomasyon.Otomasyon
                     else
                     {
                         this.PortBase.OpenPort();
+                        // a port that does not open is tried again each second, not in a tight loop
+                        System.Threading.Thread.Sleep(1000);
                     }
                 }
                 catch (System.UnauthorizedAccessException ex)
@@ -468,7 +470,7 @@ namespace Pump.Otomasyon.Otomasyon
                     Update up = new Update(ucekranlist, 3);
                     this.PortBase.ClosePort();
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
                 {
                     string yaz = "\r\n Hata- "
                     + _dataCollection.Count.ToString()

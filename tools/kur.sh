@@ -17,40 +17,17 @@ export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
 # Mono's WebBrowser control takes the browser engine stand-in stubs/MonoWebBrowser (it has none here).
 export MONO_BROWSER_ENGINE=webkit
 
-# Starts the SQL Server stand-in (and PostgreSQL under it), the mail server stand-in (App.config
-# points the shift report mail at it) and the tank probe stand-in, each unless one already
-# answers; what it started is stopped when the calling script ends.
+# Starts the stand-ins, each unless one already answers on its port: the mail server (App.config
+# points the shift report mail at it), the device lines (Gilbarco, Pellatix and Beko pumps, card readers, tank
+# probes) and the SQL Server stand-in (with PostgreSQL under it); what it started is stopped when
+# the calling script ends.
 standinler_baslat() {
   stop=""
-  if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
-    bash stubs/Smtp/start.sh
-    stop="bash '$PWD/stubs/Smtp/stop.sh';"
-    trap "$stop" EXIT
-  fi
-  if ! (exec 3<>/dev/tcp/127.0.0.1/4105) 2>/dev/null; then
-    bash stubs/Probe/start.sh
-    stop="$stop bash '$PWD/stubs/Probe/stop.sh';"
-    trap "$stop" EXIT
-  fi
-  # the Beko pump line stand-in (stubs/Beko)
-  if ! (exec 3<>/dev/tcp/127.0.0.1/4003) 2>/dev/null; then
-    bash stubs/Beko/start.sh
-    stop="$stop bash '$PWD/stubs/Beko/stop.sh';"
-    trap "$stop" EXIT
-  fi
-  # the Pellatix pump controllers' line (stubs/Pellatix)
-  if ! (exec 3<>/dev/tcp/127.0.0.1/4002) 2>/dev/null; then
-    bash stubs/Pellatix/start.sh
-    stop="$stop bash '$PWD/stubs/Pellatix/stop.sh';"
-    trap "$stop" EXIT
-  fi
-  if ! (exec 3<>/dev/tcp/127.0.0.1/4004) 2>/dev/null; then
-    bash stubs/KartOkuyucu/start.sh
-    stop="$stop bash '$PWD/stubs/KartOkuyucu/stop.sh';"
-    trap "$stop" EXIT
-  fi
-  if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
-    bash stubs/SqlServer/start.sh
-    trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
-  fi
+  for s in Smtp:2525 GilbarcoPompa:4001 Pellatix:4002 Beko:4003 KartOkuyucu:4004 Probe:4105 SqlServer:1433; do
+    if ! (exec 3<>/dev/tcp/127.0.0.1/${s#*:}) 2>/dev/null; then
+      bash stubs/${s%%:*}/start.sh
+      stop="$stop bash '$PWD/stubs/${s%%:*}/stop.sh';"
+      trap "$stop" EXIT
+    fi
+  done
 }

@@ -155,6 +155,8 @@ namespace Otomasyon.Tests
         public void VardiyaKapat_RaporPostalanir_VardiyaDosyasiYazilir()
         {
             Guid tabanca = Tabancalar(71, 100m)[0];
+            // the pump driver tests' sales of the open shift would be in its report too
+            db.SQLCalistir("DELETE FROM YakitHareketleri WHERE VardiyaHID = (SELECT VardiyaHID FROM VardiyaHareketi WHERE VardiyaDurumu = 1)");
             db.SQLCalistir("INSERT INTO YakitHareketleri (VardiyaHID, TabancaID, YakitKodu, YakitMiktari, YakitBirimFiyati, YakitTutar, PompaciKartNo, Plaka) " +
                 "VALUES ((SELECT VardiyaHID FROM VardiyaHareketi WHERE VardiyaDurumu = 1), @T, 6, 12.5, 40, 500, 'KART7', '06TEST06')", P("@T", tabanca));
             db.SQLCalistir("INSERT INTO MailBilgileri (MailAdresi, MailGonderilsinmi) VALUES ('vardiya@istasyon.example', 1), ('kapali@istasyon.example', 0)");
