@@ -341,7 +341,6 @@ namespace Pump.Otomasyon.Otomasyon
                 {
                     // Only Orbus and Arfid10 readers are checked. Any other reader type is never
                     // reported.
-                    if (ServisKontrol(5))
                     {
                         foreach (KartOkuyucu Reader in ReaderList)
                         {
@@ -387,7 +386,7 @@ namespace Pump.Otomasyon.Otomasyon
                     {
                         ServisKapat(5);
                     }
-                    else
+                    else if (ServisKontrol(5))
                     {
                         ServisYaz(Ariza, 5);
                     }
