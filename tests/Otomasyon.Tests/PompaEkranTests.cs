@@ -21,8 +21,11 @@ namespace Otomasyon.Tests
 
         static PompaEkranTests()
         {
+            // the pump driver tests' pumps would stand before this screen's tiles
+            foreach (string tablo in new[] { "Tabanca", "Beyin", "Arabirim", "Pompa" })
+                new Pump.Otomasyon.Data.DataBaseConnection().InsertUpdateSqlCalistir("DELETE FROM " + tablo);
             PetrolPort pp = new PetrolPort();
-            foreach (PetrolPort p in new[] { new PetrolPort { PortAdi = "COM71", TcpPort = -1, PortTipi = 1 }, new PetrolPort { PortAdi = "10.0.0.71", TcpPort = 4071, PortTipi = 2 } })
+            foreach (PetrolPort p in new[] { new PetrolPort { PortAdi = "COM71", TcpPort = -1, PortTipi = 1 }, new PetrolPort { PortAdi = "127.0.0.71", TcpPort = 4071, PortTipi = 2 } })
             {
                 p.SeriParity = "None"; p.SeriStopBiti = "One"; p.SeriBaudRate = 9600; p.SeriDataBit = 8; p.BeklemeSuresi = 100; p.Parametre = "T";
                 pp.PortEkle(p);
@@ -113,13 +116,13 @@ namespace Otomasyon.Tests
             Assert.Equal(abu.AbuID.ToString(), FrmAdaPompaList.AbuID);
             Assert.Single(ekran.CbAbuPort.Properties.Items.Cast<object>(), o => "COM71".Equals(o));
 
-            Arabirim(ekran, "Gilbarco", "Tcp IP Portu", "10.0.0.71:4071", "101");
+            Arabirim(ekran, "Gilbarco", "Tcp IP Portu", "127.0.0.71:4071", "101");
             Assert.Equal("Bu arabirim adresi daha önce tanımlanmış", A<ErrorProvider>(ekran, "errorProvider1").GetError(ekran.TxtAbuAdres));
             Yaz(ekran, "TxtAbuAdres", "102");
             Ekran.Tikla(ekran, "BtnAbuKaydet_Click");
 
             PetrolArabirim ikinci = Arabirimler(ekran).Single(a => a.AbuAdres == 102);
-            Assert.Equal("10.0.0.71:4071", ikinci.PortAdi);
+            Assert.Equal("127.0.0.71:4071", ikinci.PortAdi);
             Assert.Equal(ikinci.AbuID.ToString(), FrmAdaPompaList.AbuID);
             Beyinler(ekran, "1", "1");
             Assert.Single(new PetrolBeyin().BeyinListesi(ikinci.AbuID));

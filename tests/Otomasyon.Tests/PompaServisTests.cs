@@ -52,12 +52,12 @@ namespace Otomasyon.Tests
         public void Arabirim_TcpPortaEklenir_AdresBirKezVerilir()
         {
             Guid pompa = YeniPompa("ADA-2", 5, 6);
-            Guid port = YeniPort("10.0.0.5", 2, 4001);
+            Guid port = YeniPort("127.0.0.5", 2, 4001);
             Assert.True(pa.AbuAdresKontrol(21));
             Assert.True(pa.AbuEkle(new PetrolArabirim { AbuAdres = 21, AbuTipi = 2, PortID = port }, pompa));
 
             PetrolArabirim abu = pa.ArabirimListesi(pompa).Single();
-            Assert.Equal(new object[] { 21, (byte)2, port, (byte)2, "10.0.0.5:4001" }, new object[] { abu.AbuAdres, abu.AbuTipi, abu.PortID, abu.PortTipi, abu.PortAdi });
+            Assert.Equal(new object[] { 21, (byte)2, port, (byte)2, "127.0.0.5:4001" }, new object[] { abu.AbuAdres, abu.AbuTipi, abu.PortID, abu.PortTipi, abu.PortAdi });
             Assert.Empty(abu.BeyinListesi);
             Assert.False(pa.AbuAdresKontrol(21));
             Assert.True(pa.AbuAdresKontrol(21, abu.AbuID));
@@ -131,7 +131,7 @@ namespace Otomasyon.Tests
             Assert.Equal(new object[] { "COM42", "Even", "Two", 19200, (byte)7, 50, "K" },
                 pp.SeriPortListesi().Rows.Cast<DataRow>().Single(x => (Guid)x[0] == seri).ItemArray.Where((v, i) => i >= 1 && i <= 6 || i == 9));
 
-            Guid tcp = YeniPort("10.0.0.41", 2, 5000);
+            Guid tcp = YeniPort("127.0.0.41", 2, 5000);
             Assert.DoesNotContain(pp.SeriPortListesi().Rows.Cast<DataRow>(), x => (Guid)x[0] == tcp);
             Assert.Equal(5000, pp.TcpPortListesi().Rows.Cast<DataRow>().Single(x => (Guid)x[0] == tcp)[7]);
 

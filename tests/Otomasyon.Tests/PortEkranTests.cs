@@ -86,7 +86,7 @@ namespace Otomasyon.Tests
         [Fact]
         public void TcpPort_GilbarcoIcin_EklenirDegistirilirSilinir_PompaEkraninaDoner()
         {
-            new PetrolPort().PortEkle(new PetrolPort { PortAdi = "10.0.0.1", SeriBaudRate = -1, BeklemeSuresi = 100, TcpPort = 4000, PortTipi = 2, Parametre = "T" });
+            new PetrolPort().PortEkle(new PetrolPort { PortAdi = "127.0.0.1", SeriBaudRate = -1, BeklemeSuresi = 100, TcpPort = 4000, PortTipi = 2, Parametre = "T" });
             FrmAdaPompaList pompa = Pompa(2, 1);
             FrmTcpPortTanim d = new FrmTcpPortTanim(pompa);
             Form f = Ekran.Goster(d, 270, 765);
@@ -94,26 +94,26 @@ namespace Otomasyon.Tests
             Ekran.Tikla(d, "BtnPortKaydet_Click");
             Assert.Equal(new[] { "Portla ilgili alanları boş bırakmayın" }, Ekran.Mesajlar);
 
-            Yaz(d, "TxtPortAdi", "10.0.0.61");
+            Yaz(d, "TxtPortAdi", "127.0.0.61");
             Ekran.Tikla(d, "BtnPortKaydet_Click");
             Assert.Equal(new[] { "Kaydedildi" }, Ekran.Mesajlar);
-            Assert.Equal(4001, Port("10.0.0.61", "TcpPort"));
-            Assert.Contains("10.0.0.61:4001", pompa.CbAbuPort.Properties.Items.Cast<object>());
+            Assert.Equal(4001, Port("127.0.0.61", "TcpPort"));
+            Assert.Contains("127.0.0.61:4001", pompa.CbAbuPort.Properties.Items.Cast<object>());
 
-            Sec(d, "ViewPort", "PortAdi", "10.0.0.61");
+            Sec(d, "ViewPort", "PortAdi", "127.0.0.61");
             Yaz(d, "TxtBeklemeSuresi", "300");
             Ekran.Tikla(d, "BtnPortGuncelle_Click");
-            Assert.Equal(300, Port("10.0.0.61", "SorguBekleme"));
-            Sec(d, "ViewPort", "PortAdi", "10.0.0.61");
+            Assert.Equal(300, Port("127.0.0.61", "SorguBekleme"));
+            Sec(d, "ViewPort", "PortAdi", "127.0.0.61");
             f.Close();
-            Assert.Equal("10.0.0.61:4001", pompa.CbAbuPort.SelectedItem);
+            Assert.Equal("127.0.0.61:4001", pompa.CbAbuPort.SelectedItem);
 
             d = new FrmTcpPortTanim(pompa);
             Ekran.Goster(d, 270, 765);
-            Sec(d, "ViewPort", "PortAdi", "10.0.0.61");
+            Sec(d, "ViewPort", "PortAdi", "127.0.0.61");
             Ekran.Tikla(d, "BtnPortSil_Click");
-            Assert.Null(Port("10.0.0.61", "PortID"));
-            Assert.DoesNotContain("10.0.0.61:4001", pompa.CbAbuPort.Properties.Items.Cast<object>());
+            Assert.Null(Port("127.0.0.61", "PortID"));
+            Assert.DoesNotContain("127.0.0.61:4001", pompa.CbAbuPort.Properties.Items.Cast<object>());
         }
 
         [Fact]

@@ -260,14 +260,14 @@ namespace Otomasyon.Tests
         [Fact]
         public void YakitPano_AyarlarKaydedilipOkunur_HataliGirisReddedilirKayitKalir()
         {
-            FrmYakitPanoTanimlari ekran = Pano("192", "96", "10.0.0.5", "5000", "10.0.0.6", "5001", "16", "Verdana");
+            FrmYakitPanoTanimlari ekran = Pano("192", "96", "127.0.0.5", "5000", "127.0.0.6", "5001", "16", "Verdana");
             Ekran.Tikla(ekran, "btnKaydet_Click");
             Assert.Equal(new[] { "Kayıt başarı ile tamamlandı." }, Ekran.Mesajlar);
             Ekran.Tikla(ekran, "btniptal_Click");
             Assert.True(ekran.IsDisposed);
 
             ekran = Pano();
-            Assert.Equal("192 96 10.0.0.5 5000 10.0.0.6 5001 16 Verdana", Okunan(ekran));
+            Assert.Equal("192 96 127.0.0.5 5000 127.0.0.6 5001 16 Verdana", Okunan(ekran));
             Ekran.Alan<TextEdit>(ekran, "txtEkranYuksekligi").Text = "96x";
             Ekran.Tikla(ekran, "btnKaydet_Click");
             Assert.StartsWith("Kayıt yapılamadı.", Ekran.Mesajlar.Single());
@@ -282,7 +282,7 @@ namespace Otomasyon.Tests
 
             // The refused saves left the saved settings as they were.
             ekran = Pano();
-            Assert.Equal("192 96 10.0.0.5 5000 10.0.0.6 5001 16 Verdana", Okunan(ekran));
+            Assert.Equal("192 96 127.0.0.5 5000 127.0.0.6 5001 16 Verdana", Okunan(ekran));
             Assert.Equal(1, Convert.ToInt32(db.MyScalar("SELECT COUNT(*) FROM PanoEkranAyarlari")));
             ekran.FindForm().Close();
         }
