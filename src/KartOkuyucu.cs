@@ -49,6 +49,7 @@ namespace Pump.Otomasyon.Otomasyon
             soru[4] = (byte)k;
             lock (Port)
             {
+                Port.discardinBuffer();   // what an earlier, broken exchange left
                 Port.Write(soru, 0, soru.Length);
                 for (int i = 0; i < cevap.Length; i++)
                 {

@@ -488,3 +488,32 @@ CREATE TABLE [dbo].[IskontoPromosyon](
 	[Veresiye] [bit] NOT NULL DEFAULT 0
 )
 GO
+-- Document series per movement kind and type; a credit sale at the pump (Gilbarco) takes 6/16.
+CREATE TABLE [dbo].[BelgeSeriNumaralari](
+	[HareketTurID] [int] NOT NULL,
+	[HareketTipiID] [int] NOT NULL,
+	[SeriAdi] [nvarchar](10) NOT NULL,
+	[SeriNo] [nvarchar](20) NOT NULL
+)
+GO
+INSERT INTO [dbo].[BelgeSeriNumaralari] ([HareketTurID], [HareketTipiID], [SeriAdi], [SeriNo]) VALUES (6, 16, N'VRS', N'1')
+GO
+-- A credit sale at the pump on the account of the customer card: a debit (Borç Belgesi, Veresiye) as
+-- FrmVeresiye's slips, its document the fuel movement, the staff card's account as PersonelID.
+CREATE PROCEDURE [dbo].[InsertVeresiyeCariHareket]
+	@MusteriKartSeri nvarchar(50),
+	@Plaka nvarchar(20),
+	@PersonelKartSeri nvarchar(50),
+	@Tutar decimal(18, 2),
+	@BelgeSeri nvarchar(10),
+	@BelgeNo nvarchar(20),
+	@YakitHareketID uniqueidentifier,
+	@BelgeTipID int,
+	@BelgeTurID int
+AS
+BEGIN
+	INSERT INTO CariHareketleri (CariID, Tarih, Borc, Aciklama, BelgeID, ValorTarihi, PersonelID, HareketTurID, HareketTipID)
+	VALUES ((SELECT CariID FROM Kartlar WHERE KartSeriNo = @MusteriKartSeri), GETDATE(), @Tutar, @BelgeSeri + ' ' + @BelgeNo + ' ' + @Plaka, @YakitHareketID, GETDATE(),
+		(SELECT CariID FROM Kartlar WHERE KartSeriNo = @PersonelKartSeri), 5, 4)
+END
+GO

@@ -91,9 +91,11 @@ class Hat(socketserver.BaseRequestHandler):
                 return
             tampon += veri
             while len(tampon) >= 5:
-                soru, tampon = tampon[:5], tampon[5:]
-                if crc(soru[:3]) == soru[3:]:
-                    self.request.sendall(cevap(soru))
+                if crc(tampon[:3]) == tampon[3:5]:
+                    self.request.sendall(cevap(tampon[:5]))
+                    tampon = tampon[5:]
+                else:
+                    tampon = tampon[1:]   # not a frame's start: look from the next byte
 
 
 class Kontrol(socketserver.StreamRequestHandler):

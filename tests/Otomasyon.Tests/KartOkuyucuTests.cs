@@ -13,20 +13,48 @@ using Xunit;
 namespace Otomasyon.Tests
 {
     /// <summary>
-    /// Card readers made at start (FrmAnaMenu) on the reader stand-in's line (127.0.0.1:4004),
-    /// cards placed through its control input (4104), and card enrolment in FrmKartTanim.
+    /// Card readers made at start (FrmAnaMenu) on the reader stand-in's line (127.0.0.1:4004,
+    /// cards placed through its control input on 4104): Orbus readers at 3 (enrolment in
+    /// FrmKartTanim) and 5, the reader of Gilbarco pump 5 on the pump stand-in (4001, control 4101)
+    /// with nozzle 1 Kurşunsuz Benzin 95. One main window serves every test (a second one would
+    /// poll the same pump).
     /// </summary>
     [Collection("Veritabani")]
     public class KartOkuyucuTests
     {
+        const string Pompaci = "0000AA01", Musteri = "0000BB01", VeresiyeMusteri = "0000BB02";
+        static FrmAnaMenu menu;
+        static Dictionary<Guid, KartOkuyucu> okuyucular;
+        static Guid tabanca = Guid.NewGuid(), musteriCari = Guid.NewGuid(), veresiyeCari = Guid.NewGuid();
         readonly DataBaseConnection db = new DataBaseConnection();
 
         void Sql(string sql, params object[] p) { db.SQLCalistir(sql, VeritabaniFixture.Parametreler(db, p)); }
 
-        /// <summary>A line to the stand-in's control input; its answer (the reader's state line).</summary>
-        static string Kontrol(string satir)
+        public KartOkuyucuTests()
         {
-            using (TcpClient c = new TcpClient("127.0.0.1", 4104))
+            if (menu != null) return;
+            Guid okuyucuPort = Guid.NewGuid(), pompaPort = Guid.NewGuid(), okuyucu = Guid.NewGuid(), pompa = Guid.NewGuid(), abu = Guid.NewGuid(), beyin = Guid.NewGuid(), pompaci = Guid.NewGuid();
+            Sql("DELETE FROM KartOkuyucu; DELETE FROM Kartlar; DELETE FROM IskontoPromosyon");
+            Sql("INSERT INTO Port (PortID, PortAdi, SorguBekleme, TcpPort, PortTipi) VALUES (@p0, '127.0.0.1', 100, 4004, 2), (@p1, '127.0.0.1', 20, 4001, 2)", okuyucuPort, pompaPort);
+            Sql("INSERT INTO KartOkuyucu (KartOkuyucuID, Adres, Tip, PortID) VALUES (@p0, 3, 1, @p1), (@p2, 5, 1, @p1)", Guid.NewGuid(), okuyucuPort, okuyucu);
+            Sql("INSERT INTO Pompa (PompaID, PompaNo, PompaNo1) VALUES (@p0, 5, 0); INSERT INTO Arabirim (AbuID, PompaID, AbuAdres, AbuTipi, PortID) VALUES (@p1, @p0, 5, 3, @p2); " +
+                "INSERT INTO Beyin (BeyinID, ArabirimID, BeyinNo, TabancaSayisi, KartOkuyucuAktif, KartOkuyucuID) VALUES (@p3, @p1, 1, 1, 1, @p4); " +
+                "INSERT INTO Tabanca (TabancaID, BeyinID, TabancaNo, YakitKodu) VALUES (@p5, @p3, 1, 2)", pompa, abu, pompaPort, beyin, okuyucu, tabanca);
+            Sql("INSERT INTO Cariler (CariID, CariKodu, CariAdi) VALUES (@p0, 'KO1', 'Pompacı Ali'), (@p1, 'KO2', 'Müşteri Veli'), (@p2, 'KO3', 'Veresiye Cem')", pompaci, musteriCari, veresiyeCari);
+            Sql("INSERT INTO Kartlar (KartSeriNo, KartTipi, Aktif, CariID) VALUES (@p0, 'P', 1, @p1), (@p2, 'M', 1, @p3), (@p4, 'M', 1, @p5)", Pompaci, pompaci, Musteri, musteriCari, VeresiyeMusteri, veresiyeCari);
+            Sql("INSERT INTO IskontoPromosyon (KartSeriNo, Tip, Oran, Veresiye) VALUES (@p0, 0, 0, 1)", VeresiyeMusteri);
+            Pompa("sifirla 5");
+            Ekran.MesajlariKapat();
+            menu = new FrmAnaMenu();
+            menu.Show();
+            okuyucular = Ekran.Alan<Dictionary<Guid, KartOkuyucu>>(menu, "okuyucular");
+            Bekle(() => Ekran.Alan<List<Islem>>(menu, "islemler").Any(i => i.Arabirim.Adres == 5 && i.Arabirim.HaberlesmeDurum == 1), "pump 5 answers");
+        }
+
+        /// <summary>A line to a stand-in's control input; its answer.</summary>
+        static string Kontrol(int port, string satir)
+        {
+            using (TcpClient c = new TcpClient("127.0.0.1", port))
             using (StreamReader r = new StreamReader(c.GetStream()))
             {
                 byte[] b = System.Text.Encoding.ASCII.GetBytes(satir + "\n");
@@ -35,32 +63,45 @@ namespace Otomasyon.Tests
             }
         }
 
-        static void Bekle(Func<bool> kosul)
+        static string Okuyucu(string satir) { return Kontrol(4104, satir); }
+        static string Pompa(string satir) { return Kontrol(4101, satir); }
+
+        static void Bekle(Func<bool> kosul, string ne)
         {
-            for (int i = 0; i < 200 && !kosul(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(15); }
+            for (int i = 0; i < 300 && !kosul(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.True(kosul(), ne);
         }
 
-        /// <summary>An Orbus reader at this address on the stand-in's line, as the program makes it at start.</summary>
-        List<KartOkuyucu> Okuyucular(byte adres)
+        /// <summary>The reader at this address, with nothing on it or latched from earlier.</summary>
+        static KartOkuyucu Bos(byte adres)
         {
-            Sql("DELETE FROM Kartlar; DELETE FROM KartOkuyucu");
-            Guid port = Guid.NewGuid();
-            Sql("INSERT INTO Port (PortID, PortAdi, SorguBekleme, TcpPort, PortTipi, Parametre) VALUES (@p0, '127.0.0.1', 100, 4004, 2, 'K')", port);
-            Sql("INSERT INTO KartOkuyucu (KartOkuyucuID, Adres, Tip, PortID) VALUES (@p0, @p1, 1, @p2)", Guid.NewGuid(), (int)adres, port);
-            Ekran.MesajlariKapat();
-            FrmAnaMenu ana = new FrmAnaMenu();
-            List<KartOkuyucu> liste = Ekran.Alan<Dictionary<Guid, KartOkuyucu>>(ana, "okuyucular").Values.ToList();
-            ana.Dispose();
-            Kontrol("kaldir " + adres);
-            liste[0].ClearUID();   // what an earlier run left latched
-            return liste;
+            KartOkuyucu k = okuyucular.Values.Single(o => o.Adres == adres);
+            Okuyucu("kaldir " + adres);
+            k.ClearUID();
+            return k;
         }
 
-        FrmKartTanim Oku(byte adres)
+        /// <summary>
+        /// Reader 5 empty, once the pump's loop polls it idle: twice a screen shown on the reader
+        /// that only the idle poll puts back to the main screen (a nozzle lifted earlier is missed).
+        /// </summary>
+        static KartOkuyucu Bosta()
         {
-            FrmKartTanim t = new FrmKartTanim(Okuyucular(adres));
+            KartOkuyucu k = Bos(5);
+            for (int i = 0; i < 2; i++)
+            {
+                k.InvalidCard();
+                Bekle(() => Okuyucu("durum 5").Contains("durum MainScreenLogo"), "pump polled idle");
+            }
+            return k;
+        }
+
+        FrmKartTanim Oku()
+        {
+            Bos(3);
+            FrmKartTanim t = new FrmKartTanim(okuyucular.Values.ToList());
             Ekran.Goster(t, 480, 636);
-            Ekran.Alan<ComboBoxEdit>(t, "CbOkuyucular").SelectedItem = adres.ToString();
+            Ekran.Alan<ComboBoxEdit>(t, "CbOkuyucular").SelectedItem = "3";
             Ekran.Alan<TextEdit>(t, "TxtkartNo1").Text = "100";
             Ekran.Tikla(t, "BtnOku_Click");
             return t;
@@ -69,38 +110,38 @@ namespace Otomasyon.Tests
         [Fact]
         public void KartTanim_OkuyucudanIkiKartOkunur_KartTuruIleKaydedilir()
         {
-            Sql("DELETE FROM KartTurleri");
             FrmKartTuruTanim tur = new FrmKartTuruTanim();
             Ekran.Goster(tur, 400, 560).Close();
-            foreach (string ad in new[] { "Filo Kartı", "Müşteri Kartı" })
+            foreach (string ad in new[] { "KT Filo", "KT Müşteri" })
             {
                 Ekran.Alan<TextEdit>(tur, "TxtKartAdi").Text = ad;
                 Ekran.Tikla(tur, "BtnKaydet_Click");
             }
 
-            FrmKartTanim t = Oku(5);
+            FrmKartTanim t = Oku();
             ComboBoxEdit turler = Ekran.Alan<ComboBoxEdit>(t, "comboBoxEdit1");
-            Assert.Equal(new object[] { "Filo Kartı", "Müşteri Kartı" }, turler.Properties.Items.Cast<object>());
-            turler.SelectedItem = "Müşteri Kartı";
+            Assert.Equal(new object[] { "KT Filo", "KT Müşteri" }, turler.Properties.Items.Cast<object>().Where(o => o.ToString().StartsWith("KT ")));
+            turler.SelectedItem = "KT Müşteri";
             DataGridView grid = Ekran.Alan<DataGridView>(t, "GridKartTanim");
-            Kontrol("kart 5 A1B2C3D4");
-            Bekle(() => grid.Rows.Count > 1);   // and the new-row line
-            Kontrol("kaldir 5");
-            Kontrol("kart 5 0000BEEF");
-            Bekle(() => grid.Rows.Count > 2);
+            Okuyucu("kart 3 A1B2C3D4");
+            Bekle(() => grid.Rows.Count > 1, "first card listed");   // and the new-row line
+            Okuyucu("kaldir 3");
+            Okuyucu("kart 3 0000BEEF");
+            Bekle(() => grid.Rows.Count > 2, "second card listed");
             Assert.Equal(new object[] { 100, "A1B2C3D4", 101, "0000BEEF" }, grid.Rows.Cast<DataGridViewRow>().Take(2).SelectMany(r => new[] { r.Cells[0].Value, r.Cells[1].Value }));
 
             Ekran.Tikla(t, "BtnKaydet_Click");
             t.ParentForm.Close();
             Assert.Equal(new[] { "Kartlar kaydedildi" }, Ekran.Mesajlar);
-            DataTable dt = db.GetDataTable("SELECT K.KartSeriNo, K.KartNo, T.KartAdi, K.KartTipi FROM Kartlar K JOIN KartTurleri T ON T.KartTurID = K.KartTurID ORDER BY K.KartNo");
-            Assert.Equal(new object[] { "A1B2C3D4", "100", "Müşteri Kartı", "M", "0000BEEF", "101", "Müşteri Kartı", "M" }, dt.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+            DataTable dt = db.GetDataTable("SELECT K.KartSeriNo, K.KartNo, T.KartAdi, K.KartTipi FROM Kartlar K JOIN KartTurleri T ON T.KartTurID = K.KartTurID WHERE K.KartSeriNo IN ('A1B2C3D4', '0000BEEF') ORDER BY K.KartNo");
+            Assert.Equal(new object[] { "A1B2C3D4", "100", "KT Müşteri", "M", "0000BEEF", "101", "KT Müşteri", "M" }, dt.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
         }
 
         [Fact]
         public void KartTanim_KartKonmadanOkununca_HicbirSeyKaydedilmez()
         {
-            FrmKartTanim t = Oku(6);
+            object once = db.MyScalar("SELECT COUNT(*) FROM Kartlar");
+            FrmKartTanim t = Oku();
             System.Threading.Thread.Sleep(300);
             Application.DoEvents();
             Assert.Equal(1, Ekran.Alan<DataGridView>(t, "GridKartTanim").Rows.Count);   // the new-row line only
@@ -108,7 +149,62 @@ namespace Otomasyon.Tests
             t.ParentForm.Close();
             // the new-row line's empty card number is refused by the table
             Assert.Equal(new[] { "Kartlar kaydedilirken hata oluştu!" }, Ekran.Mesajlar);
-            Assert.Equal(0, db.MyScalar("SELECT COUNT(*) FROM Kartlar"));
+            Assert.Equal(once, db.MyScalar("SELECT COUNT(*) FROM Kartlar"));
+        }
+
+        /// <summary>
+        /// Nozzle 1 of pump 5 lifted, the customer card then the staff card on its reader (the
+        /// staff card authorises), litres drawn and the nozzle hung up: the sale saved.
+        /// </summary>
+        DataRow Sat(string musteri, string litre)
+        {
+            KartOkuyucu k = Bosta();
+            Sql("DELETE FROM YakitHareketleri WHERE TabancaID = @p0", tabanca);
+            Pompa("kaldir 5 1");
+            Okuyucu("kart 5 " + musteri);
+            Bekle(() => k.MusteriKartNo == musteri, "customer card read");
+            Okuyucu("kaldir 5");
+            Assert.StartsWith("durum=7", Pompa("durum 5"));
+            Okuyucu("kart 5 " + Pompaci);
+            Bekle(() => Pompa("durum 5").StartsWith("durum=8"), "authorised");
+            Pompa("ak 5 " + litre);
+            Pompa("as 5");
+            Bekle(() => db.GetDataTable("SELECT HareketID FROM YakitHareketleri WHERE TabancaID = @p0", VeritabaniFixture.Parametreler(db, new object[] { tabanca })).Rows.Count == 1, "sale saved");
+            Okuyucu("kaldir 5");
+            Bekle(() => Pompa("durum 5").StartsWith("durum=6"), "pump idle again");
+            return db.GetDataTable("SELECT HareketID, MusteriKartNo, PompaciKartNo, YakitMiktari, YakitTutar, OdemeTuru FROM YakitHareketleri WHERE TabancaID = @p0",
+                VeritabaniFixture.Parametreler(db, new object[] { tabanca })).Rows[0];
+        }
+
+        [Fact]
+        public void Pompa_MusteriVePompaciKartiylaYetkiVerilir_SatisIkiKartNoIleKaydedilir()
+        {
+            DataRow satis = Sat(Musteri, "10");
+            Assert.Equal(new object[] { Musteri, Pompaci, 10m, 432.50m }, new[] { satis["MusteriKartNo"], satis["PompaciKartNo"], satis["YakitMiktari"], satis["YakitTutar"] });
+            Assert.Equal(0, db.MyScalar("SELECT COUNT(*) FROM CariHareketleri WHERE CariID = @p0", VeritabaniFixture.Parametreler(db, new object[] { musteriCari })));
+        }
+
+        [Fact]
+        public void Pompa_VeresiyeMusteriKarti_CariHareketYazilir()
+        {
+            DataRow satis = Sat(VeresiyeMusteri, "2");
+            Assert.Equal(new object[] { VeresiyeMusteri, Pompaci, 3 }, new[] { satis["MusteriKartNo"], satis["PompaciKartNo"], satis["OdemeTuru"] });
+            DataTable ch = db.GetDataTable("SELECT Borc, BelgeID, HareketTurID, HareketTipID FROM CariHareketleri WHERE CariID = @p0", VeritabaniFixture.Parametreler(db, new object[] { veresiyeCari }));
+            Assert.Equal(new object[] { 86.50m, satis["HareketID"], (byte)5, (byte)4 }, ch.Rows.Cast<DataRow>().Single().ItemArray);
+        }
+
+        [Fact]
+        public void Pompa_BilinmeyenKart_ReddedilirPompaYetkisizKalir()
+        {
+            KartOkuyucu k = Bosta();
+            Pompa("kaldir 5 1");
+            Okuyucu("kart 5 0000CC99");
+            Bekle(() => Okuyucu("durum 5").Contains("durum ErrorInvalidUid"), "InvalidCard shown on the reader");
+            System.Threading.Thread.Sleep(300);
+            Assert.StartsWith("durum=7", Pompa("durum 5"));
+            Assert.Equal("", k.PersonelKartNo);
+            Pompa("as 5");
+            Bos(5);
         }
     }
 }
