@@ -37,7 +37,7 @@ namespace Otomasyon.Tests
             Sql("DELETE FROM KartOkuyucu; DELETE FROM Kartlar; DELETE FROM IskontoPromosyon");
             Sql("INSERT INTO Port (PortID, PortAdi, SorguBekleme, TcpPort, PortTipi) VALUES (@p0, '127.0.0.1', 100, 4004, 2), (@p1, '127.0.0.1', 20, 4001, 2)", okuyucuPort, pompaPort);
             Sql("INSERT INTO KartOkuyucu (KartOkuyucuID, Adres, Tip, PortID) VALUES (@p0, 3, 1, @p1), (@p2, 5, 1, @p1)", Guid.NewGuid(), okuyucuPort, okuyucu);
-            Sql("INSERT INTO Pompa (PompaID, PompaNo, PompaNo1) VALUES (@p0, 5, 0); INSERT INTO Arabirim (AbuID, PompaID, AbuAdres, AbuTipi, PortID) VALUES (@p1, @p0, 5, 3, @p2); " +
+            Sql("INSERT INTO Pompa (PompaID, PompaNo, PompaKodu, PompaNo1) VALUES (@p0, 5, 'KO-5', 0); INSERT INTO Arabirim (AbuID, PompaID, AbuAdres, AbuTipi, PortID) VALUES (@p1, @p0, 5, 3, @p2); " +
                 "INSERT INTO Beyin (BeyinID, ArabirimID, BeyinNo, TabancaSayisi, KartOkuyucuAktif, KartOkuyucuID) VALUES (@p3, @p1, 1, 1, 1, @p4); " +
                 "INSERT INTO Tabanca (TabancaID, BeyinID, TabancaNo, YakitKodu) VALUES (@p5, @p3, 1, 2)", pompa, abu, pompaPort, beyin, okuyucu, tabanca);
             Sql("INSERT INTO Cariler (CariID, CariKodu, CariAdi) VALUES (@p0, 'KO1', 'Pompacı Ali'), (@p1, 'KO2', 'Müşteri Veli'), (@p2, 'KO3', 'Veresiye Cem')", pompaci, musteriCari, veresiyeCari);
