@@ -4,8 +4,6 @@ using System.Data;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO;
-using DevExpress.XtraEditors;
-using Pump.Otomasyon.Data;
 using Pump.Otomasyon.DataAccess.Common;
 using Pump.Otomasyon.Servis;
 
