@@ -18,16 +18,25 @@ export LANG=tr_TR.UTF-8 LC_ALL=tr_TR.UTF-8
 export MONO_BROWSER_ENGINE=webkit
 
 # Starts the stand-ins, each unless one already answers on its port: the mail server (App.config
-# points the shift report mail at it), the device lines (Gilbarco, Pellatix and Beko pumps, card readers, tank
-# probes) and the SQL Server stand-in (with PostgreSQL under it); what it started is stopped when
-# the calling script ends.
+# points the shift report mail at it, each message lands in stubs/Smtp/bin/mail), the device lines
+# (Gilbarco, Pellatix and Beko pumps, card readers, tank probes; the port checked is the control
+# input where there is one) and the SQL Server stand-in (with PostgreSQL under it). A python
+# stand-in runs in the background with its log in stubs/<name>/bin/run. What it started is stopped
+# when the calling script ends.
 standinler_baslat() {
   stop=""
-  for s in Smtp:2525 GilbarcoPompa:4001 Pellatix:4002 Beko:4003 KartOkuyucu:4004 Probe:4105 SqlServer:1433; do
-    if ! (exec 3<>/dev/tcp/127.0.0.1/${s#*:}) 2>/dev/null; then
-      bash stubs/${s%%:*}/start.sh
-      stop="$stop bash '$PWD/stubs/${s%%:*}/stop.sh';"
-      trap "$stop" EXIT
-    fi
+  for s in "Smtp 2525 smtp.py 2525 bin/mail" "GilbarcoPompa 4101 gilbarco.py 4001" "Pellatix 4102 pellatix.py 4002" \
+           "Beko 4103 beko.py 4003 4103" "KartOkuyucu 4104 kartokuyucu.py 4004" "Probe 4105 probe.py 4005 4105"; do
+    set -- $s
+    (exec 3<>/dev/tcp/127.0.0.1/$2) 2>/dev/null && continue
+    mkdir -p stubs/$1/bin/run
+    (cd stubs/$1 && exec nohup python3 "${@:3}" > bin/run/$1.log 2>&1) &
+    stop="$stop kill $!;"
+    trap "$stop" EXIT
+    for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$2) 2>/dev/null && break; sleep 0.2; done
   done
+  if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+    bash stubs/SqlServer/start.sh
+    trap "$stop bash '$PWD/stubs/SqlServer/stop.sh'" EXIT
+  fi
 }
