@@ -383,10 +383,10 @@ namespace Pump.Otomasyon.Otomasyon
 
                 // DbLocal is assigned only inside DegerKaydet, so the start point must be stored
                 // before this query runs. Reordering them would query through a connection that
-                // may not exist yet. Each row is one nozzle (Tabanca) of the tank with the BeyinNo
-                // of its Beyin, and the row count is the number of nozzles the idle check below
-                // waits for.
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                // may not exist yet. Each row is one nozzle (Tabanca) of the tank, matched to the
+                // head holding it (BeyinNo repeats across interfaces), and the row count is the
+                // number of nozzles the idle check below waits for.
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 // One pass of this loop is one calibration point. It waits until any nozzle of the
                 // tank leaves Idle, then waits until every one is Idle again, then stores the
@@ -408,11 +408,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    // A nozzle with no linked Beyin gives an empty BeyinNo from
-                                    // the LEFT JOIN. Convert.ToInt32 then throws, the catch
-                                    // swallows it, and this calibration thread ends without
-                                    // storing further points.
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -441,7 +437,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -471,7 +467,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -486,7 +482,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -511,7 +507,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -539,7 +535,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -554,7 +550,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -579,7 +575,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -607,7 +603,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -622,7 +618,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -647,7 +643,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -675,7 +671,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -690,7 +686,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -715,7 +711,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -743,7 +739,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -758,7 +754,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -783,7 +779,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -811,7 +807,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -826,7 +822,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -851,7 +847,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -879,7 +875,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -894,7 +890,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -919,7 +915,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;
@@ -947,7 +943,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 DegerKaydet(AktifProp.PropID, AktifProp.YakitSeviye.ToString(), Tb_YakitMiktar.Text);
 
-                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select B.BeyinNo from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
+                DataTable dt_IDolanBeyinNo = DbLocal.SelectSQLCalistir("select T.TabancaID from Tabanca T LEFT JOIN Beyin B ON T.BeyinID=B.BeyinID Where T.TankId='" + TankID + "'");
 
                 while (KalibrasyonAktif)
                 {
@@ -962,7 +958,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu != PompaDurum.Idle)
                                         {
@@ -987,7 +983,7 @@ namespace Pump.Otomasyon.Otomasyon
                             {
                                 for (int j = 0; j < dt_IDolanBeyinNo.Rows.Count; j++)
                                 {
-                                    if (Convert.ToInt32(dt_IDolanBeyinNo.Rows[j][0].ToString()) == i.BeyinNo)
+                                    if (i.TabancaListesi.Exists(t => t.TabancaID.Equals(dt_IDolanBeyinNo.Rows[j][0])))
                                     {
                                         if (i.PompaDurumu == PompaDurum.Idle)
                                             tabancaSayisi++;

@@ -5,8 +5,10 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Otomasyon;
+using Pump.Otomasyon.Servis;
 using Xunit;
 
 namespace Otomasyon.Tests
@@ -142,6 +144,41 @@ namespace Otomasyon.Tests
             {
                 db.SQLCalistir("UPDATE Parametreler SET TotalVardiyaAl = '0'");
             }
+        }
+
+        [Fact]
+        public void OtoKalibre_TanktakiPompaSatinca_NoktaKaydedilir()
+        {
+            // tank P57 under nozzle 1 of pump 1, its probe (Start, address 57) on the probe stand-in (4005, control 4105)
+            PetrolTank pt = new PetrolTank();
+            pt.TankEkle(new PetrolTank { TankKodu = "P57", TankAdi = "Kalibre", TankKapasitesi = 20000, YakitKodu = 2, Protokol = "Start", Adres = "57" });
+            Guid tank = (Guid)pt.TankListesi().Rows.Cast<DataRow>().Single(r => "57".Equals(r["Adres"]))["TankID"];
+            db.SQLCalistir("UPDATE Tabanca SET TankID = @p0 WHERE TabancaID = @p1", VeritabaniFixture.Parametreler(db, new object[] { tank, tabancalar[1][0] }));
+            Action<string> probe = satir => { using (TcpClient c = new TcpClient("127.0.0.1", 4105)) { StreamWriter w = new StreamWriter(c.GetStream()) { AutoFlush = true }; w.WriteLine(satir); new StreamReader(c.GetStream()).ReadLine(); } };
+            probe("TANK 57 1500 10000");
+            Prop p = new Prop { PropID = "57", TankID = tank, yakitKod = 2, Port = new TcpIPPort("127.0.0.1", 4005, 100, "0") };
+            p.Basla();
+            Bekle(() => p.YakitSeviye == 1500m, "probe read");
+            FrmOtoKalibre form = new FrmOtoKalibre(new List<Prop> { p }, new List<HSMProbe>(), new List<GreenPowerV3Probe>(), new List<VedeerRootProbe>(), new List<MepsanProbe>(),
+                new List<_520SProbe>(), new List<OPWProbe>(), new List<AsisV2Probe>(), new List<FafnirProbe>(), Ekran.Alan<List<Islem>>(menu, "islemler"));
+            form.Show();
+            ComboBoxEdit tanklar = Ekran.Alan<ComboBoxEdit>(form, "Cb_Tanklar");
+            tanklar.Focus();
+            tanklar.SelectedIndex = tanklar.Properties.Items.IndexOf("P57 - Kalibre");
+            Ekran.Alan<TextEdit>(form, "Tb_YakitMiktar").Text = "10000";
+            Ekran.Alan<SimpleButton>(form, "Btn_Baslat").Focus();
+            Ekran.Tikla(form, "Btn_Baslat_Click");
+            Func<int> noktalar = () => Convert.ToInt32(db.MyScalar("SELECT COUNT(*) FROM OtoKalibrasyon WHERE PropAdres = '57'"));
+            Bekle(() => noktalar() == 1, "start point");
+            Kontrol("kaldir 1 1");
+            Bekle(() => Kontrol("durum 1").StartsWith("durum=8"), "authorised");
+            Kontrol("ak 1 25.5");
+            probe("TANK 57 1480 9974.5");
+            Kontrol("as 1");
+            Bekle(() => noktalar() == 2, "a point after the sale");
+            Ekran.Tikla(form, "Btn_Bitir_Click");
+            Assert.Equal(new object[] { 1480m, 9974.5m }, db.GetDataTable("SELECT Yukseklik, Litre FROM OtoKalibrasyon WHERE PropAdres = '57' AND Litre < 10000").Rows[0].ItemArray);
+            form.Close();
         }
     }
 }
