@@ -43,6 +43,13 @@ namespace Pump.Otomasyon.Otomasyon
             return 1;
         }
 
+        /// <summary>The shift close: the totals are saved with the shift's and frm closes once every nozzle is read (TotalKaydet).</summary>
+        public override int TotalSorgula(FrmLoading frm)
+        {
+            frmLoading = frm;
+            return TotalSorgula();
+        }
+
         /// <summary>Runs while the port is open.</summary>
         private void Dongu()
         {
@@ -135,7 +142,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         /// <summary>
         /// Asks every nozzle's total (the live-sale request's frame as TYPE 0x29; the reply's litres
-        /// field is the total) and saves it as the nozzle's last index.
+        /// field is the total) and saves it as the nozzle's last index (TotalKaydet).
         /// </summary>
         private void TotalOku()
         {
@@ -151,8 +158,7 @@ namespace Pump.Otomasyon.Otomasyon
                     if (cevap == null || cevap[5] != 0x29)
                         return;
                     t.Endeks = new BekoGelenAnlikSatisBilgisi(cevap).DolumMiktari;
-                    new DataBaseConnection().SQLCalistir("UPDATE Tabanca SET SonEndeks = @E WHERE TabancaID = @T",
-                        Db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), Db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
+                    TotalKaydet(t);
                 }
             totalsor = false;
         }

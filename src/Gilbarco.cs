@@ -1914,7 +1914,6 @@ namespace Pump.Otomasyon.Otomasyon
                 LateBinding.LateCall(null, typeof(Thread), "Sleep", new object[] { RuntimeHelpers.GetObjectValue(Interaction.IIf((Pause < num), num, Pause)) }, null, null);
             }
         }
-        public FrmLoading frmLoading { get; set; }
         /// <summary>
         /// Only sets the flag; the request itself runs on the next idle poll.
         /// </summary>
@@ -2075,95 +2074,6 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         #endregion
-        /// <summary>
-        /// Stores the nozzle's meter reading. When a loading form is open, it counts saved nozzles
-        /// across pumps and closes the form once every nozzle in the table has reported.
-        /// </summary>
-        public void TotalKaydet(Tabanca tbnc)
-        {
-            try
-            {
-                Db.SQLCalistir("Update Tabanca set SonEndeks=" + tbnc.Endeks.ToString().Replace(',','.') + " where TabancaID='" + tbnc.TabancaID.ToString() + "'");
-                EndeksUpdate(tbnc);
-                if (frmLoading != null)
-                {
-                    FrmVardiyaSec.totalsayac += 1;
-                    if (TabancaSayisi() <= FrmVardiyaSec.totalsayac)
-
-                    {
-                        CloseFormLoad();
-                        this.frmLoading = null;
-                        FrmVardiyaSec.totalsayac = 0;
-                        Application.DoEvents();
-                    }
-                }
-            }
-            catch (Exception exception)
-            {
-                string kayitR = "\t\nHata- " + System.DateTime.Now;
-
-                kayitR = kayitR + "Sql Kodu  :\n" + "";
-                kayitR = kayitR + "Hata Mesajı  :\n" + exception.Message + "\n";
-
-                System.IO.File.AppendAllText("ErrorLog.txt", kayitR);
-            }
-        }
-
-        /// <summary>
-        /// The reading is written as the closing reading of the last closed shift, then inserted as
-        /// both the opening and closing reading of the open shift. A failed insert, for example
-        /// when the row already exists, is ignored. Both lookups throw when no open shift or no
-        /// closed shift exists.
-        /// </summary>
-        private void EndeksUpdate(Tabanca tab)
-        {
-            DataTable dt = new DataTable();
-            dt = Db.GetDataTable("Select VardiyaHID from VardiyaHareketi where VardiyaDurumu=1");
-            string vardiyahid = dt.Rows[0][0].ToString();
-            dt = Db.GetDataTable("Select  top 1 VardiyaHID from  VardiyaHareketi where VardiyaDurumu=0 order by VardiyaHTarih desc");
-            string kapalivardiyaid = dt.Rows[0][0].ToString();
-            try
-            {
-                Db.SQLCalistir("update vardiyatabancaendeks set SonEndeks='" + tab.Endeks.ToString().Replace(',', '.') + "' where VardiyaHID='" + kapalivardiyaid + "' and TabancaID='" + tab.TabancaID.ToString() + "'");
-            }
-            catch (Exception)
-            {
-            }
-            try
-            {
-                Db.SQLCalistir("insert into vardiyatabancaendeks (VardiyaHID,TabancaID,IlkEndeks,SonEndeks) values ('" + vardiyahid + "','" + tab.TabancaID.ToString() + "','" + tab.Endeks.ToString().Replace(',', '.') + "','" + tab.Endeks.ToString().Replace(',', '.') + "')");
-            }
-            catch (Exception)
-            {
-            }
-        }
-
-
-        private int TabancaSayisi()
-        {
-            DataTable dt = new DataTable();
-            dt = Db.GetDataTable("select count(*) from Tabanca");
-            int adet = int.Parse(dt.Rows[0][0].ToString());
-            return adet;
-        }
-
-        /// <summary>
-        /// Marshals the close onto the form's UI thread, since this runs on the polling thread.
-        /// </summary>
-        public void CloseFormLoad()
-        {
-            if (this.frmLoading.InvokeRequired)
-            {
-                SetFormCallBack d = new SetFormCallBack(CloseFormLoad);
-                frmLoading.Invoke((Delegate)d);
-            }
-            else
-            {
-                frmLoading.Close();
-            }
-        }
-
-        private delegate void SetFormCallBack();
 
         #endregion
     }

@@ -130,5 +130,27 @@ namespace Otomasyon.Tests
             Assert.Equal(new[] { Komut("total 5 1 1"), Komut("total 5 2 1") },
                 tabancalar.Select(t => ((decimal)db.MyScalar("SELECT SonEndeks FROM Tabanca WHERE TabancaID = '" + t + "'")).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
         }
+
+        [Fact]
+        public void VardiyaKapat_BekoTotalleriVardiyayaYazilirBeklemeFormuKapanir()
+        {
+            Bekle(() => beko.HaberlesmeDurum == 1);
+            db.SQLCalistir("UPDATE Parametreler SET TotalVardiyaAl = '1'");
+            try
+            {
+                FrmVardiya vardiya = new FrmVardiya { Islist = Ekran.Alan<List<Islem>>(menu, "islemler") };
+                Ekran.Goster(vardiya, 500, 1000);
+                VardiyaEkranTests.Acilinca<FrmVardiyaSec>(sec => Ekran.Tikla(sec, "BtnTamam_Click"));
+                Ekran.Tikla(vardiya, "BtnVardiyaKapat_Click");
+                Bekle(() => !Application.OpenForms.OfType<FrmLoading>().Any());
+                Assert.Equal(new[] { Komut("total 5 1 1"), Komut("total 5 2 1") }, tabancalar.Select(t => ((decimal)db.MyScalar("SELECT E.IlkEndeks FROM vardiyatabancaendeks E " +
+                    "INNER JOIN VardiyaHareketi V ON V.VardiyaHID = E.VardiyaHID WHERE V.VardiyaDurumu = 1 AND E.TabancaID = '" + t + "'")).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+                vardiya.FindForm().Close();
+            }
+            finally
+            {
+                db.SQLCalistir("UPDATE Parametreler SET TotalVardiyaAl = '0'");
+            }
+        }
     }
 }
