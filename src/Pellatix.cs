@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using Pump.Otomasyon.Data;
 
 namespace Pump.Otomasyon.Otomasyon
 {
@@ -17,7 +15,6 @@ namespace Pump.Otomasyon.Otomasyon
         public const byte Poll = 0x01, Fiyat = 0x02, Parametre = 0x03, Total = 0x04;
 
         public bool Durum { get; set; }
-        public FrmLoading frmLoading { get; set; }
 
         /// <summary>
         /// The framing PellatixStatus builds: address, 0x30, code, length, data, the CRC low/high
@@ -75,35 +72,6 @@ namespace Pump.Otomasyon.Otomasyon
                                 TotalKaydet(t);
                             }
                 totalsor = false;
-            }
-        }
-
-        /// <summary>
-        /// As the Gilbarco driver: the nozzle's SonEndeks, the closing index of the last closed
-        /// shift and the opening one of the open shift; the waiting form closes once every nozzle
-        /// has reported.
-        /// </summary>
-        private void TotalKaydet(Tabanca t)
-        {
-            try
-            {
-                DataBaseConnection db = new DataBaseConnection();
-                db.SQLCalistir("update Tabanca set SonEndeks=@E where TabancaID=@T", db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
-                db.SQLCalistir("update vardiyatabancaendeks set SonEndeks=@E where TabancaID=@T and VardiyaHID=(select top 1 VardiyaHID from VardiyaHareketi where VardiyaDurumu=0 order by VardiyaHTarih desc)",
-                    db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
-                db.SQLCalistir("insert into vardiyatabancaendeks (VardiyaHID,TabancaID,IlkEndeks,SonEndeks) select VardiyaHID,@T,@E,@E from VardiyaHareketi v where VardiyaDurumu=1 and not exists (select * from vardiyatabancaendeks x where x.VardiyaHID=v.VardiyaHID and x.TabancaID=@T)",
-                    db.CreateParameter("@E", SqlDbType.Decimal, t.Endeks), db.CreateParameter("@T", SqlDbType.UniqueIdentifier, t.TabancaID));
-                if (frmLoading != null && ++FrmVardiyaSec.totalsayac >= Convert.ToInt32(db.MyScalar("select count(*) from Tabanca")))
-                {
-                    FrmLoading frm = frmLoading;
-                    frmLoading = null;
-                    FrmVardiyaSec.totalsayac = 0;
-                    frm.BeginInvoke((Action)frm.Close);
-                }
-            }
-            catch (Exception ex)
-            {
-                System.IO.File.AppendAllText("ErrorLog.txt", "\r\n Hata- " + DateTime.Now + " Pellatix total " + ex.Message);
             }
         }
     }
