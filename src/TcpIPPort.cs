@@ -209,12 +209,14 @@ namespace Pump.Otomasyon.Otomasyon
 
         /// <summary>
         /// Fills the caller's array and returns it; the count of bytes read is dropped, so fewer
-        /// than length bytes may arrive.
+        /// than length bytes may arrive. Reading nothing returns at once, as on a serial port (Mono's
+        /// socket stream would wait for data).
         /// </summary>
         public override byte[] Read(byte[] buffer, int offset, int length)
         {
             byte[] buffer2 = buffer;
-            Akis.Read(buffer, offset, length);
+            if (length > 0)
+                Akis.Read(buffer, offset, length);
             return buffer2;
         }
 

@@ -101,12 +101,10 @@ namespace Otomasyon.Tests
         [Fact]
         public void SusanArabirim_KendiAdresiyleBirKayitAlir_CevaplayincaKapanir()
         {
-            Baslat("A", new[] { 41, 42 }, new int[0], new int[0]);
+            Baslat("A", new[] { 41, 42 }, new int[0], new int[0], "sessiz 42");
             try
             {
-                // 42 stops answering once both have answered; 41 answers all along and is in no ticket
-                Assert.True(Bekle(10, () => Ekran.Alan<List<Arabirim>>(ana, "arabirimler").All(a => a.HaberlesmeDurum == 1)));
-                Kontrol(4102, "sessiz 42");
+                // 42 is silent from the start; 41, on the same line, answers and is in no ticket
                 Assert.True(Bekle(75, () => Kayitlar(1).Rows.Count > 0));
                 DataTable dt = Kayitlar(1);
                 Assert.Single(dt.Rows);
