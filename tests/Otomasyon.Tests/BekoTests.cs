@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Otomasyon;
@@ -62,26 +59,9 @@ namespace Otomasyon.Tests
         }
 
         /// <summary>A line to the stand-in's control input (127.0.0.1:4103) and its answer.</summary>
-        static string Komut(string satir)
-        {
-            using (TcpClient c = new TcpClient("127.0.0.1", 4103))
-            using (StreamReader r = new StreamReader(c.GetStream()))
-            {
-                byte[] b = System.Text.Encoding.ASCII.GetBytes(satir + "\n");
-                c.GetStream().Write(b, 0, b.Length);
-                return r.ReadLine();
-            }
-        }
+        static string Komut(string satir) => Ekran.Kontrol(4103, satir);
 
-        static void Bekle(Func<bool> kosul)
-        {
-            for (int i = 0; i < 250 && !kosul(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(kosul());
-        }
+        static void Bekle(Func<bool> kosul) => Assert.True(Ekran.Bekle(kosul, 5));
 
         /// <summary>
         /// Lift the head's nozzle, wait for the authorisation, fuel litres with a plate (the tile

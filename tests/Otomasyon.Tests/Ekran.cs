@@ -77,5 +77,23 @@ namespace Otomasyon.Tests
         {
             return (T)ekran.GetType().GetField(ad, Her).GetValue(ekran);
         }
+
+        /// <summary>A line to a stand-in's control input on 127.0.0.1:port, and its answer.</summary>
+        public static string Kontrol(int port, string satir)
+        {
+            using (System.Net.Sockets.TcpClient c = new System.Net.Sockets.TcpClient("127.0.0.1", port))
+            {
+                new StreamWriter(c.GetStream()) { AutoFlush = true }.WriteLine(satir);
+                return new StreamReader(c.GetStream()).ReadLine();
+            }
+        }
+
+        /// <summary>Waits up to saniye seconds, the forms going on, for kosul; its last value.</summary>
+        public static bool Bekle(Func<bool> kosul, double saniye)
+        {
+            for (DateTime son = DateTime.Now.AddSeconds(saniye); DateTime.Now < son && !kosul(); System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
+            return kosul();
+        }
     }
 }

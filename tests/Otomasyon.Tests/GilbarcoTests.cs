@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Pump.Otomasyon.Data;
@@ -25,16 +23,11 @@ namespace Otomasyon.Tests
     {
         static FrmAnaMenu menu;
         static readonly Dictionary<int, Guid[]> tabancalar = new Dictionary<int, Guid[]>();
-        static StreamWriter kontrolYaz;
-        static StreamReader kontrolOku;
         readonly DataBaseConnection db = new DataBaseConnection();
 
         public GilbarcoTests()
         {
             if (menu != null) return;
-            TcpClient kontrol = new TcpClient("127.0.0.1", 4101);
-            kontrolYaz = new StreamWriter(kontrol.GetStream()) { AutoFlush = true };
-            kontrolOku = new StreamReader(kontrol.GetStream());
             foreach (string t in new[] { "YakitHareketleri", "vardiyatabancaendeks", "Tabanca", "Beyin", "Arabirim", "Pompa", "Port" })
                 db.SQLCalistir("DELETE FROM " + t);
             Guid port = Guid.NewGuid();
@@ -57,21 +50,9 @@ namespace Otomasyon.Tests
             Bekle(() => Ekran.Alan<List<Islem>>(menu, "islemler").Count(i => i.Arabirim.HaberlesmeDurum == 1) == 2, "pumps 1 and 2 answer");
         }
 
-        static string Kontrol(string satir)
-        {
-            kontrolYaz.WriteLine(satir);
-            return kontrolOku.ReadLine();
-        }
+        static string Kontrol(string satir) => Ekran.Kontrol(4101, satir);
 
-        static void Bekle(Func<bool> kosul, string ne)
-        {
-            for (int i = 0; i < 300 && !kosul(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-            Assert.True(kosul(), ne);
-        }
+        static void Bekle(Func<bool> kosul, string ne) => Assert.True(Ekran.Bekle(kosul, 15), ne);
 
         static UcBeyin Kutu(int adres)
         {
@@ -154,7 +135,7 @@ namespace Otomasyon.Tests
             pt.TankEkle(new PetrolTank { TankKodu = "P57", TankAdi = "Kalibre", TankKapasitesi = 20000, YakitKodu = 2, Protokol = "Start", Adres = "57" });
             Guid tank = (Guid)pt.TankListesi().Rows.Cast<DataRow>().Single(r => "57".Equals(r["Adres"]))["TankID"];
             db.SQLCalistir("UPDATE Tabanca SET TankID = @p0 WHERE TabancaID = @p1", VeritabaniFixture.Parametreler(db, new object[] { tank, tabancalar[1][0] }));
-            Action<string> probe = satir => { using (TcpClient c = new TcpClient("127.0.0.1", 4105)) { StreamWriter w = new StreamWriter(c.GetStream()) { AutoFlush = true }; w.WriteLine(satir); new StreamReader(c.GetStream()).ReadLine(); } };
+            Action<string> probe = satir => Ekran.Kontrol(4105, satir);
             probe("TANK 57 1500 10000");
             Prop p = new Prop { PropID = "57", TankID = tank, yakitKod = 2, Port = new TcpIPPort("127.0.0.1", 4005, 100, "0") };
             p.Basla();

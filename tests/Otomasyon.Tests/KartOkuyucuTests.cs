@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Pump.Otomasyon.Data;
@@ -52,25 +50,12 @@ namespace Otomasyon.Tests
         }
 
         /// <summary>A line to a stand-in's control input; its answer.</summary>
-        static string Kontrol(int port, string satir)
-        {
-            using (TcpClient c = new TcpClient("127.0.0.1", port))
-            using (StreamReader r = new StreamReader(c.GetStream()))
-            {
-                byte[] b = System.Text.Encoding.ASCII.GetBytes(satir + "\n");
-                c.GetStream().Write(b, 0, b.Length);
-                return r.ReadLine();
-            }
-        }
 
-        static string Okuyucu(string satir) { return Kontrol(4104, satir); }
-        static string Pompa(string satir) { return Kontrol(4101, satir); }
 
-        static void Bekle(Func<bool> kosul, string ne)
-        {
-            for (int i = 0; i < 300 && !kosul(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-            Assert.True(kosul(), ne);
-        }
+        static string Okuyucu(string satir) { return Ekran.Kontrol(4104, satir); }
+        static string Pompa(string satir) { return Ekran.Kontrol(4101, satir); }
+
+        static void Bekle(Func<bool> kosul, string ne) => Assert.True(Ekran.Bekle(kosul, 6), ne);
 
         /// <summary>The reader at this address, with nothing on it or latched from earlier.</summary>
         static KartOkuyucu Bos(byte adres)

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Otomasyon;
@@ -20,23 +18,9 @@ namespace Otomasyon.Tests
         readonly DataBaseConnection db = new DataBaseConnection();
         readonly Guid port = Guid.NewGuid();
 
-        static string Kontrol(string satir)
-        {
-            using (TcpClient c = new TcpClient("127.0.0.1", 4102))
-            {
-                new StreamWriter(c.GetStream()) { AutoFlush = true }.WriteLine(satir);
-                return new StreamReader(c.GetStream()).ReadLine();
-            }
-        }
+        static string Kontrol(string satir) => Ekran.Kontrol(4102, satir);
 
-        static void Bekle(Func<bool> kosul)
-        {
-            for (int i = 0; i < 300 && !kosul(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
+        static void Bekle(Func<bool> kosul) => Ekran.Bekle(kosul, 6);
 
         void Sql(string sql, params object[] degerler)
         {

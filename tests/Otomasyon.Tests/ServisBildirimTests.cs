@@ -1,10 +1,8 @@
 using System;
+using System.Threading;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Otomasyon;
@@ -26,14 +24,7 @@ namespace Otomasyon.Tests
         DataBaseConnection db;
         FrmAnaMenu ana;
 
-        static void Kontrol(int port, string satir)
-        {
-            using (TcpClient c = new TcpClient("127.0.0.1", port))
-            {
-                new StreamWriter(c.GetStream()) { AutoFlush = true }.WriteLine(satir);
-                new StreamReader(c.GetStream()).ReadLine();
-            }
-        }
+        static void Kontrol(int port, string satir) => Ekran.Kontrol(port, satir);
 
         void Sql(string sql, params object[] degerler)
         {
@@ -41,12 +32,7 @@ namespace Otomasyon.Tests
         }
 
         /// <summary>Waits up to the given seconds, the window's messages running, until the condition holds.</summary>
-        static bool Bekle(int saniye, Func<bool> kosul)
-        {
-            for (DateTime son = DateTime.Now.AddSeconds(saniye); DateTime.Now < son && !kosul(); Thread.Sleep(200))
-                Application.DoEvents();
-            return kosul();
-        }
+        static bool Bekle(int saniye, Func<bool> kosul) => Ekran.Bekle(kosul, saniye);
 
         DataTable Kayitlar(int tur)
         {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
@@ -30,13 +29,7 @@ namespace Otomasyon.Tests
         /// <summary>Sets a tank of the stand-in (control line "TANK adres seviye litre su-seviye su-litre sicaklik", "SUS adres").</summary>
         static void StandIn(string satir)
         {
-            using (TcpClient c = new TcpClient("127.0.0.1", 4105))
-            using (StreamReader r = new StreamReader(c.GetStream()))
-            {
-                byte[] b = System.Text.Encoding.ASCII.GetBytes(satir + "\n");
-                c.GetStream().Write(b, 0, b.Length);
-                Assert.Equal("OK", r.ReadLine());
-            }
+            Assert.Equal("OK", Ekran.Kontrol(4105, satir));
         }
 
         /// <summary>
@@ -63,12 +56,7 @@ namespace Otomasyon.Tests
             return Ekran.Alan<List<T>>(Baslat(), liste).Single(p => p.PropID == (typeof(T) == typeof(Prop) ? "51" : "52"));
         }
 
-        static void Bekle(Func<bool> kosul)
-        {
-            for (int i = 0; i < 100 && !kosul(); i++)
-                Thread.Sleep(100);
-            Assert.True(kosul());
-        }
+        static void Bekle(Func<bool> kosul) => Assert.True(Ekran.Bekle(kosul, 10));
 
         [Fact]
         public void Baslangic_IkiTankinOkumalariProbelaraGelir()
