@@ -24,6 +24,8 @@ namespace Pump.Otomasyon.Otomasyon
         private readonly List<UcBeyin> ekranlar = new List<UcBeyin>();
         private readonly FlowLayoutPanel pompaPaneli = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         private Sistem sistem;
+        // The staff and customer cards, read once for all Gilbarco pumps.
+        private List<Kart> personelKartlari, musteriKartlari;
         // The tank probes, one list per kind (Tank.Protokol), made from the Tank rows by ProbelariKur.
         private readonly List<Prop> startProbelari = new List<Prop>();
         private readonly List<HSMProbe> hsmProbelari = new List<HSMProbe>();
@@ -145,6 +147,8 @@ namespace Pump.Otomasyon.Otomasyon
                         portlar.Add(port);
                 }
             KartOkuyuculariKur();
+            personelKartlari = Kart.KartListesi("P");
+            musteriKartlari = Kart.KartListesi("M");
             PetrolArabirim pa = new PetrolArabirim();
             foreach (DataRow pompa in pa.PompaList().Rows)
                 foreach (PetrolArabirim abu in pa.ArabirimListesi((Guid)pompa["PompaID"]))
@@ -299,7 +303,7 @@ namespace Pump.Otomasyon.Otomasyon
                     // One Gilbarco pump per interface row, at its address (AbuAdres), run from its first head.
                     if (beyinler.Count == 0)
                         return null;
-                    return new Gilbarco((byte)abu.AbuAdres, ekranlar[ekranlar.Count - beyinler.Count], new List<Yakit>(), beyinler, Kart.KartListesi("P"), Kart.KartListesi("M"),
+                    return new Gilbarco((byte)abu.AbuAdres, ekranlar[ekranlar.Count - beyinler.Count], new List<Yakit>(), beyinler, personelKartlari, musteriKartlari,
                         abu.PortID.ToString(), TasitTanimaCihazlari.Cihazlar(beyinler));
                 default:
                     return null;
