@@ -174,10 +174,16 @@ namespace Otomasyon.Tests
             Assert.True(ayar.IsDisposed);
         }
 
+        // Copied once per run: the screen reads the script through a reader it never closes, so a
+        // second copy over it can meet a sharing violation until the collector frees that reader.
+        static bool scriptKopyalandi;
+
         static FrmYeniFirmaVeritabanı YeniFirma(string ad)
         {
             string klasor = AppDomain.CurrentDomain.BaseDirectory;
-            File.Copy(Path.Combine(klasor, "../../../../../src/PompaOtomasyon/script.sql"), Path.Combine(klasor, @"C:\PompaOtomasyon\script.sql"), true);
+            if (!scriptKopyalandi)
+                File.Copy(Path.Combine(klasor, "../../../../../src/PompaOtomasyon/script.sql"), Path.Combine(klasor, @"C:\PompaOtomasyon\script.sql"), true);
+            scriptKopyalandi = true;
             FrmGiris.ip = "127.0.0.1";
             FrmYeniFirmaVeritabanı yeni = new FrmYeniFirmaVeritabanı();
             Ekran.Goster(yeni, 170, 250);
