@@ -59,6 +59,7 @@ namespace Pump.Otomasyon.Otomasyon
             Menu("Çıkış").Click += (s, e) => Close();
             Ekran("Tanımlar", "Ada / Pompa Tanımları", () => new FrmAdaPompaList(), 700, 1100);
             Ekran("Tanımlar", "Taşıt Tanıma", () => new frmTasitTanima(), 420, 640);
+            Ekran("Tanımlar", "Tank Tanımları", () => new FrmTank(null, 0), 425, 960);
             BayiBilgileri.sttBayiId = new Pump.Otomasyon.Servis.YakitHareket().BayiBilgisi().Rows[0]["BayiID"].ToString();
             OtomasyonKur();
             ProbelariKur();

@@ -10,7 +10,8 @@ namespace Pump.Otomasyon.Otomasyon
 {
     /// <summary>
     /// Tank definition: code, name, capacity, fuel, probe protocol, port and address. Opened from
-    /// a tank combo of FrmAdaPompaList; a saved tank goes into that screen's tank list (dtank).
+    /// Tanımlar → Tank Tanımları or from a tank combo of FrmAdaPompaList; opened from there, a saved
+    /// tank goes into that screen's tank list (dtank).
     /// The port dialogs hand the chosen port back into CbTankPort and LblPortID.
     /// </summary>
     public class FrmTank : UserControl
@@ -141,7 +142,8 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 MessageBox.Show("Kaydedildi");
                 gridTank.DataSource = ptank.TankListesi(Guid.Empty);
-                frmpompa.dtank = ptank.TankListesi(Guid.Empty);
+                if (frmpompa != null)
+                    frmpompa.dtank = ptank.TankListesi(Guid.Empty);
             }
             else
                 MessageBox.Show("Kayıt Yapılamadı");

@@ -1594,6 +1594,7 @@ namespace Pump.Otomasyon.Otomasyon
                             KartOkuyucu.OkunanKartBilgisi = "";
                             KartOkuyucu.PersonelKartNo = "";
                             KartOkuyucu.MusteriKartNo = "";
+                            KartOkuyucu.IskontoPromosyon = null;
                             try
                             {
                                 KartOkuyucu.DisplayMainScreen();

@@ -12,12 +12,12 @@ namespace Pump.Otomasyon.Otomasyon
         public string KartSeriNo { get; set; }
         public string CariAdi { get; set; }
 
-        /// <summary>The active cards of one type ("P" or "M").</summary>
+        /// <summary>The enrolled cards of one type ("P" or "M").</summary>
         public static List<Kart> KartListesi(string kartTipi)
         {
             DataBaseConnection db = new DataBaseConnection();
             List<Kart> liste = new List<Kart>();
-            foreach (DataRow dr in db.GetDataTable("SELECT K.KartSeriNo, C.CariAdi FROM Kartlar K LEFT JOIN Cariler C ON C.CariID = K.CariID WHERE K.Aktif = 1 AND K.KartTipi = @Tip",
+            foreach (DataRow dr in db.GetDataTable("SELECT K.KartSeriNo, C.CariAdi FROM Kartlar K LEFT JOIN Cariler C ON C.CariID = K.CariID WHERE K.KartTipi = @Tip",
                 db.CreateParameter("@Tip", SqlDbType.NVarChar, kartTipi)).Rows)
                 liste.Add(new Kart { KartSeriNo = dr["KartSeriNo"].ToString(), CariAdi = dr["CariAdi"].ToString() });
             return liste;

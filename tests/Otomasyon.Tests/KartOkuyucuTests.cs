@@ -39,7 +39,8 @@ namespace Otomasyon.Tests
                 "INSERT INTO Beyin (BeyinID, ArabirimID, BeyinNo, TabancaSayisi, KartOkuyucuAktif, KartOkuyucuID) VALUES (@p3, @p1, 1, 1, 1, @p4); " +
                 "INSERT INTO Tabanca (TabancaID, BeyinID, TabancaNo, YakitKodu) VALUES (@p5, @p3, 1, 2)", pompa, abu, pompaPort, beyin, okuyucu, tabanca);
             Sql("INSERT INTO Cariler (CariID, CariKodu, CariAdi) VALUES (@p0, 'KO1', 'Pompacı Ali'), (@p1, 'KO2', 'Müşteri Veli'), (@p2, 'KO3', 'Veresiye Cem')", pompaci, musteriCari, veresiyeCari);
-            Sql("INSERT INTO Kartlar (KartSeriNo, KartTipi, Aktif, CariID) VALUES (@p0, 'P', 1, @p1), (@p2, 'M', 1, @p3), (@p4, 'M', 1, @p5)", Pompaci, pompaci, Musteri, musteriCari, VeresiyeMusteri, veresiyeCari);
+            // saved inactive, as FrmKartTanim enrols them
+            Sql("INSERT INTO Kartlar (KartSeriNo, KartTipi, Aktif, CariID) VALUES (@p0, 'P', 0, @p1), (@p2, 'M', 0, @p3), (@p4, 'M', 0, @p5)", Pompaci, pompaci, Musteri, musteriCari, VeresiyeMusteri, veresiyeCari);
             Sql("INSERT INTO IskontoPromosyon (KartSeriNo, Tip, Oran, Veresiye) VALUES (@p0, 0, 0, 1)", VeresiyeMusteri);
             Pompa("sifirla 5");
             Ekran.MesajlariKapat();
@@ -139,17 +140,21 @@ namespace Otomasyon.Tests
 
         /// <summary>
         /// Nozzle 1 of pump 5 lifted, the customer card then the staff card on its reader (the
-        /// staff card authorises), litres drawn and the nozzle hung up: the sale saved.
+        /// staff card authorises), litres drawn and the nozzle hung up: the sale saved. With no
+        /// customer card, the staff card alone.
         /// </summary>
         DataRow Sat(string musteri, string litre)
         {
             KartOkuyucu k = Bosta();
             Sql("DELETE FROM YakitHareketleri WHERE TabancaID = @p0", tabanca);
             Pompa("kaldir 5 1");
-            Okuyucu("kart 5 " + musteri);
-            Bekle(() => k.MusteriKartNo == musteri, "customer card read");
-            Okuyucu("kaldir 5");
-            Assert.StartsWith("durum=7", Pompa("durum 5"));
+            if (musteri != null)
+            {
+                Okuyucu("kart 5 " + musteri);
+                Bekle(() => k.MusteriKartNo == musteri, "customer card read");
+                Okuyucu("kaldir 5");
+                Assert.StartsWith("durum=7", Pompa("durum 5"));
+            }
             Okuyucu("kart 5 " + Pompaci);
             Bekle(() => Pompa("durum 5").StartsWith("durum=8"), "authorised");
             Pompa("ak 5 " + litre);
@@ -176,6 +181,10 @@ namespace Otomasyon.Tests
             Assert.Equal(new object[] { VeresiyeMusteri, Pompaci, 3 }, new[] { satis["MusteriKartNo"], satis["PompaciKartNo"], satis["OdemeTuru"] });
             DataTable ch = db.GetDataTable("SELECT Borc, BelgeID, HareketTurID, HareketTipID FROM CariHareketleri WHERE CariID = @p0", VeritabaniFixture.Parametreler(db, new object[] { veresiyeCari }));
             Assert.Equal(new object[] { 86.50m, satis["HareketID"], (byte)5, (byte)4 }, ch.Rows.Cast<DataRow>().Single().ItemArray);
+            // the next sale at the pump, with the staff card only, is the pump's own payment type
+            satis = Sat(null, "3");
+            Assert.Equal(new object[] { "", Pompaci, 1 }, new[] { satis["MusteriKartNo"], satis["PompaciKartNo"], satis["OdemeTuru"] });
+            Assert.Single(db.GetDataTable("SELECT Borc FROM CariHareketleri WHERE CariID = @p0", VeritabaniFixture.Parametreler(db, new object[] { veresiyeCari })).Rows.Cast<DataRow>());
         }
 
         [Fact]

@@ -172,6 +172,55 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void TankTanimlari_MenudenTankEklenirDigerininProbAdresiDegisir()
+        {
+            FrmAnaMenu ana = Baslat();
+            PetrolTank pt = new PetrolTank();
+            pt.TankEkle(new PetrolTank { TankKodu = "P57", TankAdi = "Tank 57", TankKapasitesi = 20000, YakitKodu = 2, Protokol = "Start", Adres = "57" });
+            List<string> mesajlar = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Controls.Count > 0 && x.Controls[0] is FrmTank);
+                if (f == null) return;
+                t.Stop();
+                try
+                {
+                    FrmTank tank = (FrmTank)f.Controls[0];
+                    DevExpress.XtraGrid.Views.Grid.GridView v = (DevExpress.XtraGrid.Views.Grid.GridView)Ekran.Alan<DevExpress.XtraGrid.GridControl>(tank, "gridTank").MainView;
+                    v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Equals(v.GetRowCellValue(i, "TankKodu"), "P57"));
+                    Ekran.Tikla(tank, "GridTank_DoubleClick");
+                    Ekran.Alan<TextEdit>(tank, "TxtAdres").Text = "58";
+                    Ekran.Tikla(tank, "BtnKaydet_Click");
+                    mesajlar.AddRange(Ekran.Mesajlar);
+                    tank.Controls.OfType<SimpleButton>().Single(b => b.Text == "Yeni").PerformClick();
+                    Ekran.Alan<TextEdit>(tank, "TxtTankKodu").Text = "P59";
+                    Ekran.Alan<TextEdit>(tank, "TxtTankAdi").Text = "Tank 59";
+                    Ekran.Alan<TextEdit>(tank, "TxtKapasite").Text = "10000";
+                    Ekran.Alan<ComboBoxEdit>(tank, "CbYakit").SelectedItem = "Motorin";
+                    tank.cbPortProtokol.SelectedItem = "HSM";
+                    Ekran.Alan<ComboBoxEdit>(tank, "CbPortTipi").SelectedIndex = 1;
+                    tank.CbTankPort.SelectedItem = "127.0.0.1:4005";
+                    Ekran.Alan<TextEdit>(tank, "TxtAdres").Text = "59";
+                    Ekran.Tikla(tank, "BtnKaydet_Click");
+                    mesajlar.AddRange(Ekran.Mesajlar);
+                }
+                finally { f.Close(); }
+            };
+            t.Start();
+            ((ToolStripMenuItem)ana.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Tanımlar").DropDownItems.Cast<ToolStripItem>()
+                .Single(m => m.Text == "Tank Tanımları")).PerformClick();
+            Assert.Equal(new[] { "Kaydedildi", "Kaydedildi" }, mesajlar);
+            // the rows the next start's ProbelariKur makes its probes from
+            DataRow[] tanklar = pt.TankListesi().Select("TankKodu IN ('P57', 'P59')", "TankKodu");
+            Assert.Equal(new object[] { "Start", "58", "HSM", "59", 4005 }, new[] { tanklar[0]["Protokol"], tanklar[0]["Adres"], tanklar[1]["Protokol"], tanklar[1]["Adres"],
+                db.MyScalar("SELECT TcpPort FROM Port WHERE PortID = @p0", VeritabaniFixture.Parametreler(db, new object[] { tanklar[1]["PortID"] })) });
+            FrmAdaPompaList pompa = new FrmAdaPompaList();
+            Ekran.Goster(pompa, 700, 1100).Close();
+            Assert.Contains("Tank 59", Ekran.Alan<ComboBoxEdit>(pompa, "CbTankAdi1").Properties.Items.Cast<object>());
+        }
+
+        [Fact]
         public void OtoKalibre_TankSecilir_BaslangicNoktasiKaydedilir()
         {
             Prop start = Probe<Prop>("startProbelari");
