@@ -54,7 +54,7 @@ namespace Pump.Otomasyon.Otomasyon
             Controls.AddRange(new Control[] { LblPortID, btnPort, btnKaydet, btnYeni, gridTank });
             btnPort.Click += BtnPortTanim_Click;
             btnKaydet.Click += BtnKaydet_Click;
-            btnYeni.Click += (s, e) => { tankID = Guid.Empty; General.TemizleDev(this); LblPortID.Text = ""; };
+            btnYeni.Click += (s, e) => { tankID = Guid.Empty; ptank = new PetrolTank(); General.TemizleDev(this); LblPortID.Text = ""; };
             CbPortTipi.SelectedIndexChanged += (s, e) => PortDoldur();
             CbTankPort.SelectedIndexChanged += CbTankPort_SelectedIndexChanged;
             gridTank.DoubleClick += GridTank_DoubleClick;
@@ -112,6 +112,10 @@ namespace Pump.Otomasyon.Otomasyon
             TxtAdres.Text = dr["Adres"].ToString();
             TxtOfset.Text = dr["Ofset"].ToString();
             LblPortID.Text = dr["PortID"].ToString();
+            // kept as they are: this screen does not show them
+            ptank.Yukseklik = dr["Yukseklik"] as decimal?;
+            ptank.SpeedOfWire = dr["SpeedOfWire"] as decimal?;
+            ptank.ProbeBoyu = dr["ProbeBoyu"] as decimal?;
         }
 
         private void BtnKaydet_Click(object sender, EventArgs e)

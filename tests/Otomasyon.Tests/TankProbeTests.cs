@@ -176,7 +176,7 @@ namespace Otomasyon.Tests
         {
             FrmAnaMenu ana = Baslat();
             PetrolTank pt = new PetrolTank();
-            pt.TankEkle(new PetrolTank { TankKodu = "P57", TankAdi = "Tank 57", TankKapasitesi = 20000, YakitKodu = 2, Protokol = "Start", Adres = "57" });
+            pt.TankEkle(new PetrolTank { TankKodu = "P57", TankAdi = "Tank 57", TankKapasitesi = 20000, YakitKodu = 2, Protokol = "Start", Adres = "57", Yukseklik = 2500 });
             List<string> mesajlar = new List<string>();
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) =>
@@ -211,9 +211,10 @@ namespace Otomasyon.Tests
             ((ToolStripMenuItem)ana.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Tanımlar").DropDownItems.Cast<ToolStripItem>()
                 .Single(m => m.Text == "Tank Tanımları")).PerformClick();
             Assert.Equal(new[] { "Kaydedildi", "Kaydedildi" }, mesajlar);
-            // the rows the next start's ProbelariKur makes its probes from
+            // the rows the next start's ProbelariKur makes its probes from; the height, not on the screen, is kept, and not handed on to the new tank
             DataRow[] tanklar = pt.TankListesi().Select("TankKodu IN ('P57', 'P59')", "TankKodu");
-            Assert.Equal(new object[] { "Start", "58", "HSM", "59", 4005 }, new[] { tanklar[0]["Protokol"], tanklar[0]["Adres"], tanklar[1]["Protokol"], tanklar[1]["Adres"],
+            Assert.Equal(new object[] { "Start", "58", 2500m, "HSM", "59", DBNull.Value, 4005 }, new[] { tanklar[0]["Protokol"], tanklar[0]["Adres"], tanklar[0]["Yukseklik"],
+                tanklar[1]["Protokol"], tanklar[1]["Adres"], tanklar[1]["Yukseklik"],
                 db.MyScalar("SELECT TcpPort FROM Port WHERE PortID = @p0", VeritabaniFixture.Parametreler(db, new object[] { tanklar[1]["PortID"] })) });
             FrmAdaPompaList pompa = new FrmAdaPompaList();
             Ekran.Goster(pompa, 700, 1100).Close();
