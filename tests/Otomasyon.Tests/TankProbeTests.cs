@@ -178,15 +178,10 @@ namespace Otomasyon.Tests
             PetrolTank pt = new PetrolTank();
             pt.TankEkle(new PetrolTank { TankKodu = "P57", TankAdi = "Tank 57", TankKapasitesi = 20000, YakitKodu = 2, Protokol = "Start", Adres = "57", Yukseklik = 2500 });
             List<string> mesajlar = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
+            VardiyaEkranTests.Acilinca<FrmTank>(tank =>
             {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Controls.Count > 0 && x.Controls[0] is FrmTank);
-                if (f == null) return;
-                t.Stop();
                 try
                 {
-                    FrmTank tank = (FrmTank)f.Controls[0];
                     DevExpress.XtraGrid.Views.Grid.GridView v = (DevExpress.XtraGrid.Views.Grid.GridView)Ekran.Alan<DevExpress.XtraGrid.GridControl>(tank, "gridTank").MainView;
                     v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Equals(v.GetRowCellValue(i, "TankKodu"), "P57"));
                     Ekran.Tikla(tank, "GridTank_DoubleClick");
@@ -205,9 +200,8 @@ namespace Otomasyon.Tests
                     Ekran.Tikla(tank, "BtnKaydet_Click");
                     mesajlar.AddRange(Ekran.Mesajlar);
                 }
-                finally { f.Close(); }
-            };
-            t.Start();
+                finally { tank.ParentForm.Close(); }
+            });
             ((ToolStripMenuItem)ana.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Tanımlar").DropDownItems.Cast<ToolStripItem>()
                 .Single(m => m.Text == "Tank Tanımları")).PerformClick();
             Assert.Equal(new[] { "Kaydedildi", "Kaydedildi" }, mesajlar);
