@@ -99,15 +99,15 @@ namespace Pump.Otomasyon.Otomasyon
                 if (haberlesmeDurum == 0 && value == 1)
                 {
                     DbLocal = new DataBaseConnection();
-                    // With Adres 1 the pattern is 'ArabirimAdresi : 1%', which also matches text
-                    // starting 'ArabirimAdresi : 12'.
-                    var dt = DbLocal.SelectSQLCalistir("Select * from ServisHareketleri where ServisDurumID=1 and TuketiciSikayeti like 'ArabirimAdresi : " + this.Adres.ToString() + "%'");
+                    // With Adres 1 the text must be 'ArabirimAdresi : 1' alone or followed by a
+                    // non-digit, so text starting 'ArabirimAdresi : 12' does not match.
+                    var dt = DbLocal.SelectSQLCalistir("Select * from ServisHareketleri where ServisDurumID=1 and (TuketiciSikayeti like 'ArabirimAdresi : " + this.Adres.ToString() + "' or TuketiciSikayeti like 'ArabirimAdresi : " + this.Adres.ToString() + "[^0-9]%')");
                     if (dt.Rows.Count > 0)
                     {
                         // The update repeats the filter, so only tickets still at status 1 are
                         // closed. They get status 100, the database server's current time as end
                         // time, and Kontrol 0.
-                        DbLocal.InsertUpdateSqlCalistir("update ServisHareketleri Set ArizaBitisTarihi=Getdate(),ServisDurumID=100,Kontrol=0 where ServisDurumID=1 and TuketiciSikayeti like 'ArabirimAdresi : " + this.Adres.ToString() + "%'");
+                        DbLocal.InsertUpdateSqlCalistir("update ServisHareketleri Set ArizaBitisTarihi=Getdate(),ServisDurumID=100,Kontrol=0 where ServisDurumID=1 and (TuketiciSikayeti like 'ArabirimAdresi : " + this.Adres.ToString() + "' or TuketiciSikayeti like 'ArabirimAdresi : " + this.Adres.ToString() + "[^0-9]%')");
                     }
                 }
                 // Stored only after the database work. If a query throws, the value stays 0 and

@@ -214,6 +214,8 @@ static class Tr
                 case "LEN": t[i] = X("length"); break;
                 case "REPLICATE": t[i] = X("repeat"); break;
                 case "DATALENGTH": t[i] = X("octet_length"); break;
+                // T-SQL's [..] character classes hold in SIMILAR TO, with % and _ as in LIKE
+                case "LIKE" when i + 1 < t.Count && t[i + 1].K == 's' && t[i + 1].S.Contains('['): t[i] = X("similar to"); break;
                 case "LIKE": t[i] = X("ilike"); break;
                 case "SCOPE_IDENTITY": t[i] = X("lastval"); break;
                 case "NEWID" or "NEWSEQUENTIALID": t[i] = X("gen_random_uuid"); break;
