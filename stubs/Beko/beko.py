@@ -71,7 +71,7 @@ def cevap(m):
         if tip == 0x06:
             return None
         if tip == 0x2D:
-            beyin = veri[3] - 48
+            beyin = int(veri[2:4])
             for i in range((len(veri) - 6) // 8):
                 fiyatlar[(adr, beyin, i + 1)] = int(veri[6 + 8 * i + 4:6 + 8 * i + 8])
             return cerceve(adr, scu, cevap.pir, 0x06, b"")

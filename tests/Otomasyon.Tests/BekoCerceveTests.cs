@@ -48,6 +48,8 @@ namespace Otomasyon.Tests
             var crc = new CRC_Modbus();
             Assert.True(crc.kontrol(fiyat.ToList()));
             Assert.False(crc.kontrol(Bozuk(fiyat, 16)));
+            // a brain numbered 10 or more goes out with both digits
+            Assert.Equal("12", Encoding.ASCII.GetString(new BekoFiyatGuncelle(0x01, 0x02, 0x03, new byte[] { 0x10, 0x20 }, new Beyin { BeyinNo = 12 }).Mesaj, 10, 2));
 
             var durum = new BekoDurumMesaji(0x01, 0x02, 0x03, new byte[] { 0, 1 }, new List<Beyin> { beyin, new Beyin { BeyinNo = 4 } });
             Assert.Equal(2, durum.MesajList.Count);
