@@ -333,7 +333,7 @@ namespace Pump.Otomasyon.Otomasyon
                         // This links every daily row of the current month, from day 01 up to
                         // today, to the month's row. Daily rows made earlier in the month before
                         // the monthly row existed get their Tablo4ID here.
-                        sql = "set dateformat dmy; update EPDKTablo1 set Tablo4ID=@Tablo4ID where Tarih between '" + DateTime.Now.ToString("yyyy.MM.01") + "' and '" + DateTime.Now.ToShortDateString() + "' and YakitKodu=@YakitKodu  and BayiID=@BayiID";
+                        sql = "set dateformat dmy; update EPDKTablo1 set Tablo4ID=@Tablo4ID where Tarih between '" + DateTime.Now.ToString("yyyyMM01") + "' and '" + DateTime.Now.ToShortDateString() + "' and YakitKodu=@YakitKodu  and BayiID=@BayiID";
                         DBLocal.SQLCalistir(sql, prm);
                         // The daily row is created only after the monthly id is known, so it is
                         // inserted already linked.
@@ -405,7 +405,7 @@ namespace Pump.Otomasyon.Otomasyon
                         DBLocal.CreateParameter("@Tablo13ID", System.Data.SqlDbType.UniqueIdentifier, Tablo13ID),
                         DBLocal.CreateParameter("@YakitKodu", System.Data.SqlDbType.Int, yakitkodu)
                     };
-                        sql = "set dateformat dmy; update EPDKTablo3 set  Tablo13ID=@Tablo13ID where Tarih between '" + DateTime.Now.ToString("yyyy.MM.01") + "' and '" + DateTime.Now.ToShortDateString() + "' and YakitKodu=@YakitKodu";
+                        sql = "set dateformat dmy; update EPDKTablo3 set  Tablo13ID=@Tablo13ID where Tarih between '" + DateTime.Now.ToString("yyyyMM01") + "' and '" + DateTime.Now.ToShortDateString() + "' and YakitKodu=@YakitKodu";
                         DBLocal.SQLCalistir(sql, prm);
                         tablo_3Olustur(BayiID, Tablo13ID, yakitkodu,tankacilis);
                     }
