@@ -473,14 +473,13 @@ namespace Pump.Otomasyon.Otomasyon
             while (true)
             {
                 Thread.Sleep(60000);
-                // Each clause here joins a null test and a count test with ||, so the branch is
-                // taken whenever a list is non-null; on a null list the Count access is evaluated
-                // first in some clauses and throws. The else branch with its 30-second wait is
-                // reached only if every list is null.
-                if ((ProbList.Count > 0 || ProbList != null) || (HsmProbe.Count > 0 || HsmProbe != null) ||
-                     (GPProbeList != null || GPProbeList.Count > 0) || (VRootList != null || VRootList.Count > 0) || (MepsanList.Count > 0 || MepsanList != null) ||
-                     (_520SList.Count > 0 || _520SList != null) || (OPWList.Count > 0 || OPWList != null) || (AsisV2List.Count > 0 || AsisV2List != null) ||
-                     FafnirList !=null || FafnirList.Count>0)
+                // Each clause here joins a null test and a count test with &&, so the branch is
+                // taken whenever a list is non-null and non-empty. The else branch with its
+                // 30-second wait is reached only if every list is null or empty.
+                if ((ProbList != null && ProbList.Count > 0) || (HsmProbe != null && HsmProbe.Count > 0) ||
+                     (GPProbeList != null && GPProbeList.Count > 0) || (VRootList != null && VRootList.Count > 0) || (MepsanList != null && MepsanList.Count > 0) ||
+                     (_520SList != null && _520SList.Count > 0) || (OPWList != null && OPWList.Count > 0) || (AsisV2List != null && AsisV2List.Count > 0) ||
+                     (FafnirList != null && FafnirList.Count > 0))
                 {
                     if (ProbList != null)
                     {
