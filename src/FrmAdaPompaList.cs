@@ -372,7 +372,7 @@ namespace Pump.Otomasyon.Otomasyon
         {
             errorProvider1.Clear();
 
-            if (!string.IsNullOrEmpty(AbuID) && ((PetrolBeyin)ViewBeyinTabanca.GetFocusedRow()) != null || CbPompaNo.SelectedIndex > -1)
+            if (((PetrolBeyin)ViewBeyinTabanca.GetFocusedRow()) != null && (!string.IsNullOrEmpty(AbuID) || CbPompaNo.SelectedIndex > -1))
             {
 
                 pb.BeyinID = ((PetrolBeyin)ViewBeyinTabanca.GetFocusedRow()).BeyinID;
@@ -447,7 +447,8 @@ namespace Pump.Otomasyon.Otomasyon
                 }
             }
 
-            gridBeyinTabanca.DataSource = pb.BeyinListesi(new Guid(AbuID));
+            if (!string.IsNullOrEmpty(AbuID))
+                gridBeyinTabanca.DataSource = pb.BeyinListesi(new Guid(AbuID));
             gridAda_Abu.DataSource = pt_a.ArabirimListesi(new Guid(LblPompaID.Text));
         }
 

@@ -187,6 +187,9 @@ namespace Otomasyon.Tests
             Ekran.Tikla(ekran, "BtnSil_Click");
             Assert.Empty(Arabirimler(ekran));
             Assert.False(ekran.grpAbu.Visible);
+            // the nozzle save with a pump number picked but no interface or brain left
+            Sec(ekran, "CbPompaNo", "69");
+            Ekran.Tikla(ekran, "BtnTKaydet_Click");
             Ekran.Tikla(ekran, "BtnPompaSil_Click");
             Assert.DoesNotContain(new PetrolArabirim().PompaList().Rows.Cast<DataRow>(), r => (string)r[2] == "EKRAN-5");
             Assert.Null(Kutu(ekran, 69));
