@@ -43,10 +43,12 @@ namespace Pump.Otomasyon.Otomasyon
             InitializeComponent();
             frmckartlar = ck;
             KID = new string[k.KasaListesi().Rows.Count];
+            KAdi = new string[k.KasaListesi().Rows.Count];
             foreach (DataRow dr in k.KasaListesi().Rows)
             {
                 CbKasa.Properties.Items.Add(dr.ItemArray[1].ToString());
                 KID[i] = dr.ItemArray[0].ToString();
+                KAdi[i] = dr.ItemArray[2].ToString();
                 i++;
             }
         }
@@ -424,6 +426,8 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void FrmCariHareket_Load(object sender, EventArgs e)
         {
+            if (VardiyaHareketGirisiMi)
+                return;
             Pump.Otomasyon.Servis.ModulHareketTurTip TurTip = new Pump.Otomasyon.Servis.ModulHareketTurTip();
             CbHareketTuru.Items.Clear();
             foreach (string tur in TurTip.BelgeTurList("Cari"))
@@ -435,8 +439,9 @@ namespace Pump.Otomasyon.Otomasyon
         private void TxtTutar_TextChanged(object sender, EventArgs e)
         {
             // Wired to Leave: the amount is formatted once it is typed, not key by key.
-            if (TxtTutar.Text != "")
-                TxtTutar.Text = string.Format("{0:#,##0.00}", Convert.ToDecimal(TxtTutar.Text));
+            decimal tutar;
+            if (TxtTutar.Text != "" && decimal.TryParse(TxtTutar.Text, out tutar))
+                TxtTutar.Text = string.Format("{0:#,##0.00}", tutar);
         }
 
         #endregion
