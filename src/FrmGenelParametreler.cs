@@ -39,7 +39,12 @@ namespace Pump.Otomasyon.Otomasyon
         {
             Servis.GenelParametreler SCariParametre = new Servis.GenelParametreler();
             // CariID must hold a GUID string by now, set on load or by
-            // GenelParametrelerTextBoxDoldur; if neither ran, new Guid throws.
+            // GenelParametrelerTextBoxDoldur; if neither ran, the user is asked to pick one.
+            if (string.IsNullOrEmpty(CariID))
+            {
+                MessageBox.Show("Lütfen bir cari seçiniz.");
+                return;
+            }
             SCariParametre.ParametreKayit(new Guid(CariID), 8, 21);
 
             this.FindForm().Close();
