@@ -44,7 +44,8 @@ namespace Pump.Otomasyon.Otomasyon
         {
 
             GetSQLDetails(this.comboBoxSrvList);
-            comboBoxSrvList.SelectedIndex = 0;
+            if (comboBoxSrvList.Items.Count > 0)
+                comboBoxSrvList.SelectedIndex = 0;
             this.textBoxSunucu1.Text = this.comboBoxSrvList.Text;
             this.BtnGiris.FindForm().KeyDown += new KeyEventHandler(FrmGiris_KeyDown);
 
