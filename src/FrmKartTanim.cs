@@ -207,10 +207,13 @@ namespace Pump.Otomasyon.Otomasyon
                 if (!string.IsNullOrEmpty(TxtkartNo1.Text.ToString()))
                 {
                     nobas = Convert.ToInt32(TxtkartNo1.Text);
-                    _sendData = new Thread(read);
-                    _sendData.IsBackground = true;
-                    _sendData.Priority = ThreadPriority.Lowest;
-                    _sendData.Start();
+                    if (_sendData == null || !_sendData.IsAlive)
+                    {
+                        _sendData = new Thread(read);
+                        _sendData.IsBackground = true;
+                        _sendData.Priority = ThreadPriority.Lowest;
+                        _sendData.Start();
+                    }
                 }
                 else
                 {
@@ -260,6 +263,8 @@ namespace Pump.Otomasyon.Otomasyon
                 // that field from the row saved before it.
                 foreach (DataGridViewRow row in GridKartTanim.Rows)
                 {
+                    if (row.IsNewRow)
+                        continue;
                     if (row.Cells[1].Value != null)
                     {
                         k.KartSeriNo = row.Cells[1].Value.ToString();

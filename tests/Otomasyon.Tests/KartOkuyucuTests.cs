@@ -133,8 +133,8 @@ namespace Otomasyon.Tests
             Assert.Equal(1, Ekran.Alan<DataGridView>(t, "GridKartTanim").Rows.Count);   // the new-row line only
             Ekran.Tikla(t, "BtnKaydet_Click");
             t.ParentForm.Close();
-            // the new-row line's empty card number is refused by the table
-            Assert.Equal(new[] { "Kartlar kaydedilirken hata oluştu!" }, Ekran.Mesajlar);
+            // the new-row line is not a card and is not saved
+            Assert.Equal(new[] { "Kartlar kaydedildi" }, Ekran.Mesajlar);
             Assert.Equal(once, db.MyScalar("SELECT COUNT(*) FROM Kartlar"));
         }
 
