@@ -461,9 +461,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void BtnOnceki_Click(object sender, EventArgs e)
         {
-            // TopNode is the first node visible in the scrolled view, not necessarily the first
-            // root.
-            if (TreeListKasa.SelectedNode != TreeListKasa.TopNode)
+            if (TreeListKasa.SelectedNode.PrevVisibleNode != null)
             {
                 TreeNode s = TreeListKasa.SelectedNode.PrevVisibleNode;
                 TreeListKasa.SelectedNode = s;
@@ -474,7 +472,7 @@ namespace Pump.Otomasyon.Otomasyon
         private void BtnSonraki_Click(object sender, EventArgs e)
         {
             TreeNode es = TreeListKasa.SelectedNode;
-            if (TreeListKasa.SelectedNode != es.LastNode)
+            if (es.NextVisibleNode != null)
             {
                 TreeNode s = TreeListKasa.SelectedNode.NextVisibleNode;
                 TreeListKasa.SelectedNode = s;
@@ -584,7 +582,7 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         private void btnSon_Click(object sender, EventArgs e) {
-            if (TreeListKasa.SelectedNode != TreeListKasa.TopNode) {
+            if (TreeListKasa.SelectedNode != TreeListKasa.TopNode && TreeListKasa.SelectedNode.LastNode != null) {
                 TreeNode s = TreeListKasa.SelectedNode.LastNode;
                 TreeListKasa.SelectedNode = s;
                 TreeListKasa.Focus();

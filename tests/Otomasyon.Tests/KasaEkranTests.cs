@@ -83,6 +83,13 @@ namespace Otomasyon.Tests
                 Sec(agac, "11.01 Market");
                 Assert.Equal(new[] { "11.01", "Market", "Pompacı" }, new[] { "KasaKodu", "KasaAdi", "KasaSorumlusu" }
                     .Select(a => Ekran.Alan<Panel>(kasa, "panel").Controls.OfType<ECPanel>().Single().vGridControl.GetCellValue(a, 0).ToString()));
+                // Sonraki on the last desk, twice, keeps it selected
+                TreeNode son = agac.Nodes[0];
+                while (son.NextVisibleNode != null) son = son.NextVisibleNode;
+                agac.SelectedNode = son;
+                Ekran.Tikla(kasa, "BtnSonraki_Click");
+                Ekran.Tikla(kasa, "BtnSonraki_Click");
+                Assert.Same(son, agac.SelectedNode);
             }
         }
 
