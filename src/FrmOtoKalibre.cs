@@ -151,9 +151,12 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void Btn_Baslat_Click(object sender, EventArgs e)
         {
+            if (KalibrasyonThread != null && KalibrasyonThread.IsAlive)
+                return;
+
             // Both a tank and a volume must be given; otherwise only the message is shown and no
             // thread starts.
-            if (Cb_Tanklar.SelectedText != "" && Tb_YakitMiktar.Text != "")
+            if (Cb_Tanklar.Text != "" && Tb_YakitMiktar.Text != "")
             {
                 try
                 {
@@ -161,12 +164,13 @@ namespace Pump.Otomasyon.Otomasyon
                     // character before the first '-' drops the separating space. Example: "T1 -
                     // Benzin" → IndexOf gives 3 → Substring(0, 2) = "T1". Text without '-' makes
                     // Substring throw, which the catch absorbs.
-                    string tankKodu = Cb_Tanklar.SelectedText.Substring(0, Cb_Tanklar.SelectedText.IndexOf("-") - 1);
+                    string tankKodu = Cb_Tanklar.Text.Substring(0, Cb_Tanklar.Text.IndexOf("-") - 1);
                     string AdresDegeri = string.Empty;
                     // Tarih is stamped before any point is stored, and SatislariGetir sums only
                     // sales with a later Tarih, so dispensing before Start never reduces the
                     // stored volume.
                     Tarih = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
+                    KalibrasyonAktif = true;
                     // Dots are turned into commas before parsing, so "1500.5" and "1500,5" both
                     // read as 1500.5 where comma is the decimal separator. A parse failure is
                     // absorbed by the catch and no thread starts.
@@ -344,7 +348,7 @@ namespace Pump.Otomasyon.Otomasyon
         private void Btn_Bitir_Click(object sender, EventArgs e)
         {
             // Clearing the flag makes every polling loop in ProbKalibre exit at its next check and
-            // skips the pending point. Nothing in this form sets it back to true.
+            // skips the pending point. Btn_Baslat_Click sets it back to true for a new run.
             KalibrasyonAktif = false;
         }
 
