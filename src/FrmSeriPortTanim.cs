@@ -251,7 +251,7 @@ namespace Pump.Otomasyon.Otomasyon
             // character, so it is rejected here. Only digits and backspace reach the text box.
             if (char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar))
             {
-                if (e.KeyChar != (char)8)
+                if (char.IsDigit(e.KeyChar))
                 {
                     // The data bits are stored through Convert.ToByte, so the typed value is
                     // capped at 250. For example, "25" followed by '1' gives 251, and that key is
@@ -276,7 +276,7 @@ namespace Pump.Otomasyon.Otomasyon
                 // Only the character filter applies to the wait time. There is no upper bound, and
                 // the text is parsed with Convert.ToInt32 only when the record is saved or
                 // updated.
-                if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != 8 && (e.KeyChar != (char)44))
+                if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != 8)
                 {
                     e.KeyChar = '\0';
                 }

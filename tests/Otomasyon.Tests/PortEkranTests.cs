@@ -57,6 +57,11 @@ namespace Otomasyon.Tests
             Ekran.Tikla(d, "BtnPortKaydet_Click");
             Assert.Equal(new[] { "Portla ilgili alanları boş bırakmayın" }, Ekran.Mesajlar);
             Assert.Null(Port("COM61", "PortID"));
+            // a letter in the empty data bits and a comma in the wait time do not reach their boxes
+            KeyPressEventArgs harf = new KeyPressEventArgs('x'), virgul = new KeyPressEventArgs(',');
+            Ekran.Cagir(d, "TxtDataBiti_KeyPress", null, harf);
+            Ekran.Cagir(d, "TxtBeklemeSuresi_KeyPress", null, virgul);
+            Assert.Equal("\0\0", "" + harf.KeyChar + virgul.KeyChar);
 
             Yaz(d, "CbParity", "None"); Yaz(d, "CbStopBit", "One"); Yaz(d, "CbBaudRate", "9600");
             Yaz(d, "TxtDataBiti", "8"); Yaz(d, "TxtBeklemeSuresi", "100");
