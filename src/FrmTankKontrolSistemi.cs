@@ -274,7 +274,7 @@ namespace Pump.Otomasyon.Otomasyon
             }
 
             // The first click starts the test and leaves sales fetching enabled. Any later click
-            // finishes it and disables both buttons until a sales fetch or a new test.
+            // finishes it and disables the start/finish button until a sales fetch or a new test.
             if(sayac == 0)
             {
                 Btn_TesteBasla.Text = "Testi Bitir";
@@ -284,7 +284,7 @@ namespace Pump.Otomasyon.Otomasyon
             else if(sayac >=1)
             {
                 Btn_TesteBasla.Enabled = false;
-                Btn_SatisGetir.Enabled = false;
+                Btn_SatisGetir.Enabled = true;
             }
 
             sayac++;
