@@ -50,9 +50,9 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void btnSec_Click(object sender, EventArgs e)
         {
-            // Unboxing throws if no row is focused or TankID is null. Appending "" turns null
+            // A missing or null TankID becomes Guid.Empty. Appending "" turns null
             // cells into empty strings, and Convert turns null into 0.
-            __TankID = (Guid)gridViewTankListesi.GetFocusedRowCellValue("TankID");
+            __TankID = gridViewTankListesi.GetFocusedRowCellValue("TankID") as Guid? ?? Guid.Empty;
             __TankAdi = gridViewTankListesi.GetFocusedRowCellValue("TankAdi") + "";
             __TankKodu = gridViewTankListesi.GetFocusedRowCellValue("TankKodu") + "";
             __YakitAdi = gridViewTankListesi.GetFocusedRowCellValue("YakitAdi") + "";
