@@ -154,10 +154,10 @@ namespace Pump.Otomasyon.Otomasyon
                 // of the fuel list, so their quantities appear only under 6. Payment types 6 and 7
                 // are excluded here but not in the per-tank grid, so the two grids' sales can
                 // differ.
-                Toplam = Convert.ToDouble(DbLocal.MyScalar("select isnull(Sum(YakitMiktari),0) As YakitMiktari from YakitHareketleri Where HareketTipi=1 and OdemeTuru not in (6,7) and YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and Tarih Between '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd 23:59:59.990") + "'"));
+                Toplam = Convert.ToDouble(DbLocal.MyScalar("select isnull(Sum(YakitMiktari),0) As YakitMiktari from YakitHareketleri Where HareketTipi=1 and OdemeTuru not in (6,7) and YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and Tarih Between '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd 23:59:59.990") + "'"));
             }
 
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); Toplam = double.NaN; }
             return Toplam;
         }
 
@@ -169,10 +169,10 @@ namespace Pump.Otomasyon.Otomasyon
                 
                 // Sums each tank's first reading of the day with a quantity above zero. A tank
                 // with no reading that day adds 0.
-                Acilis = Convert.ToDouble(DbLocal.MyScalar("select isnull(SUM(YakitMiktari),0) as YakitMiktari from TankHareketleri T where YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and T.Tarih = (Select MIN(Tarih) From TankHareketleri where Tarih between '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd 23:59:59.990") + "' and TankID=T.TankID and YakitMiktari>0 and HareketTipi=0)"));
+                Acilis = Convert.ToDouble(DbLocal.MyScalar("select isnull(SUM(YakitMiktari),0) as YakitMiktari from TankHareketleri T where YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and T.Tarih = (Select MIN(Tarih) From TankHareketleri where Tarih between '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd 23:59:59.990") + "' and TankID=T.TankID and YakitMiktari>0 and HareketTipi=0)"));
             }
 
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); Acilis = double.NaN; }
             return Acilis;
         }
 
@@ -181,9 +181,9 @@ namespace Pump.Otomasyon.Otomasyon
             double Kapanis = 0;
             try
             {
-                Kapanis = Convert.ToDouble(DbLocal.MyScalar("select isnull(SUM(YakitMiktari),0) as YakitMiktari from TankHareketleri T where YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and T.Tarih = (Select MAX(Tarih) From TankHareketleri where Tarih between '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd 23:59:59.990") + "' and TankID=T.TankID and YakitMiktari>0 and HareketTipi=0)"));
+                Kapanis = Convert.ToDouble(DbLocal.MyScalar("select isnull(SUM(YakitMiktari),0) as YakitMiktari from TankHareketleri T where YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and T.Tarih = (Select MAX(Tarih) From TankHareketleri where Tarih between '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd 23:59:59.990") + "' and TankID=T.TankID and YakitMiktari>0 and HareketTipi=0)"));
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); Kapanis = double.NaN; }
             return Kapanis;
         }
 
@@ -192,10 +192,10 @@ namespace Pump.Otomasyon.Otomasyon
             double Dolum = 0;
             try
             {
-                Dolum = Convert.ToDouble(DbLocal.MyScalar("select isnull(Sum(YakitMiktari),0) As YakitMiktari from TankHareketleri Where HareketTipi=5 and YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and Tarih Between '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyy.MM.dd 23:59:59.990") + "'"));
+                Dolum = Convert.ToDouble(DbLocal.MyScalar("select isnull(Sum(YakitMiktari),0) As YakitMiktari from TankHareketleri Where HareketTipi=5 and YakitKodu in (" + (yakitKodu == "6" ? yakitKodu + ",16,100" : yakitKodu) + ") and Tarih Between '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd") + "' and '" + deTarihBaslangic.DateTime.ToString("yyyyMMdd 23:59:59.990") + "'"));
             }
 
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); Dolum = double.NaN; }
             return Dolum;
         }
         #endregion Satir Bazinda Toplamlar
