@@ -136,7 +136,7 @@ namespace Pump.Otomasyon.Otomasyon
             // This waits until the polling thread sets kapat. The totals list opens only then, and
             // the waiting form closes after that dialog is closed.
             while (kapat == false)
-                { }
+                { Thread.MemoryBarrier(); }
             General.CreateForm(new FrmTotal(), "Pompa Totalleri", 425, 555).ShowDialog();
             FindForm().Close();
         }
