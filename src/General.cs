@@ -242,14 +242,13 @@ namespace Pump.Otomasyon.Otomasyon
         {
             try
             {
-                foreach (Control c in f.Controls)
+                foreach (Control c in new System.Collections.ArrayList(f.Controls))
                 {
 
                     if (c.GetType() == new UCPompa().GetType())
                     {
-                        // Removing during the foreach changes the collection and throws, so at
-                        // most one pump control per level goes per call before the empty catch
-                        // ends the whole call.
+                        // The loop walks a copy of the collection, so removing here leaves the
+                        // iteration intact.
                         f.Controls.Remove(c);
                         c.Dispose();
                     }
