@@ -431,10 +431,9 @@ namespace Pump.Otomasyon.Otomasyon
                             List<byte> data = new List<byte>();
                             data = _readMessage2(item.Adres);
                             item.Writer.PortBase.discardinBuffer();
-                            // _readMessage2 returns null after an exception, so data.Count throws
-                            // here. That exception is caught below, and the round moves on to the
-                            // next pass.
-                            if (data.Count > 0)
+                            // _readMessage2 returns null after an exception, which is handled
+                            // like an empty reply, so the round goes on to the next controller.
+                            if (data != null && data.Count > 0)
                             {
                                 // A reply marks the controller as up. Update is raised only on the
                                 // change from 0 to 1, so a controller that keeps answering does
