@@ -29,9 +29,9 @@ namespace Pump.Otomasyon.Otomasyon
             DataTable dgt = s.DagiticiBilgi();
             string url = String.Empty;
 
-            // Only the first row is read, and an empty table throws here. Upper-casing lets an ID
+            // Only the first row is read, and an empty table opens the default site. Upper-casing lets an ID
             // stored in lower case still match the upper-case labels.
-            switch (dgt.Rows[0]["DagiticiID"].ToString().ToUpper())
+            switch (dgt.Rows.Count > 0 ? dgt.Rows[0]["DagiticiID"].ToString().ToUpper() : String.Empty)
             {
                 case "F9EC9192-80D3-4C8C-843A-6EC67E7939AC":
                     url = "dist01.vendorportal.example"; break;
