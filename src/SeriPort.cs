@@ -187,8 +187,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 while (i < MaxByteCount - 1)
                 {
-                    if (Port.BytesToRead > 0)
-                        i++;
+                    i++;
                     Read[i] = Convert.ToByte(Port.ReadByte());
                     Thread.Sleep(10);
                 }
@@ -341,7 +340,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         public override bool IsOpen()
         {
-            return Port.IsOpen;
+            return Port != null && Port.IsOpen;
         }
 
     }
