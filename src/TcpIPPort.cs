@@ -179,14 +179,19 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Reconnects to the stored endpoint; failures are ignored.
+        /// Reconnects to the stored endpoint on a new socket, as a socket that was connected once
+        /// cannot connect again; failures are ignored, and the caller tries again.
         /// </summary>
         public override void OpenPort()
         {
             try
             {
                 if (!Server.Connected)
+                {
+                    Server = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     Server.Connect(Ip);
+                    Akis = new NetworkStream(Server);
+                }
             }
             catch (Exception)
             {

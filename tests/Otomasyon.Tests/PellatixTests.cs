@@ -122,6 +122,32 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void TcpHattiKopunca_PortYenidenBaglanir()
+        {
+            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            dinleyici.Start();
+            try
+            {
+                TcpIPPort tcp = new TcpIPPort("127.0.0.1", ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port, 100, "T");
+                dinleyici.AcceptSocket().Close();   // the line drops
+                Bekle(() => { try { tcp.Write(new byte[] { 1 }, 0, 1); } catch (Exception) { } return !tcp.IsOpen(); });
+                tcp.OpenPort();   // as PellatixWriter's poll loop does while the port is not open
+                Assert.True(dinleyici.Pending());
+                using (System.Net.Sockets.Socket yeni = dinleyici.AcceptSocket())
+                {
+                    tcp.Write(new byte[] { 7 }, 0, 1);
+                    byte[] gelen = new byte[1];
+                    yeni.Receive(gelen);
+                    Assert.Equal(7, gelen[0]);
+                }
+            }
+            finally
+            {
+                dinleyici.Stop();
+            }
+        }
+
+        [Fact]
         public void PompaTotalleri_PellatixTotalleriOkunur_BekleyenFormKapanir()
         {
             List<Pellatix> p = Baslat(out FrmAnaMenu ana, 35, 36);
