@@ -146,11 +146,11 @@ namespace Pump.Otomasyon.Otomasyon
                 string cari = DBLocal.MyScalar("select isnull(CariAdi,'') as CariAdi from Cariler where CariID =(select isnull(CariID,'') as CariID from Kartlar where KartSeriNo='" + (MusteriKartNo ?? "").Replace("'", "''") + "')").ToString();
                 string dosyaDizini = "C:\\PompaOtomasyon\\Sales\\";
                 if (!Directory.Exists(dosyaDizini)) Directory.CreateDirectory(dosyaDizini);
-                // The file name follows the culture's short date pattern, so a pattern with '/'
-                // yields an invalid path. That error is swallowed by the empty catch.
-                string dosyaAdi = DateTime.Now.ToShortDateString() + ".txt";
+                // The file name follows the culture's short date pattern, with any '/' replaced
+                // by '-' so that the path stays valid.
+                string dosyaAdi = DateTime.Now.ToShortDateString().Replace('/', '-') + ".txt";
                 // PadLeft only pads; it never truncates, so an over-long value shifts every later
-                // column. A null Plaka throws, and that sale is lost without any log entry.
+                // column. A null Plaka throws, and that sale is lost; the error is logged.
                 string satirYeni =
                                  DateTime.Now.ToString().PadLeft(20, ' ')
                                  + YakitKodu.ToString().PadLeft(3, ' ')
@@ -166,8 +166,12 @@ namespace Pump.Otomasyon.Otomasyon
                                  + "\n";
                 File.AppendAllText(dosyaDizini + dosyaAdi, satirYeni);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                string yaz = "Hata No: SatisKaydet_1 - " + DateTime.Now + "\n";
+                yaz += "Hata Mesajı  :" + ex.Message + "\n";
+                yaz += "--------------------------------------------------------------------\n";
+                File.AppendAllText("ErrorLog.txt", yaz);
             }
         }
 
