@@ -136,8 +136,8 @@ namespace Pump.Otomasyon.Otomasyon
 
                 if (data1.Length==12)
                 {
-                    // Bytes 3 to 10 hold eight ASCII hex digits. Values above 0x7FFFFFFF overflow
-                    // int.Parse, the error is swallowed, and Card_No stays unchanged.
+                    // Bytes 3 to 10 hold eight ASCII hex digits. int.Parse reads values above
+                    // 0x7FFFFFFF as negative numbers, and enrolment reads cards the same way.
                     string hex = Encoding.ASCII.GetString(new byte[] { data1[3] }) + Encoding.ASCII.GetString(new byte[] { data1[4] }) + Encoding.ASCII.GetString(new byte[] { data1[5] }) + Encoding.ASCII.GetString(new byte[] { data1[6] }) + Encoding.ASCII.GetString(new byte[] { data1[7] }) + Encoding.ASCII.GetString(new byte[] { data1[8] }) + Encoding.ASCII.GetString(new byte[] { data1[9] }) + Encoding.ASCII.GetString(new byte[] { data1[10] }).ToString();
                     int outt = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
                     Card_No = outt.ToString();
