@@ -87,9 +87,8 @@ namespace Pump.Otomasyon.Otomasyon
                     {
                         PortID = (Guid)dr.ItemArray[8];                        
                     }
-                    // Ofset has no empty check, so an empty cell makes Convert.ToDecimal("") throw
-                    // a FormatException and stops the constructor.
-                    ProbOfset = Convert.ToDecimal(dr["Ofset"].ToString());
+                    // An empty Ofset cell gives zero, like the other optional columns.
+                    ProbOfset = string.IsNullOrEmpty(dr["Ofset"].ToString()) ? decimal.Zero : Convert.ToDecimal(dr["Ofset"].ToString());
                     Yukseklik = string.IsNullOrEmpty(dr["Yukseklik"].ToString()) ? decimal.Zero : Convert.ToDecimal(dr["Yukseklik"].ToString());
                     Protokol = dr["Protokol"].ToString();
                     if (!string.IsNullOrEmpty(dr["SpeedOfWire"].ToString()))
