@@ -192,8 +192,9 @@ namespace Pump.Otomasyon.Otomasyon
                     this.textBoxKosul_3_Sonuc.Text = "SAĞLANMADI";
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         public bool Kosul1()
@@ -253,8 +254,10 @@ namespace Pump.Otomasyon.Otomasyon
                 "SELECT isnull(sum (YakitMiktari),0) as YakitMiktari  FROM YakitHareketleri where (Tarih between '" + textBoxOlcumTarihi.Text.Replace("'", "''") + "' and '" + DateTime.Now.ToString() + "') and TabancaID in (select TabancaID from Tabanca where TankID='" + Tank.TankID.ToString() + "') and HareketTipi=1"));
                 this.textBoxKosul_1_Satis.Text = SatilanMiktar.ToString();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.textBoxKosul_1_Satis.Text = "";
+                MessageBox.Show(ex.Message);
             }
 
         }
