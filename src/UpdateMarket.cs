@@ -159,7 +159,7 @@ namespace Pump.Otomasyon.Otomasyon
             {
                 _pompa = value;
                 // Controls.Find searches every nested child of the tile by Name. Each lookup takes
-                // element [0], so a tile lacking any of these names throws
+                // element [0], except the optional error label, so a tile lacking any of these names throws
                 // IndexOutOfRangeException here. The names must match the designer names exactly,
                 // including "lblToplamTutuar".
                 Control[] temp = Pompa.Controls.Find("lblToplamTutuar", true);
@@ -182,6 +182,8 @@ namespace Pump.Otomasyon.Otomasyon
                 LblNo2 = (Label)tempNo2[0];
                 Control[] tempPompaci = Pompa.Controls.Find("lblPompaci", true);
                 LblPompaci = (Label)tempPompaci[0];
+                Control[] tempError = Pompa.Controls.Find("lblError", true);
+                LblError = tempError.Length > 0 ? (Label)tempError[0] : null;
             }
         }
 
