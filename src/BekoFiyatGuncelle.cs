@@ -39,9 +39,8 @@ namespace Pump.Otomasyon.Otomasyon
             Temp.Add(requestID[1]);
             // The brain number is sent as two ASCII digits and the nozzle count as one. ConvertToUtf32
             // reads only the first character of the count.
-            string beyinNoTemp = Convert.ToString(beyin.BeyinNo).PadLeft(2, '0');
-            Temp.Add(Convert.ToByte(Char.ConvertToUtf32(beyinNoTemp, beyinNoTemp.Length - 2)));
-            Temp.Add(Convert.ToByte(Char.ConvertToUtf32(beyinNoTemp, beyinNoTemp.Length - 1)));
+            Temp.Add((byte)('0' + beyin.BeyinNo / 10));
+            Temp.Add((byte)('0' + beyin.BeyinNo % 10));
             Temp.Add(Convert.ToByte(Char.ConvertToUtf32(Convert.ToString(beyin.TabancaListesi.Count), 0)));
             Temp.Add(0);
             foreach (Tabanca item in beyin.TabancaListesi)
@@ -102,9 +101,8 @@ namespace Pump.Otomasyon.Otomasyon
             Temp.Add((byte)(6 + 8 * beyin.TabancaListesi.Count));
             Temp.Add(requestID[0]);
             Temp.Add(requestID[1]);
-            string beyinNoTemp = Convert.ToString(beyin.BeyinNo).PadLeft(2, '0');
-            Temp.Add(Convert.ToByte(Char.ConvertToUtf32(beyinNoTemp, beyinNoTemp.Length - 2)));
-            Temp.Add(Convert.ToByte(Char.ConvertToUtf32(beyinNoTemp, beyinNoTemp.Length - 1)));
+            Temp.Add((byte)('0' + beyin.BeyinNo / 10));
+            Temp.Add((byte)('0' + beyin.BeyinNo % 10));
             Temp.Add(Convert.ToByte(Char.ConvertToUtf32(Convert.ToString(beyin.TabancaListesi.Count), 0)));
             Temp.Add(0);
             foreach (Tabanca item in beyin.TabancaListesi)
