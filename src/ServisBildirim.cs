@@ -82,7 +82,7 @@ namespace Pump.Otomasyon.Otomasyon
             Asisv2PropList = Av2List;
             fafnirList = FafnirLst;
             //servis Kayıt
-            propdalgalanma = ServisKontrol(15);
+            propdalgalanma = !ServisKontrol(15);
 
             
           
@@ -112,7 +112,9 @@ namespace Pump.Otomasyon.Otomasyon
         {
 
 
-            while (true)
+            // A pass is one try: a database error outside the sections' own catches (in a finally
+            // block or in the closing check) ends that pass only, and the next starts after its wait.
+            while (true) try
             {
                 // The interfaces answer (HaberlesmeDurum 1) once polled: they are first checked a
                 // minute after the start. The wait also keeps a failing database from spinning the loop.
@@ -407,6 +409,9 @@ namespace Pump.Otomasyon.Otomasyon
                     dtprobedalga.Rows.Clear();
                 }
 
+            }
+            catch (Exception)
+            {
             }
         }
 

@@ -109,6 +109,26 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void VeritabaniGidince_GecisBiter_IzlemeSurer()
+        {
+            Baslat("C", new[] { 44 }, new int[0], new int[0], "sessiz 44");
+            try
+            {
+                // the database goes under the ticket thread: the first pass's ticket write, in its
+                // finally block, fails
+                ServisBildirim servis = Ekran.Alan<ServisBildirim>(ana, "servis");
+                typeof(ServisBildirim).GetField("DBLocal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(servis, new DataBaseConnection(new System.Collections.ArrayList { "127.0.0.1", "YOK", "dbuser", "yanlis" }));
+                Bekle(70, () => false);
+                Assert.True(servis.PompaServisAriza.IsAlive);
+            }
+            finally
+            {
+                Bitir();
+            }
+        }
+
+        [Fact]
         public void SusanProbeTip6_ZamanAsimindakiOkuyucuTip5_AcikKayitKapanmaz()
         {
             // a silent controller with a ticket still open (written before this start)
