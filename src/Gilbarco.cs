@@ -365,7 +365,7 @@ namespace Pump.Otomasyon.Otomasyon
                                 // For a nozzle with vehicle-tag authorisation, the device is
                                 // matched to the nozzle only when the nozzle already has a
                                 // TasitID. Otherwise the device from the previous fill is reused.
-                                // tasitTanima must already be set before ReadVehicleID is called.
+                                // With no device set yet, the nozzle goes on as one without a tag.
                                 if (AktifTabanca.TTS == 1)
                                 {
                                     if (!string.IsNullOrEmpty(AktifTabanca.TasitID))
@@ -381,7 +381,7 @@ namespace Pump.Otomasyon.Otomasyon
                                         }
                                     }
 
-                                    tasitTanima.ReadVehicleID();
+                                    tasitTanima?.ReadVehicleID();
 
                                     // The all-zero tag "00000000" is treated as no tag present.
                                     if (tasitTanima != null && !string.IsNullOrEmpty(tasitTanima.TabancaId.ToString()) && !string.IsNullOrEmpty(tasitTanima.TasitId) && tasitTanima.TasitId != "00000000")
@@ -1812,7 +1812,9 @@ namespace Pump.Otomasyon.Otomasyon
         }
         /// <summary>
         /// Writes the command, waits, then reads one byte at a time until WaitLen hex characters
-        /// arrive, or until "F0" when WaitLen is 0. The echo of our own command is removed first.
+        /// arrive, or, when WaitLen is 0, until "F0" or until nothing more is waiting (an empty
+        /// read gives "00", so a silent pump would be read forever). The echo of our own command
+        /// is removed first.
         /// The wait is 4 ms per expected character with an 80 ms minimum, or 750 ms when WaitLen is
         /// 0.
         /// </summary>
@@ -1836,6 +1838,10 @@ namespace Pump.Otomasyon.Otomasyon
                 {
                     while (true)
                     {
+                        if (WaitLen == 0 && GWriter.Port.BytesToRead == 0)
+                        {
+                            break;
+                        }
                         returnval += ReadData(1);
                         returnval = EchoFilter(returnval, cmdStr);
                         if (WaitLen > 0)

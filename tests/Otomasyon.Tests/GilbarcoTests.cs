@@ -93,6 +93,18 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void TotalIstegi_PompaSusunca_Biter()
+        {
+            // the totals request of pump 3, silent, on a line of its own to the stand-in
+            Gilbarco sessiz = new Gilbarco(3, null, new List<Yakit>(), new List<Beyin> { new Beyin { TabancaListesi = new List<Tabanca>() } }, null, null, null, null);
+            sessiz.GWriter.Port = new TcpIPPort("127.0.0.1", 4001, 20, "T");
+            System.Threading.Thread istek = new System.Threading.Thread(sessiz.PumpTotalRequest) { IsBackground = true };
+            istek.Start();
+            Assert.True(istek.Join(5000), "the request ends");
+            sessiz.GWriter.Port.ClosePort();
+        }
+
+        [Fact]
         public void VardiyaKapat_VePompaTotalleri_TotallerPompadanOkunur()
         {
             List<Islem> islemler = Ekran.Alan<List<Islem>>(menu, "islemler");

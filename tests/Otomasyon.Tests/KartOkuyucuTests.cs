@@ -188,6 +188,23 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void Pompa_TasitTanimaliTabancaCihazsiz_KartlaYetkiVerilir()
+        {
+            // a vehicle-tag nozzle (TTS 1) with no tag reader named (TasitID empty)
+            Tabanca t = Ekran.Alan<List<Islem>>(menu, "islemler").Single(i => i.Arabirim.Adres == 5).Arabirim.Beyinlistesi[0].TabancaListesi[0];
+            t.TTS = 1;
+            try
+            {
+                DataRow satis = Sat(null, "1");
+                Assert.Equal(new object[] { Pompaci, 1m }, new[] { satis["PompaciKartNo"], satis["YakitMiktari"] });
+            }
+            finally
+            {
+                t.TTS = 0;
+            }
+        }
+
+        [Fact]
         public void Pompa_BilinmeyenKart_ReddedilirPompaYetkisizKalir()
         {
             KartOkuyucu k = Bosta();
