@@ -224,10 +224,6 @@ namespace Pump.Otomasyon.Otomasyon
 
         public override int PortTipi { get { return base.PortTipi; } set { base.PortTipi = value; } }
 
-        /// <summary>
-        /// The setter goes to the base value, not the SerialPort, so the getter keeps returning the
-        /// port's own timeout.
-        /// </summary>
         public override int ReadTimeout
         {
             get
@@ -236,7 +232,7 @@ namespace Pump.Otomasyon.Otomasyon
             }
             set
             {
-                base.ReadTimeout = value;
+                Port.ReadTimeout = value;
             }
         }
 

@@ -213,15 +213,19 @@ namespace Pump.Otomasyon.Otomasyon
 
 
         /// <summary>
-        /// Fills the caller's array and returns it; the count of bytes read is dropped, so fewer
-        /// than length bytes may arrive. Reading nothing returns at once, as on a serial port (Mono's
-        /// socket stream would wait for data).
+        /// Fills the caller's array with length bytes and returns it; a socket read may give fewer,
+        /// so it reads on until all have come or the peer has closed. Reading nothing returns at
+        /// once, as on a serial port (Mono's socket stream would wait for data).
         /// </summary>
         public override byte[] Read(byte[] buffer, int offset, int length)
         {
             byte[] buffer2 = buffer;
-            if (length > 0)
-                Akis.Read(buffer, offset, length);
+            int okunan = 0, gelen = 1;
+            while (okunan < length && gelen > 0)
+            {
+                gelen = Akis.Read(buffer, offset + okunan, length - okunan);
+                okunan += gelen;
+            }
             return buffer2;
         }
 
