@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using Pump.Otomasyon.Data;
 using Pump.Otomasyon.Servis;
 using System.IO;
+using System.Configuration;
 
 namespace Pump.Otomasyon.Otomasyon
 {
@@ -93,7 +94,8 @@ namespace Pump.Otomasyon.Otomasyon
                 {                   
                     string[] data = new string[2];
                     ip = comboBoxSrvList.Text;
-                    baglanti = new SqlConnection("Data Source=" + ip + ";Initial Catalog=master;User ID=appuser ; Password=<db-password>");
+                    // The master catalog's login comes from the program's settings (connectionStrings, Master).
+                    baglanti = new SqlConnection("Data Source=" + ip + ";" + ConfigurationManager.ConnectionStrings["Master"].ConnectionString);
                     baglanti.Open();
                     komut = new SqlCommand("Select name from sysdatabases where sysdatabases.name like 'Dravidor_%'  ", baglanti);
                     SqlDataReader dr = komut.ExecuteReader();

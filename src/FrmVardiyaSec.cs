@@ -307,11 +307,11 @@ namespace Pump.Otomasyon.Otomasyon
 
                 using (MailMessage eMail = new MailMessage())
                 {
-                    // The server (host, port) is the one of the mail settings in Otomasyon.exe.config.
+                    // The server (host, port) and its login (userName, password) are those of the
+                    // mail settings in Otomasyon.exe.config.
                     SmtpClient basarilimi = new SmtpClient();
                     try
                     {
-                        basarilimi.Credentials = new NetworkCredential("bildirim@istasyon.example", "SMTP_PASSWORD_PLACEHOLDER");
                         // Every row passed in becomes a recipient of one single message.
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {

@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using System.Collections;
 using DevExpress.XtraEditors;
 using System.IO;
+using System.Configuration;
 using Microsoft.SqlServer.Management.Smo;
 
 namespace Pump.Otomasyon.Otomasyon
@@ -83,6 +84,9 @@ namespace Pump.Otomasyon.Otomasyon
                 // Trailing spaces are trimmed; a leading space fails validation. For example,
                 // "Merkez " becomes "DRAVIDOR_Merkez".
                 DatabaseName = "DRAVIDOR_" + textDataBaseName.Text.TrimEnd();
+                // The login that creates the database and that the settings file takes comes from
+                // the program's settings (connectionStrings, YeniFirma), on the server picked.
+                SqlConnectionStringBuilder yeniFirma = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["YeniFirma"].ConnectionString) { DataSource = FrmGiris.ip };
 
                 // Checks whether the database exists only by looking for its .mdf file in the data
                 // folder, not by asking the server.
@@ -91,7 +95,7 @@ namespace Pump.Otomasyon.Otomasyon
                     try
                     {
 
-                        string pConn = "Data Source=" + FrmGiris.ip + ";Initial Catalog=master;User ID=dbuser;Password=<db-password>";
+                        string pConn = yeniFirma.ConnectionString;
                         FileInfo fileInfo = new FileInfo(@"C:\PompaOtomasyon\script.sql");
                         string script = fileInfo.OpenText().ReadToEnd();
                         // Every occurrence of the placeholder in the script takes the new name.
@@ -111,17 +115,19 @@ namespace Pump.Otomasyon.Otomasyon
                 else
                 {
                     MessageBox.Show("Bu isimde kayıtlı Firma veritabanı daha önce oluşturulmuş veya veritabanı script dosyası bulunamıyor!...");
+                    return;
                 }
 
                 MessageBox.Show(DatabaseName + " isimli Veritabanı başarıyla oluşturuldu", "İşlem Tamam", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                // The order is fixed: server, database, user, password. Entries are appended to
-                // the list, which starts empty when the control is built with an instance name and
-                // otherwise holds the lines already read from the file.
-                list.Add(FrmGiris.ip);
-                list.Add(DatabaseName);
-                list.Add("dbuser");
-                list.Add("<db-password>");
+                // The order is fixed: server, database, user, password. They take the first four
+                // lines of the list, which starts empty when the control is built with an instance
+                // name and otherwise holds the lines already read from the file; any later line stays.
+                list.RemoveRange(0, Math.Min(4, list.Count));
+                list.Insert(0, FrmGiris.ip);
+                list.Insert(1, DatabaseName);
+                list.Insert(2, yeniFirma.UserID);
+                list.Insert(3, yeniFirma.Password);
                 DosyayaYaz(DosyaAdi, list);
 
                 SetOtmParameter();
@@ -151,8 +157,8 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Checked writes 1 through a new DataBaseConnection. Unchecked writes 0 through the
-        /// connection built from the settings file.
+        /// Checked writes 1, unchecked 0, both through a new DataBaseConnection on the settings
+        /// file just written, so into the new database.
         /// </summary>
         public void SetOtmParameter()
         {
@@ -164,7 +170,7 @@ namespace Pump.Otomasyon.Otomasyon
             }
             else
             {
-                DBConnect.MyScalar("Update Parametreler set Otomasyon=0");
+                connectionEski.MyScalar("Update Parametreler set Otomasyon=0");
             }
 
         }

@@ -207,10 +207,13 @@ namespace Otomasyon.Tests
         {
             string ad = Firma + "_YENI";
             VeritabaniSil("DRAVIDOR_" + ad);
+            File.WriteAllLines(Cnf, ayarlar.Take(4).Concat(new[] { "admin" }));
             try
             {
                 YeniFirma(ad).ParentForm.Dispose();
                 Assert.Equal(new[] { "DRAVIDOR_" + ad + " isimli Veritabanı başarıyla oluşturuldu" }, Ekran.Mesajlar);
+                // the settings take the new database in their first four lines; the user's line stays
+                Assert.Equal(new[] { "127.0.0.1", "DRAVIDOR_" + ad, "dbuser", "<db-password>", "admin" }, File.ReadAllLines(Cnf));
                 FrmGiris giris = Giris(out Form form);
                 Ekran.Tikla(giris, "comboBoxSirketler_Enter");
                 Assert.Contains(ad, Ekran.Alan<ComboBoxEdit>(giris, "comboBoxSirketler").Properties.Items.Cast<object>().Select(x => x.ToString()));
@@ -228,6 +231,19 @@ namespace Otomasyon.Tests
             YeniFirma(Firma).ParentForm.Dispose();
             Assert.Contains("already exists", Assert.Single(Ekran.Mesajlar));
             Assert.Equal(ayarlar, File.ReadAllLines(Cnf));
+            // a name whose data file is there already
+            string mdf = @"C:\PompaOtomasyon\Data\DRAVIDOR_" + Firma + "_MDF.mdf";
+            File.WriteAllText(mdf, "");
+            try
+            {
+                YeniFirma(Firma + "_MDF").ParentForm.Dispose();
+                Assert.Equal(new[] { "Bu isimde kayıtlı Firma veritabanı daha önce oluşturulmuş veya veritabanı script dosyası bulunamıyor!..." }, Ekran.Mesajlar);
+                Assert.Equal(ayarlar, File.ReadAllLines(Cnf));
+            }
+            finally
+            {
+                File.Delete(mdf);
+            }
         }
 
         [Fact]
