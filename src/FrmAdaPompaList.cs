@@ -743,8 +743,7 @@ namespace Pump.Otomasyon.Otomasyon
                 {
                     // If AbuID not NULL update ARABIRIM
                     pt_a.AbuID = new Guid(AbuID);
-                    // Convert.ToInt32 throws on an empty or non-numeric address. The key filter
-                    // lets ',' through, so "1,2" reaches this call and fails.
+                    // The key filter lets only digits through.
                     if (pt_a.AbuAdresKontrol(Convert.ToInt32(TxtAbuAdres.Text), new Guid(AbuID)))
                     {
                         pt_a.AbuAdres = Convert.ToInt32(TxtAbuAdres.Text);
@@ -989,7 +988,7 @@ namespace Pump.Otomasyon.Otomasyon
         {
             try
             {
-                if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8 && e.KeyChar != ',')
+                if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
                 {
                     e.KeyChar = '\x0';
                 }

@@ -155,8 +155,14 @@ namespace Pump.Otomasyon.Otomasyon
                   )
                 {
                     // An empty address is stored as 0. Otherwise the text is parsed, so "12" gives
-                    // 12.
-                    ptkartokuyucu.Adres = CmbKartOkuyucular.Text == "" ? 0 : Convert.ToInt32(CmbKartOkuyucular.Text);
+                    // 12; text that is no number is refused.
+                    int adres = 0;
+                    if (CmbKartOkuyucular.Text != "" && !int.TryParse(CmbKartOkuyucular.Text, out adres))
+                    {
+                        MessageBox.Show("Okuyucu adresi sayı olmalı.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
+                    }
+                    ptkartokuyucu.Adres = adres;
                     // PortID must be a GUID string taken from the PortID column of the port table.
                     ptkartokuyucu.PortID = new Guid(PortID);
  

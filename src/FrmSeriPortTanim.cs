@@ -213,6 +213,11 @@ namespace Pump.Otomasyon.Otomasyon
             if (General.Kontrol(grpPort))
             {
                 // The ID comes from the grid row focused last, so the update targets that row.
+                if (string.IsNullOrEmpty(LblPortID.Text))
+                {
+                    MessageBox.Show("Güncellemek için tablodan Port seçin");
+                    return;
+                }
                 pport.PortID = new Guid(LblPortID.Text);
                 pport.PortAdi = CbPortAdi.SelectedItem.ToString();
                 pport.SeriParity = CbParity.SelectedItem.ToString();

@@ -137,6 +137,12 @@ namespace Pump.Otomasyon.Otomasyon
         {
             if (General.Kontrol(grpPort))
             {
+                // LblPortID is only filled by selecting a grid row.
+                if (string.IsNullOrEmpty(LblPortID.Text))
+                {
+                    MessageBox.Show("Güncellemek için tablodan Port seçin");
+                    return;
+                }
                 pport.PortID = new Guid(LblPortID.Text);
                 pport.PortAdi = TxtPortAdi.Text;
                 pport.SeriParity = "";
@@ -190,9 +196,8 @@ namespace Pump.Otomasyon.Otomasyon
         {
             try
             {
-                // Only digits, Backspace (8) and comma get through; setting KeyChar to 0 drops the
-                // key.
-                if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar == 8) || (e.KeyChar == ',')))
+                // Only digits and Backspace (8) get through; setting KeyChar to 0 drops the key.
+                if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar == 8)))
                 {
                     e.KeyChar = (char)0;
                 }
@@ -207,7 +212,7 @@ namespace Pump.Otomasyon.Otomasyon
         {
             try
             {
-                if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar == 8) || (e.KeyChar == ',')))
+                if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar == 8)))
                 {
                     e.KeyChar = (char)0;
                 }

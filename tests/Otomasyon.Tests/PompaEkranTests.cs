@@ -118,6 +118,10 @@ namespace Otomasyon.Tests
 
             Arabirim(ekran, "Gilbarco", "Tcp IP Portu", "127.0.0.71:4071", "101");
             Assert.Equal("Bu arabirim adresi daha önce tanımlanmış", A<ErrorProvider>(ekran, "errorProvider1").GetError(ekran.TxtAbuAdres));
+            // a comma does not reach the address box
+            KeyPressEventArgs virgul = new KeyPressEventArgs(',');
+            Ekran.Cagir(ekran, "TxtAbuAdres_KeyPress", ekran.TxtAbuAdres, virgul);
+            Assert.Equal('\0', virgul.KeyChar);
             Yaz(ekran, "TxtAbuAdres", "102");
             Ekran.Tikla(ekran, "BtnAbuKaydet_Click");
 

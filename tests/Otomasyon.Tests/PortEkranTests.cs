@@ -98,8 +98,17 @@ namespace Otomasyon.Tests
             Yaz(d, "TxtPortAdi", ""); Yaz(d, "TxtTcpPort", "4001"); Yaz(d, "TxtBeklemeSuresi", "200");
             Ekran.Tikla(d, "BtnPortKaydet_Click");
             Assert.Equal(new[] { "Portla ilgili alanları boş bırakmayın" }, Ekran.Mesajlar);
+            // a comma reaches neither number box
+            KeyPressEventArgs virgul1 = new KeyPressEventArgs(','), virgul2 = new KeyPressEventArgs(',');
+            Ekran.Cagir(d, "TxtTcpPort_KeyPress", null, virgul1);
+            Ekran.Cagir(d, "TxtBeklemeSuresi_KeyPress", null, virgul2);
+            Assert.Equal("\0\0", "" + virgul1.KeyChar + virgul2.KeyChar);
 
             Yaz(d, "TxtPortAdi", "127.0.0.61");
+            // an update with no row to take, as on an empty port list
+            Ekran.Alan<LabelControl>(d, "LblPortID").Text = "";
+            Ekran.Tikla(d, "BtnPortGuncelle_Click");
+            Assert.Equal(new[] { "Güncellemek için tablodan Port seçin" }, Ekran.Mesajlar);
             Ekran.Tikla(d, "BtnPortKaydet_Click");
             Assert.Equal(new[] { "Kaydedildi" }, Ekran.Mesajlar);
             Assert.Equal(4001, Port("127.0.0.61", "TcpPort"));
@@ -133,6 +142,9 @@ namespace Otomasyon.Tests
             Ekran.Tikla(d, "BtnKaydet_Click");
             Assert.Equal(new[] { "Eksik bilgi girişi yaptınız." }, Ekran.Mesajlar);
 
+            Ekran.Alan<ComboBoxEdit>(d, "CmbKartOkuyucular").Text = "6x";   // an address that is no number
+            Ekran.Tikla(d, "BtnKaydet_Click");
+            Assert.Equal(new[] { "Okuyucu adresi sayı olmalı." }, Ekran.Mesajlar);
             Ekran.Alan<ComboBoxEdit>(d, "CmbKartOkuyucular").Text = "62";   // a new address is typed
             Ekran.Tikla(d, "BtnKaydet_Click");
             Assert.Equal("7 COM62", string.Join(" ", okuyucular().Select(r => r[0] + " " + r[1])));
