@@ -248,14 +248,15 @@ namespace Pump.Otomasyon.Otomasyon
                 //Tarih
                 cr.Tarih = Convert.ToDateTime(CbBelgeTarihi.Text);
 
-                // Index 4 posts the amount as debit and index 5 as credit; any other index leaves
-                // Borc and Alacak as this method never sets them.
-                if (CbHareketTuru.SelectedIndex == 4)//Borç.Alacak Belgesi seçildi ise borç alacak işleme göre ata
+                // The debit document (4) and a payment to the account (1, Cari Ödeme) post the
+                // amount as debit; the credit document (5) and a collection (0, Tahsilat) as credit.
+                // The other types set neither.
+                if (CbHareketTuru.SelectedIndex == 4 || CbHareketTuru.SelectedIndex == 1)//Borç.Alacak Belgesi seçildi ise borç alacak işleme göre ata
                 {
                     cr.Borc = Convert.ToDecimal(TxtTutar.Text);
                     cr.Alacak = 0;
                 }
-                else if (CbHareketTuru.SelectedIndex == 5)
+                else if (CbHareketTuru.SelectedIndex == 5 || CbHareketTuru.SelectedIndex == 0)
                 {
                     cr.Borc = 0;
                     cr.Alacak = Convert.ToDecimal(TxtTutar.Text);

@@ -573,7 +573,7 @@ namespace Pump.Otomasyon.Otomasyon
 
         private void btnIlk_Click(object sender, EventArgs e) {
 
-            if (TreeListKasa.SelectedNode != TreeListKasa.TopNode) {
+            if (TreeListKasa.SelectedNode != TreeListKasa.TopNode && TreeListKasa.SelectedNode.FirstNode != null) {
                 // Moves to the first child of the selected node, not the first node of the tree.
                 TreeNode s = TreeListKasa.SelectedNode.FirstNode;
                 TreeListKasa.SelectedNode = s;

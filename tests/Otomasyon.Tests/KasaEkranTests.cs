@@ -90,6 +90,9 @@ namespace Otomasyon.Tests
                 Ekran.Tikla(kasa, "BtnSonraki_Click");
                 Ekran.Tikla(kasa, "BtnSonraki_Click");
                 Assert.Same(son, agac.SelectedNode);
+                // İlk on that desk, which has none under it, keeps it selected
+                Ekran.Tikla(kasa, "btnIlk_Click");
+                Assert.Same(son, agac.SelectedNode);
             }
         }
 
@@ -157,8 +160,20 @@ namespace Otomasyon.Tests
                     Ekran.Tikla(kartlar, "BtnSec_Click");
                     Assert.Equal(new[] { "Hareket Başarıyla Eklendi" }, mesajlar);
                 }
+                // a collection (Tahsilat) in cash is the account's credit
+                Diyalogda<FrmCariHareket>(ch =>
+                {
+                    ch.CbHareketTuru.SelectedIndex = 0;
+                    ch.CbHareketTipi.SelectedIndex = 0;
+                    Ekran.Alan<TextEdit>(ch, "TxtTutar").Text = "250";
+                    Ekran.Alan<MemoEdit>(ch, "TxtAciklama").Text = "Tahsilat 14";
+                    Ekran.Tikla(ch, "BtnKaydet_Click");
+                });
+                SatirSec(Ekran.Alan<GridControl>(kartlar, "gridCari"), "CariKodu", "PS");
+                Ekran.Tikla(kartlar, "BtnSec_Click");
             }
             DataBaseConnection db = new DataBaseConnection();
+            Assert.Equal(new object[] { 0m, 250m, (byte)1, (byte)1 }, db.GetDataTable("SELECT Borc, Alacak, HareketTurID, HareketTipID FROM CariHareketleri WHERE Aciklama = 'Tahsilat 14'").Rows[0].ItemArray);
             DataTable dt = db.GetDataTable("SELECT C.CariKodu, H.Borc, H.Alacak, H.DovizTutar, H.DovizTur, H.HareketTurID, H.HareketTipID, H.Tarih, H.ValorTarihi " +
                 "FROM CariHareketleri H INNER JOIN Cariler C ON C.CariID = H.CariID INNER JOIN Kasalar K ON K.KasaID = H.KarsiHesapID WHERE K.KasaKodu = @Kod ORDER BY H.HareketTurID",
                 db.CreateParameter("@Kod", SqlDbType.NVarChar, "14"));
