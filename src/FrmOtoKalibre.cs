@@ -459,7 +459,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -527,7 +528,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -595,7 +597,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -663,7 +666,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -731,7 +735,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -799,7 +804,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -867,7 +873,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -935,7 +942,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1003,7 +1011,8 @@ namespace Pump.Otomasyon.Otomasyon
             }
             catch (Exception ex)
             {
-
+                // The thread ends here: the operator is told, as no point is recorded any more.
+                MessageBox.Show("Kalibrasyon durdu: " + ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -79,8 +79,8 @@ namespace Pump.Otomasyon.Otomasyon
         }
 
         /// <summary>
-        /// Adds the same control instance on each pass, and a control can have only one parent, so
-        /// the form ends up holding it once, at the last position set.
+        /// One control per island: the first is uc itself, each further one a new control of uc's
+        /// type, as a control can have only one parent.
         /// </summary>
         public static Form CreatePompaForm(UserControl uc, int adasayisi)
         {
@@ -93,8 +93,9 @@ namespace Pump.Otomasyon.Otomasyon
             int a = uc.Width;
             for (int i = 0; i < adasayisi; i++)
             {
-                uc.Location = new System.Drawing.Point(i + a, 3);
-                frm.Controls.Add(uc);
+                UserControl ada = i == 0 ? uc : (UserControl)Activator.CreateInstance(uc.GetType());
+                ada.Location = new System.Drawing.Point(i + a, 3);
+                frm.Controls.Add(ada);
                 // The offset doubles each pass: with a width of 100 the x values are 100, 201 and
                 // 402.
                 a = a + a;

@@ -36,5 +36,12 @@ namespace Otomasyon.Tests
             Assert.Equal("sabit", salt.Text);
             Assert.Equal(-1, liste.SelectedIndex);
         }
+
+        [Fact]
+        public void PompaFormu_HerAdayaBirEkranGosterir()
+        {
+            using (Form f = General.CreatePompaForm(new UserControl { Width = 100 }, 3))
+                Assert.Equal(3, f.Controls.Count);
+        }
     }
 }
