@@ -122,27 +122,6 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
-        public void TcpHatti_ParcaParcaGelenCevapButunOkunur()
-        {
-            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            dinleyici.Start();
-            try
-            {
-                TcpIPPort tcp = new TcpIPPort("127.0.0.1", ((System.Net.IPEndPoint)dinleyici.LocalEndpoint).Port, 100, "T");
-                using (System.Net.Sockets.Socket cihaz = dinleyici.AcceptSocket())
-                using (new System.Threading.Timer(_ => cihaz.Send(new byte[] { 3, 4 }), null, 300, System.Threading.Timeout.Infinite))
-                {
-                    cihaz.Send(new byte[] { 1, 2 });
-                    Assert.Equal(new byte[] { 1, 2, 3, 4 }, tcp.Read(new byte[4], 0, 4));
-                }
-            }
-            finally
-            {
-                dinleyici.Stop();
-            }
-        }
-
-        [Fact]
         public void TcpHattiKopunca_PortYenidenBaglanir()
         {
             var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
@@ -160,6 +139,12 @@ namespace Otomasyon.Tests
                     byte[] gelen = new byte[1];
                     yeni.Receive(gelen);
                     Assert.Equal(7, gelen[0]);
+                    // a reply that comes in two pieces is read whole
+                    using (new System.Threading.Timer(_ => yeni.Send(new byte[] { 3, 4 }), null, 300, System.Threading.Timeout.Infinite))
+                    {
+                        yeni.Send(new byte[] { 1, 2 });
+                        Assert.Equal(new byte[] { 1, 2, 3, 4 }, tcp.Read(new byte[4], 0, 4));
+                    }
                 }
             }
             finally
