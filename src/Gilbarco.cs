@@ -1172,10 +1172,10 @@ namespace Pump.Otomasyon.Otomasyon
                     case "A":
                         if (("0" + strResponse.Substring(1, 1)) == this.ByteToHexStr(Adres))
                         {
-                            // State A is the end of a fill: the sale is read and stored, and the
-                            // pump is reset.
+                            // State A is the end of a fill: the sale is read and stored (when a
+                            // nozzle is active), and the pump is reset.
                             PompaDurumu = PompaDurum.Unpaid;
-                            AktifTabanca.TabancaDurum = PompaDurum.Unpaid;
+                            if (AktifTabanca != null) AktifTabanca.TabancaDurum = PompaDurum.Unpaid;
                             TransComplete();
                         }
                         break;
@@ -1340,7 +1340,7 @@ namespace Pump.Otomasyon.Otomasyon
         /// <summary>
         /// Asks which nozzle is lifted, finds it in NozzleList and sends it its price. The reply
         /// must start with "BA", and character 29 holds the nozzle number. AktifTabanca becomes
-        /// null if no nozzle has that number.
+        /// null if no nozzle has that number, and no price is sent.
         /// </summary>
         private void CheckWhichNozzleOUT()
         {
@@ -1354,7 +1354,7 @@ namespace Pump.Otomasyon.Otomasyon
                     Poll();
                     if (DataNext(true))
                     {
-                        SendPrice(AktifTabanca);
+                        if (AktifTabanca != null) SendPrice(AktifTabanca);
                         Poll();
                     }
                 }
@@ -2046,14 +2046,14 @@ namespace Pump.Otomasyon.Otomasyon
         private void VeresiyeHareketGirisi(string MusteriKartNo, string plaka, string pompaciKartNo, decimal tutar)
         {
 
-            // The movement is matched by attendant card, customer card and plate. Rows[0] throws
-            // if nothing matches, and that happens outside the try.
-            string YakitHareketID = Db.SQLCalistirDT("Select HareketID from YakitHareketleri where PompaciKartNo='" + (pompaciKartNo ?? "").Replace("'", "''") + "' and MusteriKartNo='" + (MusteriKartNo ?? "").Replace("'", "''") + "' and Plaka='" + (plaka ?? "").Replace("'", "''") + "'").Rows[0][0].ToString();
-            string BelgeSeriAdi = Db.SQLCalistirDT("Select SeriAdi from BelgeSeriNumaralari where HareketTurID=6 and HareketTipiID=16").Rows[0][0].ToString();
-            string BelgeSeriNo = Db.SQLCalistirDT("Select SeriNo from BelgeSeriNumaralari where HareketTurID=6 and HareketTipiID=16").Rows[0][0].ToString();
-
             try
             {
+                // The movement is the newest one with the attendant card, customer card and plate.
+                // Rows[0] throws if nothing matches; the catch logs it, as the sale is already saved.
+                string YakitHareketID = Db.SQLCalistirDT("Select top 1 HareketID from YakitHareketleri where PompaciKartNo='" + (pompaciKartNo ?? "").Replace("'", "''") + "' and MusteriKartNo='" + (MusteriKartNo ?? "").Replace("'", "''") + "' and Plaka='" + (plaka ?? "").Replace("'", "''") + "' order by Tarih desc").Rows[0][0].ToString();
+                string BelgeSeriAdi = Db.SQLCalistirDT("Select SeriAdi from BelgeSeriNumaralari where HareketTurID=6 and HareketTipiID=16").Rows[0][0].ToString();
+                string BelgeSeriNo = Db.SQLCalistirDT("Select SeriNo from BelgeSeriNumaralari where HareketTurID=6 and HareketTipiID=16").Rows[0][0].ToString();
+
                 SqlParameter[] prms =
                 {
                 Db.CreateParameter("@MusteriKartSeri",SqlDbType.NVarChar,MusteriKartNo),

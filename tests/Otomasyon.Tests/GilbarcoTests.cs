@@ -105,6 +105,32 @@ namespace Otomasyon.Tests
         }
 
         [Fact]
+        public void Acilista_SatisiBitmisPompa_SifirlanirSorguSurer()
+        {
+            // pump 4 on a line of its own: its sale ends while the program is down, so at the next
+            // start no nozzle is active and the pump reports no lifted nozzle
+            Func<Gilbarco> baslat = () =>
+            {
+                Gilbarco g = new Gilbarco(4, new UcBeyin(4), new List<Yakit>(), new List<Beyin> { new Beyin { TabancaListesi = new List<Tabanca> { new Tabanca(1, 2, 4325, null, Guid.NewGuid(), 43.25m, "Kurşunsuz Benzin 95", 1, 4, 0, null) } } }, null, null, null, null);
+                g.GWriter.Port = new TcpIPPort("127.0.0.1", 4001, 20, "T");
+                return g;
+            };
+            Kontrol("sifirla 4");
+            Gilbarco pompa = baslat();
+            Kontrol("kaldir 4 1");
+            pompa.Polling();
+            Assert.StartsWith("durum=8", Kontrol("durum 4"));
+            Kontrol("ak 4 2");
+            Kontrol("as 4");
+            pompa.GWriter.Port.ClosePort();
+
+            pompa = baslat();
+            pompa.StartUp();
+            Assert.StartsWith("durum=6", Kontrol("durum 4"));
+            pompa.GWriter.Port.ClosePort();
+        }
+
+        [Fact]
         public void VardiyaKapat_VePompaTotalleri_TotallerPompadanOkunur()
         {
             List<Islem> islemler = Ekran.Alan<List<Islem>>(menu, "islemler");

@@ -185,6 +185,24 @@ namespace Otomasyon.Tests
             satis = Sat(null, "3");
             Assert.Equal(new object[] { "", Pompaci, 1 }, new[] { satis["MusteriKartNo"], satis["PompaciKartNo"], satis["OdemeTuru"] });
             Assert.Single(db.GetDataTable("SELECT Borc FROM CariHareketleri WHERE CariID = @p0", VeritabaniFixture.Parametreler(db, new object[] { veresiyeCari })).Rows.Cast<DataRow>());
+
+            // a credit sale of yesterday with the same cards at another nozzle: the entry is this sale's
+            Sql("INSERT INTO YakitHareketleri (HareketID, Tarih, YakitKodu, MusteriKartNo, PompaciKartNo, Plaka, OdemeTuru) VALUES (@p0, @p1, 2, @p2, @p3, 'Manuel', 3)",
+                Guid.NewGuid(), DateTime.Now.AddDays(-1), VeresiyeMusteri, Pompaci);
+            satis = Sat(VeresiyeMusteri, "4");
+            Assert.Equal(satis["HareketID"], db.MyScalar("SELECT BelgeID FROM CariHareketleri WHERE CariID = @p0 AND Borc = 173", VeritabaniFixture.Parametreler(db, new object[] { veresiyeCari })));
+
+            // with no document series for the credit entry, the entry fails and the sale is saved once
+            Sql("DELETE FROM BelgeSeriNumaralari WHERE HareketTurID = 6 AND HareketTipiID = 16");
+            try
+            {
+                Sat(VeresiyeMusteri, "1");
+                Assert.Equal(1, db.MyScalar("SELECT COUNT(*) FROM YakitHareketleri WHERE TabancaID = @p0", VeritabaniFixture.Parametreler(db, new object[] { tabanca })));
+            }
+            finally
+            {
+                Sql("INSERT INTO BelgeSeriNumaralari (HareketTurID, HareketTipiID, SeriAdi, SeriNo) VALUES (6, 16, N'VRS', N'1')");
+            }
         }
 
         [Fact]
