@@ -411,6 +411,13 @@ namespace Pump.Otomasyon.Otomasyon
                 {
                     if (this.PortBase.IsOpen())
                     {
+                        // Data queued through Write goes out before the round's polls.
+                        lock (_dataCollection)
+                        {
+                            foreach (byte[] veri in _dataCollection)
+                                this.PortBase.Write(veri, 0, veri.Length);
+                            _dataCollection.Clear();
+                        }
                         foreach (Pellatix item in TeoList)
                         {
                             PellatixPollMesaji mesaj = new PellatixPollMesaji(item.Adres);
@@ -672,14 +679,15 @@ namespace Pump.Otomasyon.Otomasyon
         byte[] _write;
         /// <summary>
         /// The getter returns _write, which is never assigned here. The setter queues the value in
-        /// _dataCollection, and the count of that queue appears in the log lines.
+        /// _dataCollection, which the poll loop sends at the start of its next round; the count of
+        /// that queue appears in the log lines.
         /// </summary>
         public byte[] Write
         {
             get { return _write; }
             set
             {
-                _dataCollection.Add(value);
+                lock (_dataCollection) _dataCollection.Add(value);
             }
         }
         /// <summary>

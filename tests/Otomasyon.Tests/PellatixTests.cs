@@ -90,6 +90,10 @@ namespace Otomasyon.Tests
                 Assert.All(p, x => Assert.Equal(new object[] { 1, true, 0x30 }, new object[] { x.HaberlesmeDurum, x.Durum, (int)x.Gelen[1] }));
                 Assert.All(p.SelectMany(Mesajlar), m => Assert.Equal("", m));
                 Assert.Equal((byte)100, db.MyScalar("select ServisDurumID from ServisHareketleri where TuketiciSikayeti = 'ArabirimAdresi : 31 cevap vermiyor'"));
+                // a frame handed to the writer goes out on its line
+                p[0].Writer.Write = Pellatix.Cerceve(31, Pellatix.Parametre, new List<byte>()).ToArray();
+                Bekle(() => Kontrol("durum 31").Contains(" settings=2 "));
+                Assert.Contains(" settings=2 ", Kontrol("durum 31"));
             }
             finally
             {
