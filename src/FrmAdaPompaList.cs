@@ -534,10 +534,9 @@ namespace Pump.Otomasyon.Otomasyon
                     TeTasitDizi[i].Visible = true;
                     CeTTSDizi[i].Visible = true;
 
-                    // When the head has no saved nozzles, the fuel and tank boxes are cleared.
-                    // When it has some, slots without a matching nozzle keep whatever they showed
-                    // before.
-                    if (tList.Count > 0)
+                    // A slot without a saved nozzle of its number is cleared, so it shows nothing
+                    // of the head shown before.
+                    if (tList.Exists(tp => tp.TabancaNo == i + 1))
                     {
                         foreach (PetrolTabanca tp in tList)
                         {
@@ -560,6 +559,8 @@ namespace Pump.Otomasyon.Otomasyon
                     {
                         CbYTuruDizi[i].SelectedIndex = -1;
                         CbTankDizi[i].SelectedIndex = -1;
+                        TeTasitDizi[i].Text = "";
+                        CeTTSDizi[i].Checked = false;
                     }
                 }
             }

@@ -141,7 +141,7 @@ namespace Otomasyon.Tests
             Arabirim(ekran, "Pellatix", "Seri Port", "COM71", "103");
             Beyinler(ekran, "7", "3");
             Assert.Equal("Kayıt Yapılamadı.Girdiğiniz değerler sınır değerlerinin dışında", A<ErrorProvider>(ekran, "errorProvider1").GetError(ekran.TxtBeyinSayisi));
-            Beyinler(ekran, "2", "3");
+            Beyinler(ekran, "2", "4");
 
             ekran.TabControlAda_Pompa.SelectedTabPage = ekran.TabPageTabanca;
             PetrolBeyin beyin = (PetrolBeyin)ekran.ViewBeyinTabanca.GetFocusedRow();
@@ -160,6 +160,14 @@ namespace Otomasyon.Tests
             ekran.ViewBeyinTabanca.FocusedRowHandle = 1;
             ekran.ViewBeyinTabanca.FocusedRowHandle = 0;
             Assert.Equal(new object[] { "LPG", "Ekran Tankı", "T9" }, new object[] { ekran.CbYTuruDizi[1].SelectedItem, ekran.CbTankDizi[1].SelectedItem, ekran.TeTasitDizi[1].Text });
+            // the second head with its first nozzle saved: its second slot shows nothing of the first head's
+            ekran.ViewBeyinTabanca.FocusedRowHandle = 1;
+            Sec(ekran, "CbYakitTuru1", "Motorin"); Sec(ekran, "CbTankAdi1", "Ekran Tankı");
+            Ekran.Tikla(ekran, "BtnTKaydet_Click");
+            ekran.ViewBeyinTabanca.FocusedRowHandle = 0;
+            ekran.ViewBeyinTabanca.FocusedRowHandle = 1;
+            Assert.Single(new PetrolTabanca().TabancaListForBeyinID(((PetrolBeyin)ekran.ViewBeyinTabanca.GetFocusedRow()).BeyinID));
+            Assert.Equal(new object[] { null, null, "", false }, new object[] { ekran.CbYTuruDizi[1].SelectedItem, ekran.CbTankDizi[1].SelectedItem, ekran.TeTasitDizi[1].Text, ekran.CeTTSDizi[1].Checked });
 
             Beyinler(ekran, "3", "3");
             Assert.Equal("Arabirimdeki beyinler silinemez; tanımlı tabancalar var", Ekran.Mesajlar.Single());
