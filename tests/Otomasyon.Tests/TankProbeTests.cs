@@ -153,10 +153,12 @@ namespace Otomasyon.Tests
         {
             Prop start = OkuyanProbe<Prop>("53", 2, "8000");
             HSMProbe hsm = OkuyanProbe<HSMProbe>("54", 6, "6000");
-            // Readings recorded an hour ago: tank 53 below its probe, tank 54 above it.
+            // Readings recorded an hour ago (at midnight when that was yesterday: the handler reads
+            // today's movements): tank 53 below its probe, tank 54 above it.
             start.TankHareketKaydet(start.TankID, 2, 7500, 0, 0, 0, 0, 0);
             hsm.TankHareketKaydet(hsm.TankID, 6, 6300, 0, 0, 0, 0, 0);
-            db.SQLCalistir("update TankHareketleri set Tarih = @p0 where TankID in (@p1, @p2)", VeritabaniFixture.Parametreler(db, new object[] { DateTime.Now.AddHours(-1), start.TankID, hsm.TankID }));
+            DateTime kayit = new[] { DateTime.Now.AddHours(-1), DateTime.Today }.Max();
+            db.SQLCalistir("update TankHareketleri set Tarih = @p0 where TankID in (@p1, @p2)", VeritabaniFixture.Parametreler(db, new object[] { kayit, start.TankID, hsm.TankID }));
             // TankDolum without its constructor's TankDolumProp start (UcTankBul); the watcher's handler as the file changes.
             TankDolum td = (TankDolum)FormatterServices.GetUninitializedObject(typeof(TankDolum));
             typeof(TankDolum).GetField("DbLocal", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(td, db);
