@@ -165,7 +165,8 @@ namespace Otomasyon.Tests
 
             Assert.Equal(1, s.KilometreKaydet(metin, "35 KM 56", 123456));
             Assert.Equal(0, s.KilometreKaydet(metin, "35 KM 99", 1));
-            Assert.Equal(new object[] { 123456, DBNull.Value }, s.PompaSatislariGetir(tarih.Date, tarih.Date.AddHours(23), -1, -1, -1, bos, "", "", bos).Rows.Cast<DataRow>().Select(r => r["Km"]));
+            // the two sales share their time, so they are taken in plate order
+            Assert.Equal(new object[] { 123456, DBNull.Value }, s.PompaSatislariGetir(tarih.Date, tarih.Date.AddHours(23), -1, -1, -1, bos, "", "", bos).Rows.Cast<DataRow>().OrderBy(r => r["Plaka"]).Select(r => r["Km"]));
         }
 
         [Fact]
